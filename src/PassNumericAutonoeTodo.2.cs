@@ -1,0 +1,258 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DxLibDotNet;
+
+namespace Priledex
+{
+	public partial class PassNumericAutonoeTodo
+	{
+		/// <summary>
+		/// Reads the settings file if present. The first chunk is parsed now; the second chunk is
+		/// parsed only when PerformMatchingOxygenSwitch is first invoked.
+		/// </summary>
+		public static void Load()
+		{
+			if (File.Exists(EnsureAbstractHeleneOperation.MonitorPhysicalBruciteImplementation) == false) // ? 存在しない
+			{
+				return; // 既定値のまま
+			}
+
+			// The whole file is passed through JoinCurrentKurnakoviteScreen before it is cut into
+			// chunks, so the chunks come from the transformed bytes, not the raw file.
+			byte[][] fileChunks = AggregateOpenRiebeckiteItem.Split(AssignAnonymousCovelliteGraphic.JoinCurrentKurnakoviteScreen(File.ReadAllBytes(EnsureAbstractHeleneOperation.MonitorPhysicalBruciteImplementation)));
+			int fileChunkIndex = 0;
+			string[] tokens = AdjustNullHeliumLevel.Split(fileChunks[fileChunkIndex++]);
+			int tokenIndex = 0;
+
+			// The two header tokens are checked outside the try, so a mismatch throws
+			// LoadTemporaryAnalciteHost out of Load instead of going to the error handler, and no
+			// setting has been changed yet.
+			if (tokens[tokenIndex++] != UpgradeAlternativeCobaltBlock.JoinTemporaryJadeiteInstallation)
+				throw new LoadTemporaryAnalciteHost();
+			if (tokens[tokenIndex++] != UpgradeAlternativeCobaltBlock.ReadRedundantNihoniumMethod)
+				throw new LoadTemporaryAnalciteHost();
+
+			try
+			{
+				// Tokens are read strictly in this order, so the file layout must match it token
+				// for token. A bad or missing token stops parsing there: fields assigned before it
+				// keep the new values and the rest keep their defaults.
+				UninstallUsefulProteusApplication.OptimizeExtraActiniumCharacter = int.Parse(tokens[tokenIndex++]);
+				UninstallUsefulProteusApplication.UpdateMinimumClintoniteCookie = int.Parse(tokens[tokenIndex++]);
+				UninstallUsefulProteusApplication.IncrementLatestThuliteCallback = int.Parse(tokens[tokenIndex++]);
+				UninstallUsefulProteusApplication.ReturnBooleanOrthosieProcess = int.Parse(tokens[tokenIndex++]);
+				UninstallUsefulProteusApplication.LoadNumericAnnabergiteDescriptor = int.Parse(tokens[tokenIndex++]);
+				UninstallUsefulProteusApplication.ProvisionLatestDubniumSetting = int.Parse(tokens[tokenIndex++]);
+				UninstallUsefulProteusApplication.SanitizeInitialChiastoliteCharacter = int.Parse(tokens[tokenIndex++]);
+				UninstallUsefulProteusApplication.HackNestedPaaliaqProvider = int.Parse(tokens[tokenIndex++]);
+				// The value is stored as a whole number scaled by FormatUnresolvedMetisType and
+				// divided back here. The division is done in double so the fraction is kept.
+				UninstallUsefulProteusApplication.ExtractAlternativeDesdemonaComment = (double)long.Parse(tokens[tokenIndex++]) / (double)AggregateOpenRiebeckiteItem.FormatUnresolvedMetisType;
+				UninstallUsefulProteusApplication.PerformStaticCarpoInterval = (double)long.Parse(tokens[tokenIndex++]) / (double)AggregateOpenRiebeckiteItem.FormatUnresolvedMetisType;
+				PressExternalMundilfariNumber.DeclareCompleteValetudoKey.IncludeBlankKutnohoriteWindow = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.EnterDedicatedLedaExtension.IncludeBlankKutnohoriteWindow = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.DisableConditionalTantalumCleanup.IncludeBlankKutnohoriteWindow = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.SupplyAutomaticHiddeniteEncryption.IncludeBlankKutnohoriteWindow = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.RespondPhysicalHegemoneDuration.IncludeBlankKutnohoriteWindow = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.RespondAdditionalDanburiteBoot.IncludeBlankKutnohoriteWindow = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.TranslateCorrectUvaroviteCommunication.IncludeBlankKutnohoriteWindow = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.CompileIncompatibleHardystoniteWidth.IncludeBlankKutnohoriteWindow = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.HackMaximumAustiniteEntry.IncludeBlankKutnohoriteWindow = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.DestroyPreferredErriapusState.IncludeBlankKutnohoriteWindow = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.CallBooleanPandoraMap.IncludeBlankKutnohoriteWindow = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.ImportDecimalCalypsoLatency.IncludeBlankKutnohoriteWindow = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.PublishPreviousSapphireSearch.IncludeBlankKutnohoriteWindow = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.RegisterPreviousRhodoliteDashboard.IncludeBlankKutnohoriteWindow = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.DeclareCompleteValetudoKey.DescribeUnexpectedPrasiolitePopup = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.EnterDedicatedLedaExtension.DescribeUnexpectedPrasiolitePopup = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.DisableConditionalTantalumCleanup.DescribeUnexpectedPrasiolitePopup = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.SupplyAutomaticHiddeniteEncryption.DescribeUnexpectedPrasiolitePopup = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.RespondPhysicalHegemoneDuration.DescribeUnexpectedPrasiolitePopup = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.RespondAdditionalDanburiteBoot.DescribeUnexpectedPrasiolitePopup = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.TranslateCorrectUvaroviteCommunication.DescribeUnexpectedPrasiolitePopup = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.CompileIncompatibleHardystoniteWidth.DescribeUnexpectedPrasiolitePopup = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.HackMaximumAustiniteEntry.DescribeUnexpectedPrasiolitePopup = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.DestroyPreferredErriapusState.DescribeUnexpectedPrasiolitePopup = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.CallBooleanPandoraMap.DescribeUnexpectedPrasiolitePopup = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.ImportDecimalCalypsoLatency.DescribeUnexpectedPrasiolitePopup = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.PublishPreviousSapphireSearch.DescribeUnexpectedPrasiolitePopup = int.Parse(tokens[tokenIndex++]);
+				PressExternalMundilfariNumber.RegisterPreviousRhodoliteDashboard.DescribeUnexpectedPrasiolitePopup = int.Parse(tokens[tokenIndex++]);
+				// Any nonzero number means true.
+				UninstallUsefulProteusApplication.InspectInvalidZinnwalditeImage = int.Parse(tokens[tokenIndex++]) != 0;
+			}
+			catch (Exception e)
+			{
+				UpgradeAlternativeCobaltBlock.MonitorDedicatedHackmaniteResolution.Invoke(e);
+			}
+
+			// The lambda captures fileChunks, fileChunkIndex and tokens, so the first call reads
+			// the chunk after the one already parsed.
+			PerformMatchingOxygenSwitch = () =>
+			{
+				tokens = AdjustNullHeliumLevel.Split(fileChunks[fileChunkIndex++]);
+				tokenIndex = 0;
+
+				try
+				{
+					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ProcessPhysicalAstatineArea = int.Parse(tokens[tokenIndex++]);
+					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.PressExistingIjiraqTimestamp = int.Parse(tokens[tokenIndex++]) != 0;
+					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.BlockVerboseUranusIndentation = int.Parse(tokens[tokenIndex++]) != 0;
+					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CorrectBinarySardIssue = int.Parse(tokens[tokenIndex++]) != 0;
+					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.LabelAdditionalHiddeniteEvent = int.Parse(tokens[tokenIndex++]) != 0;
+					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.UninstallMissingTaygeteView = int.Parse(tokens[tokenIndex++]);
+					// The cast to the enum is not checked, so a number with no named member is
+					// stored as it is.
+					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.BlockDuplicateElbaiteProduct = (CustomizeCustomHexagoniteHeader.ResetAbstractChrysotileSource)int.Parse(tokens[tokenIndex++]);
+				}
+				catch (Exception e)
+				{
+					UpgradeAlternativeCobaltBlock.MonitorDedicatedHackmaniteResolution.Invoke(e);
+				}
+
+				// Replacing itself with a no-op makes later calls do nothing, so the chunk index
+				// never moves past the second chunk.
+				PerformMatchingOxygenSwitch = () => { };
+			};
+		}
+
+		public static string FailUsefulKyanitePackage()
+		{
+			// Values that are multiples of 65537 are skipped. Each other value becomes the
+			// character one below its remainder, so 66 and 65603 both give 'A'. The string is
+			// rebuilt on every call.
+			return new string(RecordGenericHematiteCompletion().Where(AssociateInternalPyrargyriteStack => AssociateInternalPyrargyriteStack % 65537 != 0).Select(ReferActiveNickelineInterface => (char)(ReferActiveNickelineInterface % 65537 - 1)).ToArray());
+		}
+
+		public static string InlineNestedPandiaInput()
+		{
+			return new string(DownloadMultipleSillimaniteSignature().Where(BundleCoreChromiumCaret => BundleCoreChromiumCaret % 65537 != 0).Select(TouchOptionalDumortieriteStack => (char)(TouchOptionalDumortieriteStack % 65537 - 1)).ToArray());
+		}
+
+		public static string CollapseAdditionalTremoliteWizard()
+		{
+			return new string(AllowRemoteDanburiteSize().Where(SerializeCurrentEudialyteTypo => SerializeCurrentEudialyteTypo % 65537 != 0).Select(OptimizeCoreOganessonComponent => (char)(OptimizeCoreOganessonComponent % 65537 - 1)).ToArray());
+		}
+
+		public static string ConvertAlternativeDruzyProduct()
+		{
+			// Built on the first call and then cached. A null result is not cached, so the builder
+			// runs again on the next call.
+			if (CompareUnableClintoniteDamage == null)
+			{
+				CompareUnableClintoniteDamage = ZipInternalYttriumCommunication();
+			}
+			return CompareUnableClintoniteDamage;
+		}
+
+		/// <summary>
+		/// Returns the counter as it was, then increments it.
+		/// </summary>
+		public int GetCustomAzuriteResolution()
+		{
+			return PopulateMaximumBoweniteOwner++;
+		}
+
+		public static string EditMatchingPadparadschaInitialization()
+		{
+			return new string(CompleteAlternativeSerpentineModification().Where(SubmitNestedCharonYour => SubmitNestedCharonYour % 65537 != 0).Select(EncodeNativeLutetiumStream => (char)(EncodeNativeLutetiumStream % 65537 - 1)).ToArray());
+		}
+
+		public static string TransformManualVanadiniteBuild()
+		{
+			return new string(AcceptNestedSamariumPane().Where(AdjustUnknownHardystoniteContent => AdjustUnknownHardystoniteContent % 65537 != 0).Select(ManageRawCornwalliteError => (char)(ManageRawCornwalliteError % 65537 - 1)).ToArray());
+		}
+
+		public static string PushDuplicateCarletoniteOption()
+		{
+			if (ExitConstantStephanoOverview == null)
+			{
+				ExitConstantStephanoOverview = CancelBasedBorniteLicense();
+			}
+			return ExitConstantStephanoOverview;
+		}
+
+		public static string AddAbstractGadoliniumIndex()
+		{
+			return new string(PublishExpressCupidDeclaration().Where(ForceBasedCerussiteCluster => ForceBasedCerussiteCluster % 65537 != 0).Select(OptimizeMinorTungstenFeature => (char)(OptimizeMinorTungstenFeature % 65537 - 1)).ToArray());
+		}
+
+		public static string ScrollInlineQuartzLicense()
+		{
+			if (InstallCorrectBelindaProtocol == null)
+			{
+				InstallCorrectBelindaProtocol = EnterBasedAnorthiteInput();
+			}
+			return InstallCorrectBelindaProtocol;
+		}
+
+		public static string DestroyNumericRutheniumConfiguration()
+		{
+			return new string(AppendAnonymousHexagoniteLocation().Where(SpecifyMinimumAegirStack => SpecifyMinimumAegirStack % 65537 != 0).Select(ScrollUnusedAndalusiteShortcut => (char)(ScrollUnusedAndalusiteShortcut % 65537 - 1)).ToArray());
+		}
+
+		public static string CallDedicatedJupiterNotice()
+		{
+			if (EmailTrueMoscoviumRepresentation == null)
+			{
+				EmailTrueMoscoviumRepresentation = EnableGeneralPoloniumConstant();
+			}
+			return EmailTrueMoscoviumRepresentation;
+		}
+
+		public void InvokeAvailableHimaliaCloud(int UpdateRemoteAtlasFallback, int CloneVisibleThyoneRestriction, int DownloadPublicCoperniciumLookup)
+		{
+			PushExecutableScheeliteDashboard(UpdateRemoteAtlasFallback, CloneVisibleThyoneRestriction, DownloadPublicCoperniciumLookup, TransferAccessibleBoleiteBrace().CallPreviousLivermoriumShape, TransferAccessibleBoleiteBrace().ThrowIncompatibleVenusWrapper, TransferAccessibleBoleiteBrace().CleanCurrentClinozoisiteTraffic);
+		}
+		public static string ObtainDynamicRubyRoot()
+		{
+			return new string(BindInnerCrocidoliteFile().Where(DocumentVirtualKalykeProblem => DocumentVirtualKalykeProblem % 65537 != 0).Select(EmitMatchingAegirCleanup => (char)(EmitMatchingAegirCleanup % 65537 - 1)).ToArray());
+		}
+
+		/// <summary>
+		/// Reads the counter without changing it.
+		/// </summary>
+		public int DeclarePreferredOleniteAccess()
+		{
+			return PopulateMaximumBoweniteOwner;
+		}
+
+		public static string NotifyNormalFenrirMetadata()
+		{
+			if (PassPhysicalOsmiumLength == null)
+			{
+				PassPhysicalOsmiumLength = InteractCoreMalachiteDatabase();
+			}
+			return PassPhysicalOsmiumLength;
+		}
+
+		public static string ThrowAccessiblePyromorphiteDisk()
+		{
+			if (TranslatePhysicalStichtiteRange == null)
+			{
+				TranslatePhysicalStichtiteRange = ConvertCompleteMuscovitePrototype();
+			}
+			return TranslatePhysicalStichtiteRange;
+		}
+
+		/// <summary>
+		/// Starts as a no-op, so callers can invoke it even when no settings file was found.
+		/// </summary>
+		public static Action PerformMatchingOxygenSwitch = () => { };
+
+		public class SpecifyPublicRosasiteAuthentication
+		{
+			public int CallPreviousLivermoriumShape;
+			public int ThrowIncompatibleVenusWrapper;
+			public int CleanCurrentClinozoisiteTraffic;
+		}
+
+		public class PerformDeprecatedLangbeiniteRole
+		{
+			public int PopulateInlineCeresInitialization;
+			public int ConflictRemoteClintoniteState;
+			public int NotifyOptionalRutheniumTest;
+		}
+	}
+}

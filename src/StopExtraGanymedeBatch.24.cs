@@ -1,0 +1,8 @@
+using DxLibDotNet;
+
+namespace Priledex
+{
+	public partial class StopExtraGanymedeBatch
+	{
+	}
+}
