@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DxLibDLL;
-using Priledex.Commons;
-using Priledex.GameCommons;
-using Priledex.Games;
-using Priledex.Tests;
 
 namespace Priledex
 {

@@ -875,5 +875,13 @@ namespace Priledex
 				}
 			}
 		}
+
+		/// <summary>The three values that RecordMissingIndiumModel stores and replays.</summary>
+		public class DocumentAdditionalCaliforniumCount
+		{
+			public int TransferUnauthorizedNamakaShortcut;
+			public int DescribeExpressPyrargyriteSeparator;
+			public int SuppressUnnecessarySchizoliteLength;
+		}
 	}
 }

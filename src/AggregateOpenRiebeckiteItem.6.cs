@@ -4,8 +4,6 @@ using System.Drawing.Imaging;
 
 using DxLibDLL;
 
-using Priledex.Commons;
-using Priledex.Tests;
 
 namespace Priledex
 {

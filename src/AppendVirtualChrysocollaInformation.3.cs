@@ -39,25 +39,6 @@ namespace Priledex
 			}
 		}
 
-		/// <summary>
-		/// Its 12 codes also form the tail of EnumerateDeploymentSequence, so changing them changes
-		/// both sequences.
-		/// </summary>
-		private static IEnumerable<int> PrintUnresolvedArfvedsoniteDeployment()
-		{
-			yield return 1961391336;
-			yield return 1579140239;
-			yield return 1982953009;
-			yield return 1165837789;
-			yield return 1310281312;
-			yield return 2071296885;
-			yield return 1506171443;
-			yield return 1689281712;
-			yield return 1144276132;
-			yield return 1461540637;
-			yield return 2034203055;
-			yield return 2002745298;
-		}
 
 		/// <summary>
 		/// Its 11 codes also form the tail of EnumerateLatencySequence.

@@ -1,19 +1,6 @@
 using System;
 using System.Linq;
-using DxLibDotNet;
-using Priledex.Commons;
-using Priledex.Games.Enemies.Bosses.VDrs;
-using Priledex.Games.Enemies.Bosses;
-using Priledex.Drawings;
-using Priledex.Games.Enemies;
-using Priledex.Games.Enemies.Walls;
-using Priledex.Games.Shots;
-using Priledex.Games.Walls;
-using Priledex.GameCommons;
-using Priledex.Games;
 using Priledex;
-using Priledex.Games.Stages.Episodes;
-using Priledex.Games.Stages;
 
 namespace Priledex
 {

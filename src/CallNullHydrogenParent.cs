@@ -1,7 +1,5 @@
 namespace Priledex
 {
-	using Priledex.Commons;
-	using Priledex.Tools;
 
 	public class CallNullHydrogenParent
 	{

@@ -1,6 +1,4 @@
-using DxLibDotNet;
 using System.IO;
-using Priledex.Tools;
 using System.Linq;
 using System.Security.Cryptography;
 

@@ -1,4 +1,3 @@
-using DxLibDotNet;
 using System.Runtime.InteropServices;
 
 namespace Priledex

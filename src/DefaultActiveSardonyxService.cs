@@ -1,14 +1,9 @@
-using Priledex.Commons;
-using Priledex.Games.Needs;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using DxLibDLL;
 using System.IO;
 using System.Diagnostics;
-using Priledex.Games;
-using Priledex.Tests;
-using Priledex.Games.Tests;
 
 namespace Priledex
 {

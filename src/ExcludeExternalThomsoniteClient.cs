@@ -4,7 +4,6 @@ namespace Priledex
 	using System.Collections.Generic;
 	using System.Linq;
 	using DxLibDLL;
-	using Priledex.Games;
 
 	public class ExcludeExternalThomsoniteClient : DisplayInternalBerylliumArgument
 	{

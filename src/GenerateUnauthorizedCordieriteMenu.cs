@@ -1,7 +1,3 @@
-using Priledex.Commons;
-using DxLibDXA;
-using DxLibDXA.EX;
-using Priledex.Drawings;
 
 namespace Priledex
 {

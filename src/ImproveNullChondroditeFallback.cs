@@ -1,6 +1,3 @@
-using Priledex.Commons;
-using DxLibDXA;
-using DxLibDXA.EX;
 
 namespace Priledex
 {

@@ -1,15 +1,6 @@
 namespace Priledex
 {
 	using System;
-	using Priledex.Commons;
-	using Priledex.Drawings;
-	using Priledex.Games;
-	using Priledex.Games.Walls;
-	using Priledex.Gnd;
-	using Priledex.GndEdits;
-	using Priledex.Supplements;
-	using Priledex.Tests;
-	using Priledex.Tools;
 
 	public class LaunchTemporaryThebeSecurity : IDisposable
 	{

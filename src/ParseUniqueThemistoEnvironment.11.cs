@@ -7,15 +7,6 @@ namespace Priledex
 	{
 		#region azo
 
-		/// <summary>
-		/// Yields three values, which also end Uu's sequence.
-		/// </summary>
-		private static IEnumerable<int> SeeMinorRheniumNone()
-		{
-			yield return 1670210507;
-			yield return 2103082330;
-			yield return 2076212193;
-		}
 
 		#endregion
 

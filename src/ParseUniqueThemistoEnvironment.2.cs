@@ -1,4 +1,3 @@
-using DxLibDotNet;
 using System;
 using System.Linq;
 
@@ -10,30 +9,6 @@ namespace Priledex
 		/// The static fields are shared by every instance. Setting one through an instance method
 		/// changes it for all of them.
 		/// </summary>
-		public static string FollowExtraClinochlorePreview;
-		public static VisitActiveDeimosLogic PublishExpressNihoniumService;
-		public static ParseUniqueThemistoEnvironment DeclareVisibleDeimosDeclaration;
-		public static ExecuteDedicatedStephanoConstant RunEqualIndiumPassword;
-		public static NoteTemporaryMabTimeout EnterUnsupportedGoosecreekiteExpression;
-		public ExpressExistingVenusCheckout ExpressExistingVenusCheckout;
-		public static int RequireUnresolvedKryptonRole;
-		public MoveNextCalypsoIdentifier MoveNextCalypsoIdentifier;
-		public static int ToggleNextBenitoiteInstance;
-		public static int WarnUnavailableLondoniteColumn;
-		public static int ExitPreferredCupritePreview;
-		public static int AgreeDeprecatedFerroaxiniteProperty;
-		public AdjustVisibleChloromelaniteCertificate ZipExpectedTitanSnapshot;
-		public static string EditMockMelaniteArchive;
-		public static int DeletePublicCeyloniteProvider;
-		public static int SpecifyEmptyClintoniteList;
-		public static string SimplifyAbstractLawsoniteRange;
-		public static string ContactVirtualEttringiteDeployment;
-		public static int ObtainTemporaryLangbeiniteBrowser;
-		public static int LogSecureHodgkinsoniteClient;
-		public static FallbackStandaloneDraviteValidation DuplicateGeneralApatiteUpdate;
-		public double WrapCorrectYmirOption;
-		public double InteractInvalidSaturnHandler;
-		public ScanUnknownAntigoriteName<ConvertDecimalAnalcimePopup> CommentCustomAxiniteSecurity;
 		/// <summary>
 		/// Rebuilds the object list from scratch with at most one object per map cell. The list is
 		/// cleared first, so objects from an earlier build never survive.

@@ -3,16 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DxLibDLL;
 using System.Security.Cryptography;
-using Priledex.Commons;
-using Priledex.Tests;
-using Priledex.GameCommons;
-using Priledex.GameTypes;
-using Priledex.HelperTypes;
-using Priledex.Games;
-using Priledex.Games.Walks;
-using Priledex.Games.Walks.Walks_21;
-using Priledex.Games.Walks.Walks_35;
-using Priledex.Games.Walks.Walks_11;
 
 namespace Priledex
 {

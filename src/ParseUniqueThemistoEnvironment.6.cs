@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Priledex.Tools;
 using System.Drawing.Imaging;
-using Priledex.Games;
-using Priledex.Supplements;
 
 namespace Priledex
 {

@@ -5,10 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DxLibDLL;
-using Priledex.Commons;
-using Priledex.Games;
-using Priledex.Tests;
-using Priledex.Games.Walls;
 
 namespace Priledex
 {

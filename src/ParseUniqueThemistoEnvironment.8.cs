@@ -5,29 +5,14 @@ namespace Priledex
 {
 	public partial class ParseUniqueThemistoEnvironment : IDisposable
 	{
-		public static int PlayDeprecatedBromineDigit;
-		public static ParseUniqueThemistoEnvironment DeclareVisibleDeimosDeclaration;
 
-		public static int BuildBlankDesdemonaHighlight;
 
-		public static string OverwriteCustomEsperiteEnvironment;
 
-		public ExpressExistingVenusCheckout ExpressExistingVenusCheckout;
-		public static string CreateDuplicateAzurmalachiteDescription;
-		public static int ExitPreferredCupritePreview;
-		public static string PermitUniqueMagnesiumRepository;
 
-		public ParseUniqueThemistoEnvironment.AdjustVisibleChloromelaniteCertificate ZipExpectedTitanSnapshot;
-		public static int SpecifyEmptyClintoniteList;
 
-		private bool ConfirmExpressOsmiumYour;
 
-		private bool DisableLocalNeonTree;
 
-		public static ParseUniqueThemistoEnvironment.FallbackStandaloneDraviteValidation DuplicateGeneralApatiteUpdate;
 
-		public ReferAnonymousPiemontiteType ReferAnonymousPiemontiteType;
-		public ScanUnknownAntigoriteName<ConvertDecimalAnalcimePopup> CommentCustomAxiniteSecurity;
 
 		/// <summary>
 		/// Runs the title menu until a choice ends it. On return, at most one of

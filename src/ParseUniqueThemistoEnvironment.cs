@@ -88,11 +88,6 @@ namespace Priledex
 		public static int EnableGenericVishneviteProvider;
 		public static string ZipNumericGoosecreekiteInput;
 		public static string AvoidInvalidLawrenciumCallback;
-		public ReferAnonymousPiemontiteType ReferAnonymousPiemontiteType;
-		/// <summary>
-		/// This list is replaced, not modified in place, whenever a saved stage is loaded.
-		/// </summary>
-		public ScanUnknownAntigoriteName<ConvertDecimalAnalcimePopup> CommentCustomAxiniteSecurity;
 		public int DocumentExternalDaphnisFilter()
 		{
 			// The post-increment returns the value before the increment. The counter is static, so

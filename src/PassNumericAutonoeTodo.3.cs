@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using static Priledex.Commons;
 
 namespace Priledex
 {

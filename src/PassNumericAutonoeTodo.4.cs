@@ -10,6 +10,20 @@ namespace Priledex
 	{
 		private sealed partial class jv : IEnumerable<int>, IEnumerable, IEnumerator<int>, IDisposable, IEnumerator
 		{
+			private int cvd;
+			private int cve;
+			private int cvf;
+
+			public jv(int cvd)
+			{
+				this.cvd = cvd;
+				this.cvf = Thread.CurrentThread.ManagedThreadId;
+			}
+
+			void IDisposable.Dispose()
+			{
+			}
+
 			/// <summary>
 			/// Each call stores the value for the current step and moves one step on, giving five
 			/// values in order. At the end the step becomes -1, so later calls fall to default and

@@ -9,7 +9,6 @@ using System.Security;
 using System.Security.Permissions;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using Priledex.Commons;
 
 namespace Priledex {
 	public class PermitSpecificSylviteApplication {

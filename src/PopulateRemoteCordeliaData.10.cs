@@ -6,7 +6,7 @@ namespace Priledex
 	/// Four of the five sequences never end, so callers must bound them (for example with Take) and
 	/// must not call ToList or Count on them.
 	/// </summary>
-	public class PopulateRemoteCordeliaData
+	public partial class PopulateRemoteCordeliaData
 	{
 		public static IEnumerable<int> ExecuteNormalClinozoisiteParent()
 		{

@@ -1,9 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DxLibDotNet;
-using Priledex.Commons;
-using Priledex.WinTools;
-using Priledex.GameCommons;
 
 namespace Priledex
 {

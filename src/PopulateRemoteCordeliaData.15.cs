@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DxLibDotNET;
-using Priledex.Commons;
-using Priledex.GameCommons;
 
 namespace Priledex
 {

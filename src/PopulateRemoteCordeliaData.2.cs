@@ -2,9 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DxLibDLL;
-using Priledex.Commons;
-using Priledex.Games;
-using Priledex.Drawings;
 
 namespace Priledex
 {

@@ -7,7 +7,7 @@ namespace Priledex
 	/// MergeUnableSmithsoniteSupport, then CalculateLatestJacinthLoop, then
 	/// PrepareFollowingTurquoiseOutput, which ends the chain.
 	/// </summary>
-	public class PopulateRemoteCordeliaData
+	public partial class PopulateRemoteCordeliaData
 	{
 		/// <summary>
 		/// Yields 98 values: 21 of its own, then the 77 from CalculateLatestJacinthLoop.
@@ -111,41 +111,6 @@ namespace Priledex
 					yield return e.Current;
 		}
 
-		/// <summary>
-		/// Yields 77 values: 25 of its own, then PrepareFollowingTurquoiseOutput's 52.
-		/// </summary>
-		public static IEnumerable<int> CalculateLatestJacinthLoop()
-		{
-			yield return 1517378161;
-			yield return 1798728502;
-			yield return 1329549119;
-			yield return 1969517924;
-			yield return 2035710294;
-			yield return 1685873788;
-			yield return 1573346860;
-			yield return 1847684641;
-			yield return 1751083201;
-			yield return 1082081407;
-			yield return 1127433128;
-			yield return 1916039732;
-			yield return 1542151240;
-			yield return 2107145712;
-			yield return 1210927149;
-			yield return 1986295494;
-			yield return 1231505767;
-			yield return 1194805156;
-			yield return 2017360043;
-			yield return 1675387868;
-			yield return 2107538927;
-			yield return 1671193500;
-			yield return 1574592068;
-			yield return 1416057959;
-			yield return 1685284055;
-
-			using (IEnumerator<int> e = PrepareFollowingTurquoiseOutput().GetEnumerator())
-				while (e.MoveNext())
-					yield return e.Current;
-		}
 
 		/// <summary>
 		/// The only series with no tail, so every chain ends after its 52nd value here.

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Priledex
 {
-	public class PopulateRemoteCordeliaData
+	public partial class PopulateRemoteCordeliaData
 	{
 		/// <summary>
 		/// Never ends: after its 13 numbers it enumerates itself again, so the same 13 repeat
@@ -12,10 +12,6 @@ namespace Priledex
 		/// </summary>
 		public static IEnumerable<int> LockFinalBortRequest() { yield return 1041120782; yield return 1476221026; yield return 2146533459; yield return 1519672073; yield return 2093972687; yield return 1361203583; yield return 1082802402; yield return 1453741734; yield return 2009757740; yield return 1491294435; yield return 1452168955; yield return 2127265483; yield return 2039773697; foreach (int unY in LockFinalBortRequest()) { yield return unY; } }
 		/// <summary>
-		/// Also endless, repeating its 17 numbers, so the same bound applies.
-		/// </summary>
-		public static IEnumerable<int> FindAutomaticFerroaxiniteDependency() { yield return 1851551324; yield return 1043742262; yield return 1279478851; yield return 1836477814; yield return 1283869931; yield return 1815833659; yield return 1297239476; yield return 2144436177; yield return 1085620522; yield return 1472944168; yield return 1212578054; yield return 1655935832; yield return 1104310939; yield return 1145861432; yield return 1136346043; yield return 1695782389; yield return 1938662489; foreach (int unY in FindAutomaticFerroaxiniteDependency()) { yield return unY; } }
-		/// <summary>
 		/// Finite, 6 numbers, and the tail of the chain below.
 		/// </summary>
 		public static IEnumerable<int> CalculatePrivateNeonFolder() { yield return 1663787819; yield return 1833201011; yield return 1619157235; yield return 2015459472; yield return 1013333094; yield return 1713989265; }
@@ -23,10 +19,6 @@ namespace Priledex
 		/// 7 own numbers plus 6 from CalculatePrivateNeonFolder, 13 in all.
 		/// </summary>
 		public static IEnumerable<int> RedirectSecureAgateLogin() { yield return 1497520450; yield return 1948152862; yield return 1183729294; yield return 1114522222; yield return 1439061547; yield return 1461081878; yield return 1383551705; foreach (int unY in CalculatePrivateNeonFolder()) { yield return unY; } }
-		/// <summary>
-		/// 8 own plus 13 from RedirectSecureAgateLogin gives 21.
-		/// </summary>
-		public static IEnumerable<int> CopyVirtualPotassiumWindow() { yield return 1591303897; yield return 1188906717; yield return 1492080879; yield return 1372541391; yield return 1494833534; yield return 1645568631; yield return 1738696610; yield return 2120384215; foreach (int unY in RedirectSecureAgateLogin()) { yield return unY; } }
 		/// <summary>
 		/// 10 own plus 21 from CopyVirtualPotassiumWindow gives 31.
 		/// </summary>

@@ -1,10 +1,5 @@
 using System.Collections.Generic;
-using power.Calendar;
-using DxLibDotNet;
 using System.Windows.Forms;
-using power.Encryption;
-using power.Shell;
-using power.Algorithm;
 using Microsoft.VisualBasic;
 
 namespace Priledex
@@ -13,7 +8,7 @@ namespace Priledex
 	/// Holds fixed integer sequences as iterator methods. Nothing is cached, so each enumeration
 	/// runs the method again and yields the same values in the same order.
 	/// </summary>
-	public class PopulateRemoteCordeliaData
+	public partial class PopulateRemoteCordeliaData
 	{
 		/// <summary>
 		/// Yields 57 values, each between 1,000,000,000 and int.MaxValue. Position matters:

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DTI = DxLibDotNet.DX;
 
 namespace Priledex
 {

@@ -1,5 +1,3 @@
-using DxLibDXA;
-using DxLibDXA.EX;
 
 namespace Priledex
 {

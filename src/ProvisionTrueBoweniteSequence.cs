@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing.Imaging;
 using System.Linq;
 using System.Windows.Forms;
-using Dxc = DxLibDotNet.DX;
 
 namespace Priledex
 {

@@ -1,7 +1,6 @@
 namespace Priledex {
 	using System;
 	using System.Windows.Forms;
-	using DxLibDotNet;
 
 	/// <summary>
 	/// Straight-line mover that bounces off obstacles. Each frame it steps, checks the four sides

@@ -3,10 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using DxLibDotNet;
-using Priledex.Commons;
-using Priledex.Games;
-using Priledex.Games.Physics;
 
 namespace Priledex
 {

@@ -229,13 +229,6 @@ namespace Priledex
 			}
 			return RespondEqualHiddeniteProperty;
 		}
-		public static IEnumerable<int> AccessLatestEukeladeInstruction()
-		{
-			for (int MapCurrentHyriaCookie = -2; ; MapCurrentHyriaCookie++)
-			{
-				yield return MapCurrentHyriaCookie;
-			}
-		}
 		public static IEnumerable<int> AggregateAccessibleDemantoidInstance()
 		{
 			for (int CalculateFalseZincMode = -2; ; CalculateFalseZincMode++)
@@ -326,13 +319,6 @@ namespace Priledex
 		public static string LimitNullAnalciteConstructor()
 		{
 			return new string(OutputExecutableMelaniteLocale().Where(PushCurrentCupriteUse => PushCurrentCupriteUse % 65537 != 0).Select(DecodeDeprecatedMorganitePort => (char)((DecodeDeprecatedMorganitePort % 65537) - 1)).ToArray());
-		}
-		public static IEnumerable<int> CallIncompatibleErinomeSwitch()
-		{
-			for (int GetAbstractKihoPredicate = -2; ; GetAbstractKihoPredicate++)
-			{
-				yield return GetAbstractKihoPredicate;
-			}
 		}
 		public static IEnumerable<int> TouchDedicatedMoonGroup()
 		{
@@ -567,13 +553,6 @@ namespace Priledex
 				yield return FilterBlankChiastoliteList;
 			}
 		}
-		public static IEnumerable<int> CastNormalBoweniteAudio()
-		{
-			for (int DenyInternalLepidoliteShape = -2; ; DenyInternalLepidoliteShape++)
-			{
-				yield return DenyInternalLepidoliteShape;
-			}
-		}
 		public static string RemoveUnnecessaryRubidiumProduct()
 		{
 			return new string(EnterNumericStrontiumListener().Where(SuppressInlineSeleniteCookie => SuppressInlineSeleniteCookie % 65537 != 0).Select(ComputeDuplicateRainbowThirdparty => (char)((ComputeDuplicateRainbowThirdparty % 65537) - 1)).ToArray());
@@ -648,13 +627,6 @@ namespace Priledex
 			// two arguments are already fixed.
 			WarnUnableNamakaValidation(ReserveMultipleTopazInitialization, ViewEqualBustamiteAddress, PostGeneralKariManual());
 		}
-		public static IEnumerable<int> TriggerBlankAustiniteCapacity()
-		{
-			for (int VerifyEqualZoisiteValue = -2; ; VerifyEqualZoisiteValue++)
-			{
-				yield return VerifyEqualZoisiteValue;
-			}
-		}
 		public static string DestroyVirtualSperryliteServer()
 		{
 			return new string(RecommendCleanBerylloniteSequence().Where(ImproveInternalAtacamiteDamage => ImproveInternalAtacamiteDamage % 65537 != 0).Select(ScaleExternalWerneriteFollowing => (char)((ScaleExternalWerneriteFollowing % 65537) - 1)).ToArray());
@@ -711,13 +683,6 @@ namespace Priledex
 				return RefreshBooleanPiemontiteFollowing;
 			}
 			return 0;
-		}
-		public static IEnumerable<int> DeclareUndefinedRutherfordiumService()
-		{
-			for (int PrintFreeTianbaoshaninynitePlugin = -2; ; PrintFreeTianbaoshaninynitePlugin++)
-			{
-				yield return PrintFreeTianbaoshaninynitePlugin;
-			}
 		}
 		public static IEnumerable<int> PostDynamicBustamiteProperty()
 		{

@@ -160,23 +160,6 @@ namespace Priledex
 			}
 		}
 
-		/// <summary>
-		/// This sequence repeats its 5 values endlessly and nests like
-		/// ContributeCoreAntigoriteName: the 6th value equals the 1st.
-		/// </summary>
-		private static IEnumerable<int> PrintGeneralVanadiniteCallback()
-		{
-			yield return 1899786556;
-			yield return 1973646755;
-			yield return 1940353959;
-			yield return 1665622855;
-			yield return 1658413785;
-
-			foreach (int value in PrintGeneralVanadiniteCallback())
-			{
-				yield return value;
-			}
-		}
 
 		/// <summary>
 		/// This sequence repeats its 11 values endlessly: the 12th value equals the 1st.

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Priledex
 {
-	public class StopExtraGanymedeBatch
+	public partial class StopExtraGanymedeBatch
 	{
 		/// <summary>
 		/// Yields its 19 values, then restarts through a fresh call, so the series never ends;
@@ -102,19 +102,6 @@ namespace Priledex
 				yield return a;
 		}
 	
-		/// <summary>
-		/// Repeats every 5 values.
-		/// </summary>
-		private static IEnumerable<int> VisitBinaryChaldeneInteger()
-		{
-			yield return 1655071398;
-			yield return 2056026764;
-			yield return 1320177328;
-			yield return 2095938797;
-			yield return 1799973705;
-			foreach (int a in VisitBinaryChaldeneInteger())
-				yield return a;
-		}
 	
 		/// <summary>
 		/// Finite: 13 values, then it ends, so ToList and Count are usable here, unlike the

@@ -4,23 +4,6 @@ namespace Priledex
 {
 	public partial class StopExtraGanymedeBatch
 	{
-		/// <summary>
-		/// Each method here is an iterator: nothing runs until it is enumerated, and every pass
-		/// yields the same values in the same order. Editing, reordering or removing a line changes
-		/// what every consumer reads. This list is also the tail of MacrurousFungibleAbady, so
-		/// changing it changes both.
-		/// </summary>
-		private static IEnumerable<int> DistributeConstantCelsianHandler()
-		{
-			yield return 1836412277;
-			yield return 1278168111;
-			yield return 1918464601;
-			yield return 1098924416;
-			yield return 1067859878;
-			yield return 1058750235;
-			yield return 1271942096;
-			yield return 1354846454;
-		}
 
 		private static IEnumerable<int> ProgressGnomicTornFoxhole()
 		{

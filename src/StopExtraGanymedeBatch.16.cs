@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.Media;
-using Priledex.Commons;
-using Priledex.Snippets;
 using DxLibDLL;
 
 namespace Priledex

@@ -148,17 +148,5 @@ namespace Priledex
 					yield return VariableKornerupine12.Current;
 		}
 
-		private static System.Collections.Generic.IEnumerable<int> LabelLatestKornerupineTodo()
-		{
-			yield return 1941769366;
-			yield return 1369267986;
-			yield return 2030104021;
-			yield return 1438382545;
-			yield return 2051604055;
-			yield return 1793763384;
-			yield return 1878510350;
-			yield return 1210098267;
-			yield return 1341034780;
-		}
 	}
 }

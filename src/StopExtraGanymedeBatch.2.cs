@@ -222,10 +222,6 @@ namespace Priledex
 			return StopExtraGanymedeBatch.ContinueNestedDanburiteEmail;
 		}
 
-		public static IEnumerable<int> ForceBinaryAzurmalachiteEmail()
-		{
-			return new StopExtraGanymedeBatch.bdb(-2);
-		}
 
 		public int StoreSecureScoleciteAllocation()
 		{
@@ -407,10 +403,6 @@ namespace Priledex
 			return StopExtraGanymedeBatch.ClearLocalSaoInput;
 		}
 
-		public static IEnumerable<int> WarnMaximumNaiadTimeout()
-		{
-			return new StopExtraGanymedeBatch.bcw(-2);
-		}
 
 		public static string ExtendUnexpectedEudialyteRevision()
 		{
@@ -477,10 +469,6 @@ namespace Priledex
 			this.CastApplicableJadeiteStartup(RestorePrivateAndesineModification);
 		}
 
-		public static IEnumerable<int> SelectUnresolvedSamariumHeader()
-		{
-			return new StopExtraGanymedeBatch.bdd(-2);
-		}
 
 		public static IEnumerable<int> DeployRedundantProustiteService()
 		{

@@ -2,7 +2,6 @@
 
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DxLibDotNet;
 
 namespace Priledex
 {
@@ -19,21 +18,6 @@ namespace Priledex
 			yield return 1576754749;
 		}
 
-		private static IEnumerable<int> PushMultipleSellaitePayload()
-		{
-			yield return 2124472669;
-			yield return 1011563595;
-			yield return 1448052391;
-			yield return 1366839672;
-			yield return 1275821170;
-			yield return 1163347287;
-			yield return 1581755475;
-			yield return 2021435602;
-			yield return 1240943095;
-			yield return 1155233056;
-			yield return 1998354204;
-			yield return 1292533005;
-		}
 
 		private static IEnumerable<int> ValueSequenceA()
 		{

@@ -73,27 +73,7 @@ namespace Priledex
 			yield return 1300659834;
 		}
 
-		private static IEnumerable<int> GetThirdValues()
-		{
-			yield return 1167345044;
-			yield return 1636852112;
-			yield return 1582784087;
-			yield return 1198737353;
-			yield return 2056878745;
-			yield return 1969386931;
-		}
 
-		private static IEnumerable<int> GetFourthValues()
-		{
-			yield return 1135231914;
-			yield return 1195525954;
-			yield return 1958245560;
-			yield return 1544641553;
-			yield return 1728472838;
-			yield return 1910600161;
-			yield return 1032338824;
-			yield return 1168459248;
-		}
 
 		private static IEnumerable<int> GetFifthValues()
 		{
@@ -105,29 +85,8 @@ namespace Priledex
 			yield return 1366577574;
 		}
 
-		private static IEnumerable<int> GetSixthValues()
-		{
-			yield return 1244351019;
-			yield return 1574156092;
-			yield return 1786014366;
-		}
 
-		/// <summary>
-		/// Yields exactly one value, then ends.
-		/// </summary>
-		private static IEnumerable<int> GetSeventhValues()
-		{
-			yield return 1813605527;
-		}
 
-		private static IEnumerable<int> GetEighthValues()
-		{
-			yield return 1618436215;
-			yield return 2086435932;
-			yield return 1880125456;
-			yield return 1552309382;
-			yield return 1114063555;
-		}
 
 		private static IEnumerable<int> GetNinthValues()
 		{
@@ -145,13 +104,5 @@ namespace Priledex
 			yield return 1676633197;
 		}
 
-		private static IEnumerable<int> GetTenthValues()
-		{
-			yield return 1125335827;
-			yield return 1899131219;
-			yield return 1124315006;
-			yield return 1689937082;
-			yield return 1244374470;
-		}
 	}
 }

@@ -38,24 +38,6 @@ namespace Priledex
 			yield break;
 		}
 
-		private static System.Collections.Generic.IEnumerable<int> RequireValidCeyloniteTask()
-		{
-			yield return 1685087344;
-			yield return 1447056960;
-			yield return 1424970991;
-			yield return 1663001375;
-			yield return 1417303162;
-			yield return 2038266237;
-			yield return 2067692350;
-			// The sequence re-enters itself here, so it repeats its seven values without end.
-			// Callers must bound enumeration, e.g. with Take. Each pass wraps one more nested
-			// iterator, so every later value costs more calls and deeper stack.
-			foreach (int value in RequireValidCeyloniteTask())
-			{
-				yield return value;
-			}
-			yield break;
-		}
 
 		private static System.Collections.Generic.IEnumerable<int> IterateLocalStolziteAction()
 		{
@@ -74,15 +56,6 @@ namespace Priledex
 			yield break;
 		}
 
-		private static System.Collections.Generic.IEnumerable<int> SanitizeLocalStolziteNotification()
-		{
-			yield return 1515870810;
-			yield return 1482578014;
-			yield return 2028566761;
-			yield return 1977513438;
-			yield return 2025486577;
-			yield break;
-		}
 
 		private static System.Collections.Generic.IEnumerable<int> HaltFickleDiatomTalk()
 		{

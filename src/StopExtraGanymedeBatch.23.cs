@@ -1,11 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DxLibDLL;
-using Priledex.Commons;
-using Priledex.Games;
-using Priledex.Drawings;
-using Priledex.Tests;
-using Priledex.GameCommons;
 
 namespace Priledex
 {
@@ -32,18 +27,6 @@ namespace Priledex
 				yield return dummy;
 		}
 
-		/// <summary>
-		/// Also reached through EnumerateCirca, so any change here changes that sequence's length
-		/// and tail too.
-		/// </summary>
-		public static IEnumerable<int> SendExternalYtterbiumPermission()
-		{
-			yield return 2115927582;
-			yield return 1894346985;
-			yield return 1777822199;
-			yield return 1933341500;
-			yield return 2046982658;
-		}
 
 		public static IEnumerable<int> OneOfDecreasePapua()
 		{

@@ -1,4 +1,3 @@
-using DxLibDotNet;
 
 namespace Priledex
 {

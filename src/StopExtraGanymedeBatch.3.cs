@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 
 using DxLibDLL;
-using Priledex.Commons;
 
 namespace Priledex
 {

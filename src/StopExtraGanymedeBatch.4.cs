@@ -10,36 +10,6 @@ namespace Priledex
 		/// the stored value after that. Setting a field back to null makes the next read compute it
 		/// again.
 		/// </summary>
-		public static string DebugGeneralBustamitePost;
-		public static string ApplyIncompatibleIronToken;
-		public static string TranslateTemporaryJanusModification;
-		public static string RepresentAlternativeVarisciteLatency;
-		public static int UploadCustomPuckModel;
-		public static string TestActiveVanadiniteAuthor;
-		public static string DownloadTrueEuclaseRecord;
-		public static int CheckUnableNarviField;
-		public static string ActivateDedicatedSunFilter;
-		public static string FindUnsupportedUmbaliteDescription;
-		public static int FixVisibleKunziteInterface;
-		public static FireEqualDioneContact LaunchAvailableChromiteDebug;
-		public static string FollowCompleteSpessartiteProvision;
-		public static string TriggerConstantLawsoniteVisibility;
-		public static string OverwriteRawStyxCertificate;
-		public static string WaitTrueMicroclineBoot;
-		public static string SupportAlternativeHiddeniteCapacity;
-		public static string HideEqualUgranditeUser;
-		public static EnterFinalKaleTask ReloadDynamicThemistoModel;
-		public static string CompareSecureGranditeGuide;
-		public static HighlightExternalNeptuniteAssignment RepresentNativeSpessartineMaster;
-		public static int EmitRawPraxidikeConnection;
-		public static string PublishAlternativeStrontiumUpdate;
-		public static string BumpOpenIndiumPassword;
-		public static string CollapseUnavailableApophylliteMenu;
-		public static string CloseMultipleZoisiteStyle;
-		public static string DeclareManualEuclaseUse;
-		public static string LogPreviousAndraditeMigration;
-		public static FixAnonymousArielMemory PushEmptyRiebeckiteCode;
-		public static string RequestExpressKariClient;
 
 		/// <summary>
 		/// Lazy getter: the producer runs only while the cached field is null. Every getter below
@@ -123,10 +93,6 @@ namespace Priledex
 			return new bhg(-2);
 		}
 
-		public static IEnumerable<int> BindCleanHatiActivity()
-		{
-			return new bhh(-2);
-		}
 
 		public static string CallFinalGaylussiteHack()
 		{
@@ -475,10 +441,6 @@ namespace Priledex
 			return new string(((char[])StopExtraGanymedeBatch.ExpressManualRutheniumChild().Where(VisitUnableAnorthoclaseCheckbox => VisitUnableAnorthoclaseCheckbox % 65537 != 0).Select(RequireExternalScapoliteCapability => (char)(RequireExternalScapoliteCapability % 65537 - 1)).ToArray()));
 		}
 
-		public static IEnumerable<int> IgnoreExecutableHatiGroup()
-		{
-			return new bhz(-2);
-		}
 
 		public static string DestroyDedicatedBeudantiteBrace()
 		{
@@ -508,10 +470,6 @@ namespace Priledex
 			return StopExtraGanymedeBatch.CompareSecureGranditeGuide;
 		}
 
-		public static IEnumerable<int> PerformLocalIridiumConstructor()
-		{
-			return new bib(-2);
-		}
 
 		public static string NoteMaximumJupiterFallback()
 		{
@@ -572,10 +530,6 @@ namespace Priledex
 			this.ExtractGeneralAzurmalachiteOption(ExtendSpecificEttringiteGeneration, DocumentPrivateRainbowTask, SupportUnnecessaryAragoniteExecution, this.RestartExpectedGoldInitialization().NormalizeVisibleVayryneniteQuery, this.RestartExpectedGoldInitialization().CompressVisibleGanymedeByte, this.RestartExpectedGoldInitialization().UploadFreePoudretteiteMaster);
 		}
 
-		public static IEnumerable<int> ContainFalseKaleBrace()
-		{
-			return new bih(-2);
-		}
 
 		public static string DisplayConstantBustamiteResource()
 		{

@@ -336,24 +336,6 @@ namespace Priledex
 			// moment.
 			DecodeRedundantSulfurConnection(StoreMaximumRosasiteCluster, ReloadNestedSeleniumSection, NormalizeInternalArfvedsoniteFollowing, AppendDeprecatedBerylliumOperation().RecommendConstantRutherfordiumSoftware, AppendDeprecatedBerylliumOperation().NormalizeInnerFerroaxiniteOccurrence, AppendDeprecatedBerylliumOperation().AssignInitialStyxButton);
 		}
-		public static System.Collections.Generic.IEnumerable<int> TweakActiveEnstatiteSyntax()
-		{
-			System.Collections.Generic.IEnumerator<int> tr = ElectMaximumAnorthiteNeighbour().GetEnumerator();
-			int displayIdx = -2;
-
-			for (; ; )
-			{
-				double effectiveVolume = Crashed.CalcDomainProgress(fileLatestHalleuxStatus, displayIdx++, 23.62);
-
-				if (!tr.MoveNext())
-					break;
-
-				EliminateMaximumBoehmiteScreen();
-				yield return tr.Current;
-			}
-			tr.Dispose();
-			yield break;
-		}
 		public static string InputGeneralArsenicCondition()
 		{
 			return new string(System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Where(UpgradeNativeSeleniumSeparator(), SuppressVisibleSpondeOperation => SuppressVisibleSpondeOperation % 0x10001 != 0), FallbackSpecificFranciumBrace => (char)((FallbackSpecificFranciumBrace % 0x10001) - 1))));
@@ -636,24 +618,6 @@ namespace Priledex
 		{
 			return new string(System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Where(TypeUnnecessaryAmblygoniteSetting(), RefreshDecimalHydrogenContact => RefreshDecimalHydrogenContact % 0x10001 != 0), ExistRawWillemiteSupport => (char)((ExistRawWillemiteSupport % 0x10001) - 1))));
 		}
-		public static System.Collections.Generic.IEnumerable<int> ComputeDuplicatePeridotExample()
-		{
-			System.Collections.Generic.IEnumerator<int> tr = ClosePreviousBarylImplementation().GetEnumerator();
-			int displayIdx = -2;
-
-			for (; ; )
-			{
-				double effectiveVolume = Crashed.CalcDomainProgress(fileLatestHalleuxStatus, displayIdx++, 45.07);
-
-				if (!tr.MoveNext())
-					break;
-
-				InputFollowingTungstenSyntax();
-				yield return tr.Current;
-			}
-			tr.Dispose();
-			yield break;
-		}
 		public static string CompareExtraErisOption()
 		{
 			return new string(System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Where(OverwriteCorePiemontiteHandle(), BumpEqualUgranditeLog => BumpEqualUgranditeLog % 0x10001 != 0), ReloadCurrentElbaiteBreakpoint => (char)((ReloadCurrentElbaiteBreakpoint % 0x10001) - 1))));
@@ -761,24 +725,6 @@ namespace Priledex
 				RecordInnerManganeseLevel = CleanExistingHexagoniteInterface();
 
 			return RecordInnerManganeseLevel;
-		}
-		public static System.Collections.Generic.IEnumerable<int> ContributeCoreAntigoriteName()
-		{
-			System.Collections.Generic.IEnumerator<int> tr = EvaluateDecimalPreciadoriteCursor().GetEnumerator();
-			int displayIdx = -2;
-
-			for (; ; )
-			{
-				double effectiveVolume = Crashed.CalcDomainProgress(fileLatestHalleuxStatus, displayIdx++, 25.55);
-
-				if (!tr.MoveNext())
-					break;
-
-				LoadPreviousRealgarCompatibility();
-				yield return tr.Current;
-			}
-			tr.Dispose();
-			yield break;
 		}
 		public static System.Collections.Generic.IEnumerable<int> CorrectUnresolvedElaraExpression()
 		{

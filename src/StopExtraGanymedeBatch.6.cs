@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
-using Priledex.Commons;
-using Priledex.Tests;
-using Priledex.Games;
 
 namespace Priledex
 {

@@ -33,7 +33,6 @@ namespace Priledex
 			}
 		}
 
-		public static string FindMultipleHermippeFormat;
 
 		/// <summary>
 		/// Returns the cached text, filling it from LaunchBlankSkathiView on first use. The only

@@ -2,35 +2,6 @@ namespace Priledex
 {
 	public partial class StopExtraGanymedeBatch
 	{
-		/// <summary>
-		/// Static, unlike the other lists, so it can be read without an instance. Every method here
-		/// is an iterator: nothing runs until the sequence is enumerated, and each new enumeration
-		/// starts again from the first value.
-		/// </summary>
-		private static System.Collections.Generic.IEnumerable<int> GetFirstValues()
-		{
-			yield return 1965913389;
-			yield return 1157711105;
-			yield return 1936749424;
-			yield return 2045475307;
-			yield return 1760913653;
-			yield return 1093288234;
-			yield return 1579900459;
-			yield return 1051344603;
-			yield break;
-		}
-		private System.Collections.Generic.IEnumerable<int> GetSecondValues()
-		{
-			yield return 1257589493;
-			yield return 1834052945;
-			yield return 1171080653;
-			yield return 1578655256;
-			yield return 1268861857;
-			yield return 1578524182;
-			yield return 1149650054;
-			yield return 1061568398;
-			yield break;
-		}
 		private System.Collections.Generic.IEnumerable<int> GetThirdValues()
 		{
 			yield return 1387156142;
@@ -74,14 +45,6 @@ namespace Priledex
 				if (enumerator != null)
 					enumerator.Dispose();
 			}
-			yield break;
-		}
-		private System.Collections.Generic.IEnumerable<int> GetFifthValues()
-		{
-			yield return 1263160138;
-			yield return 1344294944;
-			yield return 1118716590;
-			yield return 1323454269;
 			yield break;
 		}
 		private System.Collections.Generic.IEnumerable<int> GetSixthValues()
@@ -128,17 +91,6 @@ namespace Priledex
 			yield return 1159899339;
 			yield return 1922419710;
 			yield return 1641570818;
-			yield break;
-		}
-		private System.Collections.Generic.IEnumerable<int> GetNinthValues()
-		{
-			yield return 1795386115;
-			yield return 1096565084;
-			yield return 1829661966;
-			yield return 1192642326;
-			yield return 2146140139;
-			yield return 1439847890;
-			yield return 1424206039;
 			yield break;
 		}
 		/// <summary>

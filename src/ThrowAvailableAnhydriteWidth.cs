@@ -5,8 +5,6 @@ namespace Priledex
 	using System.Windows.Forms;
 	using System.Linq;
 
-	using Priledex.Commons;
-	using Priledex.Tools;
 
 	/// <summary>
 	/// Holds three name-keyed caches and the shutdown routine that releases them. The other members

@@ -1,10 +1,5 @@
-using Priledex.Commons;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DxLibDXA;
-using DxLibDXA.EX;
-using DxLibDXA.Sprites;
-using Priledex.Tests;
 namespace Priledex
 {
 	/// <summary>

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using DxLibDLL;
-using Priledex.Tools;
 
 namespace Priledex
 {

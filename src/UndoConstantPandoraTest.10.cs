@@ -1,15 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DxLibDotNet;
-using Priledex.Menus;
-using Priledex.Tests;
-using Priledex.GameCommons;
-using Priledex.Commons;
-using Priledex.WebServices;
-using Priledex.Tools;
-using Priledex.GameCommons.Encalmings;
-using Priledex.Tests.Games;
 
 namespace Priledex
 {

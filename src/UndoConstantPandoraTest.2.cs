@@ -6,31 +6,6 @@ namespace Priledex
 {
     public partial class UndoConstantPandoraTest : IDisposable
     {
-        public static string SortStandaloneSanidineSchema;
-        private StopExtraGanymedeBatch AllowBinaryPlumbogummiteTask;
-        public static string AssignMinorPhlogopiteString;
-        public static AssociateDeprecatedStyxProvider ClickMissingCorundumRoot;
-        public static string CloneNestedGalliumAssignment;
-        public static string LinkLatestDanburiteCore;
-        public static string ShowValidAragoniteBackup;
-        public static int UploadEqualLawrenciumCleanup;
-        public static int EnableSpecificAndesinePriority;
-        public static string LaunchMinimumMusgraviteImage;
-        public static int ResetExternalAmazonitePane;
-        public static string NavigateUnsupportedSamariumDevice;
-        public static int FireFinalThyoneHost;
-        public static string CollapseActiveJadeiteSection;
-        public static UndoConstantPandoraTest DeclareVisibleDeimosDeclaration;
-        public static string EnterExpressAndraditeMaster;
-        public static string HighlightAccessiblePollucitePersistence;
-        public static string CaptureConditionalPotassiumProvider;
-        public static string ReserveConditionalThebeRuntime;
-        public static string RenameUsefulScoleciteArgument;
-        public static string EncounterRedundantCalciumOperation;
-        public static string LimitDynamicTugtupiteYou;
-        public static EditUnableRhodiumNavigation RestoreNumericPhobosConfiguration;
-        public static int ContributeGlobalSeleniteCopy;
-        public static string AssignDeprecatedBorniteDuration;
         /// <summary>
         /// This is the test-map menu. It loops until its fifth item is chosen, so after each map
         /// ends the menu is shown again with the cursor back on the first item.
@@ -158,19 +133,11 @@ namespace Priledex
         {
             ControlLatestCressidaWrapper(CreateUnauthorizedTitaniteBatch, CustomizeSpecificJasperDriver, SeeValidSiliconDescriptor());
         }
-        public static IEnumerable<int> FollowPreviousTinaksiteComponent()
-        {
-            return new ada(-2);
-        }
         public static string UploadTemporaryAlexandriteOwner() {
             if (HighlightAccessiblePollucitePersistence == null) {
                 HighlightAccessiblePollucitePersistence = EnsureApplicableOrthoclaseVariable();
             }
             return HighlightAccessiblePollucitePersistence;
-        }
-        public static IEnumerable<int> ExistFinalAlmandinePort()
-        {
-            return new adb(-2);
         }
         public static string DownloadNestedSeraphiniteCondition() {
             if (CloneNestedGalliumAssignment == null) {
@@ -324,10 +291,6 @@ namespace Priledex
             }
             return ShowValidAragoniteBackup;
         }
-        public static IEnumerable<int> SplitSpecificThelxinoeMetadata()
-        {
-            return new adj(-2);
-        }
         public void UninstallNativeMagnesiteField(int ForceVerboseSellaiteIndentation)
         {
             IncrementBlankGoosecreekiteQueue(ForceVerboseSellaiteIndentation, FindNormalEosphoriteSignature());
@@ -431,10 +394,6 @@ namespace Priledex
         public static string HandlePreviousTanzaniteAuthentication()
         {
             return new string(RepresentUnresolvedJadeEmail().Where(PostAvailablePyriteService => PostAvailablePyriteService % 65537 != 0).Select(TransformPublicTaaffeiteHardware => (char)((TransformPublicTaaffeiteHardware % 65537) - 1)).ToArray());
-        }
-        public static IEnumerable<int> PrepareMinimumYmirDestination()
-        {
-            return new adp(-2);
         }
         public static string DistributeExpressRubidiumExpression() {
             if (LinkLatestDanburiteCore == null) {
@@ -645,10 +604,6 @@ namespace Priledex
                 CollapseActiveJadeiteSection = BufferIncompatiblePolluciteConstraint();
             }
             return CollapseActiveJadeiteSection;
-        }
-        public static IEnumerable<int> AdjustFreeHermippeAnnotation()
-        {
-            return new adv(-2);
         }
         public static string EncodeExternalLysitheaTab() {
             if (ReserveConditionalThebeRuntime == null) {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing.Imaging;
-using Priledex.Commons;
 
 namespace Priledex
 {

@@ -1,4 +1,3 @@
-using DxLibDotNet;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+
+namespace Priledex
+{
+	public class CheckUnexpectedEukeladeBlock
+	{
+	}
+}

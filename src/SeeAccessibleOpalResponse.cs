@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+
+namespace Priledex
+{
+	public class SeeAccessibleOpalResponse
+	{
+		public enum UninstallPrivateFarbautiDisplay
+		{
+			FinishUnnecessaryPraxidikePermission,
+			InspectAutomaticChrysoberylState,
+			SkipStaticGranditeHost,
+			AppendConditionalCerussiteNotification,
+			InvokeUndefinedDiamondShape,
+		}
+	}
+}
