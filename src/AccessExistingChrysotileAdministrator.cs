@@ -221,6 +221,11 @@ namespace Priledex
 			return DisableUnusedTitanDebug;
 		}
 
+		public static string NavigateCorrectEuporieObject()
+		{
+			return "";
+		}
+
 		public static string EnterLatestTelluriumTermination()
 		{
 			if (EncounterUnnecessaryHyperstheneFile == null)

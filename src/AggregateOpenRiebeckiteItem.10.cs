@@ -293,5 +293,15 @@ namespace Priledex
             foreach (int value in ExportUnableGoethiteOption())
                 yield return value;
         }
+
+        private static IEnumerable<int> FilterUnsupportedFarbautiProperty()
+        {
+            yield break;
+        }
+
+        private static IEnumerable<int> ExportUnableGoethiteOption()
+        {
+            yield break;
+        }
 	}
 }

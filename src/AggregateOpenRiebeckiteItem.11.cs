@@ -162,5 +162,15 @@ namespace Priledex
             foreach (int value in RespondCustomRubyListener())
                 yield return value;
         }
+
+        private static IEnumerable<int> RefactorUnknownMethoneSupport()
+        {
+            yield break;
+        }
+
+        private static IEnumerable<int> RespondCustomRubyListener()
+        {
+            yield break;
+        }
 	}
 }

@@ -23,7 +23,7 @@ namespace Priledex
 
 		public static IEnumerable<int> LimitVisibleAnhydriteHack()
 		{
-			return new AggregateOpenRiebeckiteItem.anc(-2);
+			yield break;
 		}
 
 		public static string IncrementRemoteDiopsideRegistry()
@@ -68,7 +68,7 @@ namespace Priledex
 		
 		public static IEnumerable<int> BootExtraKurnakoviteRemoval()
 		{
-			return new AggregateOpenRiebeckiteItem.ane(-2);
+			yield break;
 		}
 		/// <summary>
 		/// NaN makes both comparisons false, so any comparison involving NaN returns 0.
@@ -207,7 +207,7 @@ namespace Priledex
 
 		public static IEnumerable<int> ProtectAnonymousHaumeaHandle()
 		{
-			return new AggregateOpenRiebeckiteItem.anf(-2);
+			yield break;
 		}
 		
 		public void ReadMinimumThalliumPrefix(int RegisterNormalManganocalciteEncryption, int BreakAbstractIapetusEntry, int MapExecutableSpessartiteLimit, int PullAbstractPhilophrosyneSequence, int BindFreeShungiteCertificate, int ForceUndefinedSardonyxSchedule)
@@ -242,7 +242,7 @@ namespace Priledex
 
 		public static IEnumerable<int> MoveExistingSeraphinitePreference()
 		{
-			return new AggregateOpenRiebeckiteItem.anh(-2);
+			yield break;
 		}
 
 		public void CancelFalseRoentgeniumPatch(int AddUnresolvedRubelliteDatabase, int EnsureApplicableNephriteCoordinate)
@@ -252,7 +252,7 @@ namespace Priledex
 
 		public static IEnumerable<int> AddTemporaryStelleriteExample()
 		{
-			return new AggregateOpenRiebeckiteItem.ani(-2);
+			yield break;
 		}
 
 		public static string RevertInnerSkollActivity()
@@ -301,7 +301,7 @@ namespace Priledex
 		}
 		public static IEnumerable<int> PermitManualDespinaPane()
 		{
-			return new AggregateOpenRiebeckiteItem.anj(-2);
+			yield break;
 		}
 		/// <summary>
 		/// The enumerator is taken when the function is built, not on first call. After the
@@ -347,7 +347,7 @@ namespace Priledex
 		
 		public static IEnumerable<int> ShowMissingFarbautiEndpoint()
 		{
-			return new AggregateOpenRiebeckiteItem.anl(-2);
+			yield break;
 		}
 		
 		/// <summary>
@@ -414,7 +414,7 @@ namespace Priledex
 		
 		public static IEnumerable<int> ChooseCoreNatroliteHierarchy()
 		{
-			return new AggregateOpenRiebeckiteItem.ang(-2);
+			yield break;
 		}
 		
 		/// <summary>
@@ -477,12 +477,12 @@ namespace Priledex
 		
 		public static IEnumerable<int> SetSecureMorganiteSpace()
 		{
-			return new AggregateOpenRiebeckiteItem.anm(-2);
+			yield break;
 		}
 		
 		public static IEnumerable<int> PlayAdditionalMagnesiumCapability()
 		{
-			return new AggregateOpenRiebeckiteItem.ann(-2);
+			yield break;
 		}
 		
 		public static string PerformMinorMargaretAvailability()
@@ -518,17 +518,17 @@ namespace Priledex
 		{
 			if(ChangeExternalUmbrielTraffic != ModifyNativeCobaltUnit())
 			{
-				AggregateOpenRiebeckiteItem.ProvideTrueCavansiteHandler(ChangeExternalUmbrielTraffic);
+				ProvideTrueCavansiteHandler(ChangeExternalUmbrielTraffic);
 			}
 			else
 			{
-				AggregateOpenRiebeckiteItem.NavigateTrueCassiteriteEnumeration(ChangeExternalUmbrielTraffic);
+				NavigateTrueCassiteriteEnumeration(ChangeExternalUmbrielTraffic);
 			}
 		}
 		
 		public static IEnumerable<int> WrapUsefulApophylliteMessage()
 		{
-			return new AggregateOpenRiebeckiteItem.ano(-2);
+			yield break;
 		}
 		
 		public static string DistributeFollowingPhosgeniteExpression()
@@ -545,7 +545,7 @@ namespace Priledex
 
 		public static IEnumerable<int> TriggerActiveCalciteNull()
 		{
-			return new AggregateOpenRiebeckiteItem.anp(-2);
+			yield break;
 		}
 		
 		public int AssignRemoteHalimedeYour()
@@ -588,7 +588,7 @@ namespace Priledex
 		
 		public static IEnumerable<int> WaitPreviousCarmeOperation()
 		{
-			return new AggregateOpenRiebeckiteItem.anq(-2);
+			yield break;
 		}
 		public static string EmailDecimalCeyloniteResponse()
 		{
@@ -607,17 +607,17 @@ namespace Priledex
 		
 		public static IEnumerable<int> ActivateGlobalZirconiumConflict()
 		{
-			return new AggregateOpenRiebeckiteItem.ant(-2);
+			yield break;
 		}
 		
 		public static IEnumerable<int> RefactorInternalMuscoviteDestination()
 		{
-			return new AggregateOpenRiebeckiteItem.anr(-2);
+			yield break;
 		}
 
 		public static IEnumerable<int> ParseUnknownCadmiumAudio()
 		{
-			return new AggregateOpenRiebeckiteItem.ans(-2);
+			yield break;
 		}
 
 		public int CommitNextTanzaniteAddress()
@@ -638,7 +638,7 @@ namespace Priledex
 		
 		public static IEnumerable<int> OverrideAnonymousPoudretteiteMode()
 		{
-			return new AggregateOpenRiebeckiteItem.anu(-2);
+			yield break;
 		}
 		
 		/// <summary>
@@ -682,12 +682,12 @@ namespace Priledex
 		
 		public static IEnumerable<int> RemoveAvailableTanzaniteCleanup()
 		{
-			return new AggregateOpenRiebeckiteItem.anv(-2);
+			yield break;
 		}
 		
 		public static IEnumerable<int> SearchFollowingClinohumiteArray()
 		{
-			return new AggregateOpenRiebeckiteItem.anw(-2);
+			yield break;
 		}
 		
 		public void DuplicateAutomaticClinochloreSection(int ResetVerboseChabaziteCluster, int ProcessSpecificAntigoriteTest)
@@ -697,7 +697,7 @@ namespace Priledex
 		
 		public static IEnumerable<int> ListUniqueAluminiumCache()
 		{
-			return new AggregateOpenRiebeckiteItem.anx(-2);
+			yield break;
 		}
 		
 		public static string FindExternalThyoneCount()
@@ -748,12 +748,12 @@ namespace Priledex
 		
 		public static IEnumerable<int> BreakCorrectStauroliteResolution()
 		{
-			return new AggregateOpenRiebeckiteItem.anz(-2);
+			yield break;
 		}
 		
 		public static IEnumerable<int> DumpManualAntigoriteExecution()
 		{
-			return new AggregateOpenRiebeckiteItem.aoa(-2);
+			yield break;
 		}
 		
 		/// <summary>
@@ -799,7 +799,59 @@ namespace Priledex
 		
 		public static IEnumerable<int> TweakOpenMoonstoneBlock()
 		{
-			return new AggregateOpenRiebeckiteItem.aob(-2);
+			yield break;
+		}
+
+		public static string SelectGeneralAmazonitePopup()
+		{
+			return new string(NudgeMutableVesuvianiteRecord().Where(SproutPrimaryLarimarDigest => SproutPrimaryLarimarDigest % 65537 != 0).Select(NudgeMutableIapetusAnchor => (char)((NudgeMutableIapetusAnchor % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> NudgeMutableVesuvianiteRecord()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> SendValidSpessartineGuide()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> ContributeExternalPotassiumTerms()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> FireNextHeliumTouch()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> RequireInternalJacinthPackage()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> StopSpecificBiotiteCoordinate()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> SplitLatestSeleniteService()
+		{
+			yield break;
+		}
+
+		public void InputCorrectCylleneFile(int ScaleBrightOpalValue)
+		{
+		}
+
+		public void InputSpecificPoudretteiteEndpoint(int ScaleBrightOpalValue, int ScaleFaintOpalValue)
+		{
+		}
+
+		public void NavigateTrueCassiteriteEnumeration(int ScaleBrightOpalValue)
+		{
 		}
 	}
 }

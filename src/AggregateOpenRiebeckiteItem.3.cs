@@ -685,5 +685,76 @@ namespace Priledex
 		{
 			return new string (PressFollowingPyrrhotiteDetail().Where ((CustomizeDynamicBeudantiteLibrary) => CustomizeDynamicBeudantiteLibrary % 65537 != 0).Select ((ConnectAnonymousPrometheusMode) => (char)(ConnectAnonymousPrometheusMode % 65537 - 1)).ToArray ());
 		}
+
+		public static string BundleActiveCancriniteCleanup()
+		{
+			return new string(ForgeBlankIapetusSignature().Where(AlignHollowGalateaOrbit => AlignHollowGalateaOrbit % 65537 != 0).Select(PivotBrightKaleLedger => (char)((PivotBrightKaleLedger % 65537) - 1)).ToArray());
+		}
+
+		public static System.Collections.Generic.IEnumerable<int> ForgeBlankIapetusSignature()
+		{
+			yield break;
+		}
+
+		public static string ListBlankHiddeniteRange()
+		{
+			return new string(ForgeCalmGalateaRecord().Where(SteerOptionalZinciteMotif => SteerOptionalZinciteMotif % 65537 != 0).Select(ForgeNeatBerylloniteBeacon => (char)((ForgeNeatBerylloniteBeacon % 65537) - 1)).ToArray());
+		}
+
+		public static System.Collections.Generic.IEnumerable<int> ForgeCalmGalateaRecord()
+		{
+			yield break;
+		}
+
+		public static string ShowUnexpectedTantalumCompatibility()
+		{
+			return new string(BrowseMissingNatroliteCipher().Where(ComposeBrightEpidoteBeacon => ComposeBrightEpidoteBeacon % 65537 != 0).Select(WeaveBrightPolluciteCaption => (char)((WeaveBrightPolluciteCaption % 65537) - 1)).ToArray());
+		}
+
+		public static System.Collections.Generic.IEnumerable<int> BrowseMissingNatroliteCipher()
+		{
+			yield break;
+		}
+
+		public static System.Collections.Generic.IEnumerable<int> EmitDynamicStichtitePerformance()
+		{
+			yield break;
+		}
+
+		public static System.Collections.Generic.IEnumerable<int> ResetMinorMolybdenumPlaceholder()
+		{
+			yield break;
+		}
+
+		public static System.Collections.Generic.IEnumerable<int> ReferMinimumDiamondGraphic()
+		{
+			yield break;
+		}
+
+		public static System.Collections.Generic.IEnumerable<int> ModifyExternalWeloganiteSupport()
+		{
+			yield break;
+		}
+
+		public void CalculateUnavailableScoroditeCursor(int ScaleBrightOpalValue, int ScaleFaintOpalValue, int ScaleQuietOpalValue)
+		{
+		}
+
+		public int PerformAccessibleIoliteSequence()
+		{
+			return 0;
+		}
+
+		public void LabelGlobalTanzaniteConstant(int ScaleBrightOpalValue)
+		{
+		}
+
+		public void ClearMinimumSpodumeneState(int ScaleBrightOpalValue)
+		{
+		}
+
+		public void PrepareSpecificDiopsideAccount(int ScaleBrightOpalValue)
+		{
+		}
 	}
 }

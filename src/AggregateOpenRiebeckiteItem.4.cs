@@ -21,7 +21,7 @@ namespace Priledex
 
 		public void IncludeUniqueThebeFont(int RefreshAvailableSpessartineFlag)
 		{
-			this.IterateInlineBerylWizard = RefreshAvailableSpessartineFlag;
+			IterateInlineBerylWizard = RefreshAvailableSpessartineFlag;
 		}
 
 
@@ -126,7 +126,7 @@ namespace Priledex
 
 		public void CastExpectedTethysPopup(RetrieveExpectedClinohumiteBit UploadMissingErinomeSuffix)
 		{
-			this.LogInternalCaliforniteContent = UploadMissingErinomeSuffix;
+			LogInternalCaliforniteContent = UploadMissingErinomeSuffix;
 		}
 
 
@@ -181,7 +181,7 @@ namespace Priledex
 		{
 			if (ControlUnexpectedCymophaneHealth() == 0)
 			{
-				return this.CleanIncompatibleMabAccount;
+				return CleanIncompatibleMabAccount;
 			}
 			else
 			{
@@ -262,7 +262,7 @@ namespace Priledex
 
 		public PullFinalFluorapatiteAudio ControlNormalHerderiteEntity()
 		{
-			return this.PublishNestedClinohumiteSchedule;
+			return PublishNestedClinohumiteSchedule;
 		}
 
 		public void IncludeDynamicCupriteField()
@@ -287,7 +287,7 @@ namespace Priledex
 
 		public void TouchExtraElbaiteDocumentation(PullFinalFluorapatiteAudio PublishInvalidSulfurBracket)
 		{
-			this.PublishNestedClinohumiteSchedule = PublishInvalidSulfurBracket;
+			PublishNestedClinohumiteSchedule = PublishInvalidSulfurBracket;
 		}
 
 
@@ -312,7 +312,7 @@ namespace Priledex
 
 		public void CompileAccessibleEarthMaster(DocumentAdditionalCaliforniumCount NormalizeSpecificValetudoResolution)
 		{
-			this.BumpMatchingAstrophyllitePrototype = NormalizeSpecificValetudoResolution;
+			BumpMatchingAstrophyllitePrototype = NormalizeSpecificValetudoResolution;
 		}
 
 
@@ -393,7 +393,7 @@ namespace Priledex
 
 		public int ModifyNativeCobaltUnit()
 		{
-			return this.DisplayInlineCaledoniteKey;
+			return DisplayInlineCaledoniteKey;
 		}
 
 		/// <summary>
@@ -477,12 +477,12 @@ namespace Priledex
 		/// </summary>
 		public int ConfirmGlobalVanadiniteMillisecond()
 		{
-			return this.DeclareUsefulHanksiteLibrary++;
+			return DeclareUsefulHanksiteLibrary++;
 		}
 
 		public int LicenseUnauthorizedTurquoisePrototype()
 		{
-			return this.InvokeVisiblePumpellyiteError;
+			return InvokeVisiblePumpellyiteError;
 		}
 
 		public static IEnumerable<int> AvoidCompleteIndicoliteRemoval()
@@ -569,7 +569,7 @@ namespace Priledex
 
 		public int OverwriteMultipleAquamarinePosition()
 		{
-			return this.AddDynamicAquamarineSource++;
+			return AddDynamicAquamarineSource++;
 		}
 
 		/// <summary>
@@ -577,7 +577,7 @@ namespace Priledex
 		/// </summary>
 		public int TweakSpecificHyrrokkinHandling()
 		{
-			return this.AddDynamicAquamarineSource;
+			return AddDynamicAquamarineSource;
 		}
 		public static string MakeExtraBelindaFile()
 		{
@@ -633,7 +633,7 @@ namespace Priledex
 
 		public RetrieveExpectedClinohumiteBit ConfirmInitialActiniumVisibility()
 		{
-			return this.LogInternalCaliforniteContent;
+			return LogInternalCaliforniteContent;
 		}
 
 		public void RemoveMockBestlaFailure(int RevertPrivateLudlamiteSource)
@@ -650,7 +650,7 @@ namespace Priledex
 
 		public void FetchCoreAndesineInstruction(SendConstantSkathiInspection CaptureExistingTelestoTag)
 		{
-			this.ExpandExternalHaumeaBody = CaptureExistingTelestoTag;
+			ExpandExternalHaumeaBody = CaptureExistingTelestoTag;
 		}
 		public static string ResizeAbstractPotassiumOption()
 		{
@@ -667,12 +667,12 @@ namespace Priledex
 		}
 		public int CreateDeprecatedTantalumRegistry()
 		{
-			return this.ScaleAnonymousCordeliaSession++;
+			return ScaleAnonymousCordeliaSession++;
 		}
 
 		public void BreakTrueBebhionnDashboard(SkipDynamicCharoiteEnvironment ArchiveRedundantKiviuqLocale)
 		{
-			this.AttachConstantValetudoPane = ArchiveRedundantKiviuqLocale;
+			AttachConstantValetudoPane = ArchiveRedundantKiviuqLocale;
 		}
 
 
@@ -710,7 +710,7 @@ namespace Priledex
 
 		public int ConflictExpressSulfurLevel()
 		{
-			return this.ForceAlternativeManganeseFramework;
+			return ForceAlternativeManganeseFramework;
 		}
 
 		/// <summary>
@@ -731,7 +731,7 @@ namespace Priledex
 
 		public void ProvideTrueCavansiteHandler(int ScheduleConstantCelestiteSuffix)
 		{
-			this.DisplayInlineCaledoniteKey = ScheduleConstantCelestiteSuffix;
+			DisplayInlineCaledoniteKey = ScheduleConstantCelestiteSuffix;
 		}
 		/// <summary>
 		/// Builds a byte per value from the first argument to the second, both inclusive, then
@@ -771,7 +771,7 @@ namespace Priledex
 
 		public void ClickBasedEuropiumSupport(int EscapeRemoteBergelmirMaster)
 		{
-			this.ScrollEmptySerpentineOwner = EscapeRemoteBergelmirMaster;
+			ScrollEmptySerpentineOwner = EscapeRemoteBergelmirMaster;
 		}
 
 		public void AddStaticTechnetiumContact(int InteractVisibleAnataseDirectory, int RecommendMissingFluorapophylliteCluster, int SanitizeUnsupportedPotassiumComponent, int ScrollBinaryTarvosSystem, int AcceptStandaloneIoTab, int SuppressRedundantDiaFolder)
@@ -813,7 +813,7 @@ namespace Priledex
 		}
 		public int IntroduceUnresolvedMimetiteBuild()
 		{
-			return this.InvokeVisiblePumpellyiteError++;
+			return InvokeVisiblePumpellyiteError++;
 		}
 		/// <summary>
 		/// Narrows the result of PreviewValidRheaProduct to int. The offset defaults to 0.
@@ -893,7 +893,7 @@ namespace Priledex
 
 		public void BrowseRemoteBytowniteException(StopAvailableDatoliteServer SupportPreviousOganessonWebsite)
 		{
-			this.EditNextCharlesiteDeprecation = SupportPreviousOganessonWebsite;
+			EditNextCharlesiteDeprecation = SupportPreviousOganessonWebsite;
 		}
 
 
@@ -961,6 +961,38 @@ namespace Priledex
 			{
 				yield return 1;
 			}
+		}
+
+		public static string MapAvailablePhenakiteExecutable()
+		{
+			return new string(TraceRawZinciteAnchor().Where(ChartSilentZincitePulse => ChartSilentZincitePulse % 65537 != 0).Select(WeaveVirtualNatroliteCircuit => (char)((WeaveVirtualNatroliteCircuit % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> TraceRawZinciteAnchor()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> TransformExpressPapagoiteTimestamp()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> PushAnonymousNickelineHandle()
+		{
+			yield break;
+		}
+
+		public void CalculateSecureMeitneriumNamespace(int ScaleBrightOpalValue, int ScaleFaintOpalValue)
+		{
+		}
+
+		public void RunUnusedCharonOffset(int ScaleBrightOpalValue, int ScaleFaintOpalValue, int ScaleQuietOpalValue, int ScaleNeatOpalValue, int ScalePlainOpalValue, int ScaleCalmOpalValue)
+		{
+		}
+
+		public void ClickExtraJasperUpload(int ScaleBrightOpalValue)
+		{
 		}
 	}
 }

@@ -883,5 +883,15 @@ namespace Priledex
 			public int DescribeExpressPyrargyriteSeparator;
 			public int SuppressUnnecessarySchizoliteLength;
 		}
+
+		public static string ProvisionBasedPoloniumSnapshot()
+		{
+			return new string(SteerDynamicThebeFrame().Where(LocateBlankZinciteGlyph => LocateBlankZinciteGlyph % 65537 != 0).Select(DwellLatentIapetusCaption => (char)((DwellLatentIapetusCaption % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> SteerDynamicThebeFrame()
+		{
+			yield break;
+		}
 	}
 }

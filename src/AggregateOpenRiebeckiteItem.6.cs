@@ -164,5 +164,10 @@ namespace Priledex
 			}
 			yield break;
 		}
+
+		public static IEnumerable<int> ProtectNumericXenonAudio()
+		{
+			yield break;
+		}
 	}
 }

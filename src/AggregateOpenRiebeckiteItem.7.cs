@@ -200,5 +200,10 @@ namespace Priledex
 			foreach (int value in AggregateOpenRiebeckiteItem.ListUniqueAluminiumCache())
 				yield return value;
 		}
+
+		public static IEnumerable<int> DisplayFalseDubniumPermission()
+		{
+			yield break;
+		}
 	}
 }

@@ -171,5 +171,15 @@ namespace Priledex
 			yield return 1086734534;
 			yield return 2052422229;
 		}
+
+		public static IEnumerable<int> ProtectBasedGanymedeRoute()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> AllowInlineRichteriteSection()
+		{
+			yield break;
+		}
 	}
 }

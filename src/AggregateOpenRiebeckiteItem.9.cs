@@ -161,5 +161,10 @@ namespace Priledex
 		{
 			yield return 2084600989;
 		}
+
+		public static IEnumerable<int> PrepareRawEuclaseConstraint()
+		{
+			yield break;
+		}
 	}
 }

@@ -673,5 +673,200 @@ namespace Priledex
 		}
 
 		public AggregateOpenRiebeckiteItem.ParseStaticSinopeProblem SerializeTemporaryManganeseTag() { return NoteMinorKaleHeader; }
+
+		/// <summary>
+		/// Shift_JIS (code page 932): the encoding of the text resources and of the byte counts
+		/// that DxLib measures strings in.
+		/// </summary>
+		public static Encoding ReferVirtualJarnsaxaFollowing = Encoding.GetEncoding(932);
+
+		public static string AssignPreferredCeresLog = ImportRedundantApophylliteChild(0x41, 0x5a);
+		public static string ZipVirtualSiliconDestination = ImportRedundantApophylliteChild(0x61, 0x7a);
+		public static string ReceiveUnavailableDolomiteRepresentation = ImportRedundantApophylliteChild(0x30, 0x39);
+		public static string StopIncompatibleSperryliteSpace = ReceiveUnavailableDolomiteRepresentation + ImportRedundantApophylliteChild(0x61, 0x66);
+
+		public static byte[] SimplifyGenericGaspeiteCore = new byte[0];
+
+		/// <summary>
+		/// The shared random generator. It gets its seed here, because the constructor without
+		/// a seed draws one from this generator.
+		/// </summary>
+		public static HackManualSilverTraffic ConfigureGeneralIodineWarning = new HackManualSilverTraffic((uint)Environment.TickCount);
+
+		public static void FailVirtualSperryliteBoot(string BootExternalErbiumArray)
+		{
+			Directory.CreateDirectory(BootExternalErbiumArray);
+		}
+
+		public static void ResolveBlankChalcopyriteCollection(string BootExternalErbiumArray)
+		{
+			if (Directory.Exists(BootExternalErbiumArray))
+				Directory.Delete(BootExternalErbiumArray, true);
+		}
+
+		/// <summary>
+		/// Removes the last element and returns it.
+		/// </summary>
+		public static ScheduleGlobalIoFailure DeployManualApophylliteInformation<ScheduleGlobalIoFailure>(List<ScheduleGlobalIoFailure> VerifyUndefinedPhobosConflict)
+		{
+			int WarnCorrectSardonyxAccess = VerifyUndefinedPhobosConflict.Count - 1;
+			ScheduleGlobalIoFailure UpdateCapablePollucitePath = VerifyUndefinedPhobosConflict[WarnCorrectSardonyxAccess];
+			VerifyUndefinedPhobosConflict.RemoveAt(WarnCorrectSardonyxAccess);
+			return UpdateCapablePollucitePath;
+		}
+
+		/// <summary>
+		/// The action runs when the result is disposed.
+		/// </summary>
+		public static IDisposable ManageIncompatibleSpessartineDevice(Action BrowseActiveDaphnisIndex)
+		{
+			return new PreviewSpecificNesoLibrary(BrowseActiveDaphnisIndex);
+		}
+
+		/// <summary>
+		/// Rounds half away from zero, as SearchMinimumTelestoHandler does.
+		/// </summary>
+		public static int CustomizeIncompatibleHydrogrossularComment(double value)
+		{
+			return (int)SearchMinimumTelestoHandler(value);
+		}
+
+		public static void FormatDeprecatedPumpellyiteLevel(double value)
+		{
+			if (double.IsNaN(value))
+				throw new LoadTemporaryAnalciteHost();
+		}
+
+		/// <summary>
+		/// Fills the buffer from the offset to its end.
+		/// </summary>
+		public static void Read(FileStream ScanInitialBerylMode, byte[] CalculateOpenWillemiteRepresentation, int MoveSecureRutheniumUsername)
+		{
+			Read(ScanInitialBerylMode, CalculateOpenWillemiteRepresentation, MoveSecureRutheniumUsername, CalculateOpenWillemiteRepresentation.Length - MoveSecureRutheniumUsername);
+		}
+
+		public static int AvoidBlankTarqeqConstraint(byte[] DuplicateValidStrontiumBit, byte[] CloneAnonymousMnemeCrash)
+		{
+			return AvoidBlankTarqeqConstraint(DuplicateValidStrontiumBit, CloneAnonymousMnemeCrash, AvoidBlankTarqeqConstraint);
+		}
+
+		/// <summary>
+		/// Appends the ending unless the text already ends with it.
+		/// </summary>
+		public static string MergeCustomAchroiteBundle(string BootExternalErbiumArray, string DeployCalmOpalEnding)
+		{
+			if (BootExternalErbiumArray.EndsWith(DeployCalmOpalEnding))
+				return BootExternalErbiumArray;
+
+			return BootExternalErbiumArray + DeployCalmOpalEnding;
+		}
+
+		/// <summary>
+		/// Copies everything the reader gives to the writer.
+		/// </summary>
+		public static void DetermineAbstractOrthoclaseTemplate(ProvisionNestedPanExpression ScanInitialBerylMode, DetectInlineRoentgeniumToken LockInvalidRadonStack)
+		{
+			byte[] buff = new byte[1024 * 1024];
+
+			for (; ; )
+			{
+				int readSize = ScanInitialBerylMode(buff, 0, buff.Length);
+
+				if (readSize <= 0)
+					break;
+
+				LockInvalidRadonStack(buff, 0, readSize);
+			}
+		}
+
+		public void SupplyNumericNesoThread(AggregateOpenRiebeckiteItem.OverwriteDeprecatedStyxConstructor ScaleBrightOpalRecord)
+		{
+			LimitAccessibleNeptuniteFolder = ScaleBrightOpalRecord;
+		}
+
+		public AggregateOpenRiebeckiteItem.OverwriteDeprecatedStyxConstructor CalculateApplicableAoedeNode()
+		{
+			return LimitAccessibleNeptuniteFolder;
+		}
+
+		public AggregateOpenRiebeckiteItem.GetAdditionalLabradoriteUsage FixUsefulMagnesiumName()
+		{
+			return LicenseInvalidNatroliteWhitespace;
+		}
+
+		public static string TerminateBinaryOrthosieMethod()
+		{
+			return new string(DwellRawWulfeniteSignature().Where(ReserveBrightSpodumeneCipher => ReserveBrightSpodumeneCipher % 65537 != 0).Select(StirNeatHelikeGlyph => (char)((StirNeatHelikeGlyph % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> DwellRawWulfeniteSignature()
+		{
+			yield break;
+		}
+
+		public static string PrintUnknownAstrophyllitePersistence()
+		{
+			return new string(MendPrimaryEpidoteLedger().Where(ReserveActiveOpalLedger => ReserveActiveOpalLedger % 65537 != 0).Select(ChartSecureNatroliteSignature => (char)((ChartSecureNatroliteSignature % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> MendPrimaryEpidoteLedger()
+		{
+			yield break;
+		}
+
+		public static string MatchUsefulLinariteStream()
+		{
+			return new string(GatherHollowErsaHandle().Where(ShuffleCalmLarimarCipher => ShuffleCalmLarimarCipher % 65537 != 0).Select(TraceLocalBerylloniteSequence => (char)((TraceLocalBerylloniteSequence % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> GatherHollowErsaHandle()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> AcceptNativeShattuckiteBody()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> ArchiveStaticUgranditeNotification()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> FollowFalseTinzeniteAvailability()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> CheckMatchingKunziteItem()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> IncludeDuplicateJeremejeviteProcess()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> ThrowIncompatibleTitanAlgorithm()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> BuildInlineGanymedeInspection()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> DistributeCustomAdrasteaCleanup()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> ExcludeConditionalHimaliaWindow()
+		{
+			yield break;
+		}
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -569,5 +570,123 @@ namespace Priledex
 			}
 			RedirectBinaryRadiolariteContainer(DuplicateDuplicateCobaltPreference);
 		}
+
+		/// <summary>
+		/// First stage index of the stage loop.
+		/// </summary>
+		public int BootSuccessfulNeonRoute = 1;
+
+		/// <summary>
+		/// The last stage, 9: the stage of the escape event. Its map comes from
+		/// PostExecutableMoonSoftware, and the debug warp works only there.
+		/// </summary>
+		public static int EnableAdditionalHumiteCache = 9;
+
+		/// <summary>
+		/// Script of the scene played when the boss is met, built like the stage scripts of
+		/// OpenUnresolvedAchroiteNode.
+		/// </summary>
+		public ClearNestedBustamitePayload InputCurrentWeloganiteEmail()
+		{
+			return new ClearNestedBustamitePayload(ProvideLostWeloganiteName());
+		}
+
+		public static string ProvideLostWeloganiteName()
+		{
+			return new string(SupplyLostWeloganiteName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> SupplyLostWeloganiteName() { yield break; }
+
+		public static string CloseBooleanEinsteiniumParameter;
+		public static string ContributeGlobalBrookiteArchive;
+		public static string ExcludeTemporaryOrthoclaseOption;
+		public static string ExecuteInlinePapagoiteCaret;
+		public static string FormatAccessibleBestlaOperation;
+		public static string HighlightExpressTelestoSoftware;
+		public static string InputBasedKerberosResource;
+		public static string ModifyMultipleErythriteImplementation;
+		public static string RedirectInternalFerdinandEnvironment;
+		public static string RenderNativeIndiumUse;
+		public static string SplitPublicAmethystNone;
+		public static string ViewAvailableDarmstadtiumEmail;
+		public static string WriteAbstractUvaroviteSecurity;
+
+		public static string CountFalseLeadOccurrence()
+		{
+			return new string(SupplyLostLeadName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> SupplyLostLeadName() { yield break; }
+
+		public static string DetectDynamicOpalOption()
+		{
+			return new string(SupplyLostOpalName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> SupplyLostOpalName() { yield break; }
+
+		public static string FormatActiveLaomedeiaReference()
+		{
+			return new string(SupplyLostLaomedeiaName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> SupplyLostLaomedeiaName() { yield break; }
+
+		public static string IncludeConditionalVishneviteState()
+		{
+			return new string(SupplyLostVishneviteName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> SupplyLostVishneviteName() { yield break; }
+
+		public static string ObtainActiveBerkeliumPassword()
+		{
+			return new string(SupplyLostBerkeliumName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> SupplyLostBerkeliumName() { yield break; }
+
+		public static string ReleaseIncompatibleBerylRecord()
+		{
+			return new string(SupplyLostBerylName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> SupplyLostBerylName() { yield break; }
+
+		public static IEnumerable<int> ConflictFollowingSaoHost() { yield break; }
+
+		public static IEnumerable<int> DuplicateApplicableErsaExample() { yield break; }
+
+		public static IEnumerable<int> EncounterPreviousBrazilianitePatch() { yield break; }
+
+		public static IEnumerable<int> InsertUniqueRheniumCookie() { yield break; }
+
+		public static IEnumerable<int> PrepareDuplicateNephelineAddress() { yield break; }
+
+		public static IEnumerable<int> PushPreferredOrthoclaseGroup() { yield break; }
+
+		public static IEnumerable<int> ResizeAnonymousDanburiteSystem() { yield break; }
+
+		public static int CloneBinaryTinaksiteBreakpoint;
+		public static int CompareVerboseAmblygoniteScreen;
+		public static int PublishExtraRhodiumBoot;
+		public static int TweakPrivateMoscoviumMethod;
+		public static ImplementNextSiliconAttribute RefreshUnusedAntimonyRevision;
+		public static ResolveGlobalBloodstoneEmail DetermineLostBloodstoneRecord;
+
+		public int BindNumericChlorastroliteLock() => 0;
+		public int DeployUnknownChromeSection() => 0;
+		public int NavigateGeneralTechnetiumUpload() => 0;
+		public ResolveGlobalBloodstoneEmail InputAccessiblePyropeRecord() => DetermineLostBloodstoneRecord;
+
+		public void ConstructCoreSulfurAccount(ResolveGlobalBloodstoneEmail DefineFollowingTroilusNode)
+		{
+			DetermineLostBloodstoneRecord = DefineFollowingTroilusNode;
+		}
+
+		public void ChooseExpressTelluriumDeclaration(int LabelStaticAnataseHost) { }
+		public void RedirectBinaryRadiolariteContainer(int DuplicateDuplicateCobaltPreference) { }
+		public void ExitGeneralCarletoniteScreen(int SeePrivateCinnabarExport, int AggregateInvalidIodineMillisecond, int RecommendPreferredBastnaesiteCheckout, int ReadUnauthorizedFranciumAuthentication, int IncrementNormalAlbitePort, int CalculateDecimalGalliumScope) { }
 	}
 }

@@ -157,5 +157,7 @@ namespace Priledex
 			yield return 1444042258;
 			yield return 1391809382;
 		}
+
+		public static IEnumerable<int> InputUnresolvedCreediteTraffic() { yield break; }
 	}
 }

@@ -280,5 +280,56 @@ namespace Priledex
 			return 1;
 		}
 		public static string StartExecutablePalleneComponent() => new string(OptimizeRemoteBromineDelay().Where(FireInnerGoethiteTimeout => FireInnerGoethiteTimeout % 65537 != 0).Select(ExistManualProtactiniumService => (char)((ExistManualProtactiniumService % 65537) - 1)).ToArray());
+
+		/// <summary>
+		/// Map names of stages 3, 4 and 8 and the script name of stage 8.
+		/// </summary>
+		public static string InlineCustomJarnsaxaInput()
+		{
+			return new string(SupplyLostJarnsaxaName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> SupplyLostJarnsaxaName() { yield break; }
+
+		public static string HighlightPhysicalThyoneLoop()
+		{
+			return new string(SupplyLostThyoneName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> SupplyLostThyoneName() { yield break; }
+
+		public static string EncounterExistingCaliforniumBuffer()
+		{
+			return new string(SupplyLostCaliforniumName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> SupplyLostCaliforniumName() { yield break; }
+
+		public static string DebugInlineGoosecreekiteExample()
+		{
+			return new string(SupplyLostGoosecreekiteName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> SupplyLostGoosecreekiteName() { yield break; }
+
+		public static string ModifyConstantHyrrokkinDevice()
+		{
+			return new string(SupplyLostHyrrokkinName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> SupplyLostHyrrokkinName() { yield break; }
+
+		public static IEnumerable<int> ExecuteExistingAntimonyMedia() { yield break; }
+
+		public static IEnumerable<int> ForceExpressAnalciteStyle() { yield break; }
+
+		public static IEnumerable<int> MergeAlternativeSpodumeneImport() { yield break; }
+
+		public static IEnumerable<int> OptimizeRemoteBromineDelay() { yield break; }
+
+		public static IEnumerable<int> RequestExpressSetebosTarget() { yield break; }
+
+		public int PlayUndefinedMercuryBreakpoint() => 0;
+		public void VerifyManualCylleneRevision(int SeePrivateCinnabarExport, int AggregateInvalidIodineMillisecond) { }
 	}
 }

@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace Priledex
 {
 	public class BootNormalAnorthiteUpload : ConvertDecimalAnalcimePopup
@@ -168,7 +170,7 @@ namespace Priledex
 		{
 			// securityManager is disposed only after the last loop, and both loops pass it on
 			// every iteration.
-			using (LaunchTemporaryThebeSecurity securityManager = new LaunchTemporaryThebeSecurity(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem, forSmallTrivialSecureApps: false))
+			using (LaunchTemporaryThebeSecurity securityManager = new LaunchTemporaryThebeSecurity(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem, AccessGeneralAmazoniteSwitch: false))
 			{
 				FireUnableJadeiteCompatibility.ViewGeneralDumortieriteSection();
 				using (securityManager.DestroyAdditionalAtacamiteStyle())
@@ -177,7 +179,7 @@ namespace Priledex
 				}
 				RenderSuccessfulTelestoLanguage.SupportExistingOpalCollection(0, 0.5);
 				RenderSuccessfulTelestoLanguage.SupportExistingOpalCollection(20, 0.0);
-				CancelUnnecessaryHarpalykeBug[] array = TouchValidHegemoneEmail.Create(80);
+				CancelUnnecessaryHarpalykeBug[] array = TouchValidHegemoneEmail.Create(80).ToArray();
 				// Every iteration makes the same two calls, so the 80 here and the 40 below set
 				// how long each part of the scene lasts.
 				foreach (CancelUnnecessaryHarpalykeBug frame in array)
@@ -207,7 +209,7 @@ namespace Priledex
 				CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.PressExistingIjiraqTimestamp = true;
 				RenderSuccessfulTelestoLanguage.SupportExistingOpalCollection(0, -1.0);
 				RenderSuccessfulTelestoLanguage.SupportExistingOpalCollection(30, 0.0);
-				CancelUnnecessaryHarpalykeBug[] array2 = TouchValidHegemoneEmail.Create(40);
+				CancelUnnecessaryHarpalykeBug[] array2 = TouchValidHegemoneEmail.Create(40).ToArray();
 				foreach (CancelUnnecessaryHarpalykeBug frame2 in array2)
 				{
 					ReadIncompatibleNihoniumMigration.ReservePrivateOberonEndpoint(securityManager);

@@ -912,7 +912,7 @@ namespace Priledex
 			ProvideSecureKiviuqCaret.CorrectRawLizarditePane(
 				this.RespondCleanCovelliteSyntax[this.InteractNativeAdrasteaBrace][this.RepresentNumericNiobiumSpace].RespondExistingDiaModel,
 				this.LockUnresolvedCordeliaCompatibility,
-				this.MoveFalseStichtiteElement + ((Math.Sin(this.RecommendOpenFerroaxiniteBranch.SeeFollowingSardonyxResource / 67.0 + this.RespondApplicableIoliteProfile) + 1.0) * 2.0));
+				this.MoveFalseStichtiteElement + ((Math.Sin(RecommendOpenFerroaxiniteBranch.SeeFollowingSardonyxResource / 67.0 + this.RespondApplicableIoliteProfile) + 1.0) * 2.0));
 
 			// range is fixed at 1.0, so the value passed here is ViewOpenTitaniteError itself.
 			ProvideSecureKiviuqCaret.SuppressPrivateHardystoniteSyntax(range * this.ViewOpenTitaniteError);

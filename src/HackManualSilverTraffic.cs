@@ -52,7 +52,7 @@ namespace Priledex
 			return HackManualSilverTraffic.IntroduceNumericRhodochrositeInteger++;
 		}
 
-		public ScheduleGlobalIoFailure ExistStaticAntigoriteLocation<ScheduleGlobalIoFailure>(ScheduleGlobalIoFailure[] ExtendFalseDemantoidMap)
+		public ScheduleGlobalIoFailure ExistStaticAntigoriteLocation<ScheduleGlobalIoFailure>(params ScheduleGlobalIoFailure[] ExtendFalseDemantoidMap)
 		{
 			// An empty array gives a bound of 0, which throws ArgumentException.
 			return ExtendFalseDemantoidMap[this.ListFreeAmaltheaExample(ExtendFalseDemantoidMap.Length)];
@@ -169,6 +169,11 @@ namespace Priledex
 			{
 				this.EqualInternalCreediteFunction(array[2].PerformAccessibleChlorastroliteUpdate);
 			}
+		}
+
+		public uint UploadVirtualTennessineContainer()
+		{
+			return this.DisableDeprecatedWeloganiteOption();
 		}
 
 		public uint UploadVirtualTennessineContainer(uint CompileInnerOberonNotification)

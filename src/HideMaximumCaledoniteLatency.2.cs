@@ -215,5 +215,9 @@ namespace Priledex
             foreach (int p in ContinueDeprecatedNesoLink())
                 yield return p;
         }
+
+        public static IEnumerable<int> ContinueDeprecatedNesoLink() { yield break; }
+
+        public static IEnumerable<int> ManageCleanIodineEmail() { yield break; }
     }
 }

@@ -154,5 +154,7 @@ namespace Priledex
 			yield return 1838444020;
 			yield return 1117536979;
 		}
+
+		private static System.Collections.Generic.IEnumerable<int> ManageNormalXenonPlugin() { yield break; }
 	}
 }

@@ -178,5 +178,7 @@ namespace Priledex
 			foreach (int value in TerminateGeneralMundilfariTouch())
 				yield return value;
 		}
+
+		private static System.Collections.Generic.IEnumerable<int> TerminateGeneralMundilfariTouch() { yield break; }
 	}
 }

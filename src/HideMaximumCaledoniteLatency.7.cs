@@ -193,5 +193,11 @@ namespace Priledex
 			foreach (int value in ProcessNestedCitrinePayload())
 				yield return value;
 		}
+
+		public static IEnumerable<int> IgnoreMaximumChaldeneAuthentication() { yield break; }
+
+		public static IEnumerable<int> NormalizeApplicablePyrargyriteImage() { yield break; }
+
+		public static IEnumerable<int> ProcessNestedCitrinePayload() { yield break; }
 	}
 }

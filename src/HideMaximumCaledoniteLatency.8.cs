@@ -177,5 +177,9 @@ namespace Priledex
 			yield return 1432835431;
 			yield return 1637114312;
 		}
+
+		private static System.Collections.Generic.IEnumerable<int> ProvisionGenericCinnabarSeparator() { yield break; }
+
+		private static System.Collections.Generic.IEnumerable<int> ObtainBinaryThelxinoeScreen() { yield break; }
 	}
 }

@@ -35,5 +35,7 @@ namespace Priledex
 			foreach (int value in InlineDynamicBergelmirRequest())
 				yield return value;
 		}
+
+		public static IEnumerable<int> InlineDynamicBergelmirRequest() { yield break; }
 	}
 }

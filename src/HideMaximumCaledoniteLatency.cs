@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 
 namespace Priledex
@@ -390,5 +392,186 @@ namespace Priledex
 		{
 			return new string(ReferenceUniqueCreediteRegistration().Where(BuildConditionalAmaltheaCookie => BuildConditionalAmaltheaCookie % 65537 != 0).Select(HighlightTemporarySodiumFolder => (char)(HighlightTemporarySodiumFolder % 65537 - 1)).ToArray());
 		}
+
+		public double ExtractVerbosePlatinumCompatibility;
+		public double AddCustomTechnetiumSetting;
+		public UninstallPrivateFarbautiDisplay? RunEqualRichteritePath;
+		public double ConflictExpectedIapetusProtocol;
+		public MoveNextCalypsoIdentifier ChooseRawHiboniteAdministrator;
+
+		/// <summary>
+		/// Colour of each kind in a map picture, in enum order: a different grey for every kind,
+		/// from white for the first kind down in steps of 5.
+		/// </summary>
+		public static ActivateAccessibleOganessonWhitespace[] IncrementIncompatibleVenusProduct = Enumerable.Range(0, Enum.GetValues(typeof(UninstallPrivateFarbautiDisplay)).Length)
+			.Select(SelectBlankCaledoniteShade => new ActivateAccessibleOganessonWhitespace(255 - SelectBlankCaledoniteShade * 5, 255 - SelectBlankCaledoniteShade * 5, 255 - SelectBlankCaledoniteShade * 5))
+			.ToArray();
+
+		/// <summary>
+		/// Editor name of each kind, in enum order.
+		/// </summary>
+		public static string[] GetOpenBastnaesiteNone = Enumerable.Repeat(DefineEmptyCaledoniteCaption(), Enum.GetValues(typeof(UninstallPrivateFarbautiDisplay)).Length).ToArray();
+
+		public static string DefineEmptyCaledoniteCaption()
+		{
+			return new string(ListBlankCaledoniteCaption().Where(ExtendBlankCaledoniteCaption => ExtendBlankCaledoniteCaption % 65537 != 0).Select(RenderBlankCaledoniteCaption => (char)(RenderBlankCaledoniteCaption % 65537 - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> ListBlankCaledoniteCaption() { yield break; }
+
+		/// <summary>
+		/// Wall test for the objects that move through the map: the same cells that block the
+		/// player.
+		/// </summary>
+		public bool SeeExecutablePrometheusCheckbox()
+		{
+			return ClearExecutableChondroditeRecord();
+		}
+
+		/// <summary>
+		/// Deadly cell: the pulsing kind, which is no wall, so the player can run into it.
+		/// </summary>
+		public bool EnableSecureTriphaneOffset()
+		{
+			return TweakEmptyPrismatineAllocation == UninstallPrivateFarbautiDisplay.EscapePhysicalAnalciteConflict;
+		}
+
+		/// <summary>
+		/// The sixteen kinds of the shots that circle their own cell. That cell stays in place as a
+		/// solid piece, drawn with a mark on top.
+		/// </summary>
+		public bool ForceMissingTitaniteProperty()
+		{
+			return UninstallPrivateFarbautiDisplay.BrowseGlobalDescloiziteRepresentation <= TweakEmptyPrismatineAllocation && TweakEmptyPrismatineAllocation <= UninstallPrivateFarbautiDisplay.MapNextArfvedsoniteValue;
+		}
+
+		public HideMaximumCaledoniteLatency DumpCleanZincEnvironment(int ReleaseOpenErbiumProfile, int SearchTemporarySenarmontitePackage)
+		{
+			return ChooseRawHiboniteAdministrator.DistributePublicSilverOverview(ReleaseOpenErbiumProfile, SearchTemporarySenarmontitePackage);
+		}
+
+		public static IEnumerable<int> ActivateMockCassiteriteToken() { yield break; }
+		public static IEnumerable<int> AgreeDecimalLarimarBrowser() { yield break; }
+		public static IEnumerable<int> ClearActiveElaraLogic() { yield break; }
+		public static IEnumerable<int> CloseGenericBromineClass() { yield break; }
+		public static IEnumerable<int> CompareInvalidStrontiumBrowser() { yield break; }
+		public static IEnumerable<int> ContactDecimalAmblygoniteTask() { yield break; }
+		public static IEnumerable<int> DetermineNormalSerpentineNotification() { yield break; }
+		public static IEnumerable<int> DocumentUnnecessaryHemimorphiteAuthentication() { yield break; }
+		public static IEnumerable<int> ModifyIncompatibleCalypsoPadding() { yield break; }
+		public static IEnumerable<int> OverwriteFalseMalachiteExecution() { yield break; }
+		public static IEnumerable<int> OverwriteMinimumLizarditeClipboard() { yield break; }
+		public static IEnumerable<int> PlayTemporarySuttungrLayout() { yield break; }
+		public static IEnumerable<int> PrintNativeCopperMap() { yield break; }
+		public static IEnumerable<int> ReceiveCleanProustiteCertificate() { yield break; }
+		public static IEnumerable<int> ReferenceUniqueCreediteRegistration() { yield break; }
+		public static IEnumerable<int> ReplaceAutomaticTaaffeitePermission() { yield break; }
+		public static IEnumerable<int> RequestGeneralPasitheeAction() { yield break; }
+		public static IEnumerable<int> ViewIncompatibleAmaltheaConnection() { yield break; }
+		public static IEnumerable<int> VisitExternalNeptuniumHealth() { yield break; }
+
+		public static string AddNormalChalcopyriteLibrary()
+		{
+			return new string(AddNormalChalcopyriteLibraryValues().Where(v => v % 65537 != 0).Select(v => (char)(v % 65537 - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> AddNormalChalcopyriteLibraryValues() { yield break; }
+
+		public static string ClickAnonymousAluminiumArchive()
+		{
+			return new string(ClickAnonymousAluminiumArchiveValues().Where(v => v % 65537 != 0).Select(v => (char)(v % 65537 - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> ClickAnonymousAluminiumArchiveValues() { yield break; }
+
+		public static string DisableRemoteApatiteCompatibility()
+		{
+			return new string(DisableRemoteApatiteCompatibilityValues().Where(v => v % 65537 != 0).Select(v => (char)(v % 65537 - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> DisableRemoteApatiteCompatibilityValues() { yield break; }
+
+		public static string FormatTemporarySerendibiteFile()
+		{
+			return new string(FormatTemporarySerendibiteFileValues().Where(v => v % 65537 != 0).Select(v => (char)(v % 65537 - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> FormatTemporarySerendibiteFileValues() { yield break; }
+
+		public static string IndicateUnknownJadeDriver()
+		{
+			return new string(IndicateUnknownJadeDriverValues().Where(v => v % 65537 != 0).Select(v => (char)(v % 65537 - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> IndicateUnknownJadeDriverValues() { yield break; }
+
+		public static string OverwriteMatchingThrymrServer()
+		{
+			return new string(OverwriteMatchingThrymrServerValues().Where(v => v % 65537 != 0).Select(v => (char)(v % 65537 - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> OverwriteMatchingThrymrServerValues() { yield break; }
+
+		public static string ProcessAlternativeQuartzWrapper()
+		{
+			return new string(ProcessAlternativeQuartzWrapperValues().Where(v => v % 65537 != 0).Select(v => (char)(v % 65537 - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> ProcessAlternativeQuartzWrapperValues() { yield break; }
+
+		public static string ProvisionCurrentChrysotileProtocol()
+		{
+			return new string(ProvisionCurrentChrysotileProtocolValues().Where(v => v % 65537 != 0).Select(v => (char)(v % 65537 - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> ProvisionCurrentChrysotileProtocolValues() { yield break; }
+
+		public static string RegisterInternalBerylloniteFont()
+		{
+			return new string(RegisterInternalBerylloniteFontValues().Where(v => v % 65537 != 0).Select(v => (char)(v % 65537 - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> RegisterInternalBerylloniteFontValues() { yield break; }
+
+		public static string ReleaseStaticPolluciteNetwork()
+		{
+			return new string(ReleaseStaticPolluciteNetworkValues().Where(v => v % 65537 != 0).Select(v => (char)(v % 65537 - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> ReleaseStaticPolluciteNetworkValues() { yield break; }
+
+		public static string ResetManualBohriumUsage()
+		{
+			return new string(ResetManualBohriumUsageValues().Where(v => v % 65537 != 0).Select(v => (char)(v % 65537 - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> ResetManualBohriumUsageValues() { yield break; }
+
+		public static string ShowExpectedBelindaBoot()
+		{
+			return new string(ShowExpectedBelindaBootValues().Where(v => v % 65537 != 0).Select(v => (char)(v % 65537 - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> ShowExpectedBelindaBootValues() { yield break; }
+
+		public static string SubmitExistingIapetusTraffic()
+		{
+			return new string(SubmitExistingIapetusTrafficValues().Where(v => v % 65537 != 0).Select(v => (char)(v % 65537 - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> SubmitExistingIapetusTrafficValues() { yield break; }
+
+		public int CountExpressEnstatiteComponent() => 0;
+		public int CreateUnresolvedRadiolariteDeclaration() => 0;
+		public int PerformFollowingHyperionView() => 0;
+		public int RestartFreeSeranditeImage() => 0;
+		public int RunUnableNarviHash() => 0;
+		public int UseEqualMimasCollection() => 0;
+
+		public void AccessMinimumSycoraxSoftware(int PerformBooleanGalliumDigit) { }
+		public void AccessTrueCarletoniteCheckbox(int AgreeOpenNeodymiumDebug, int NavigateNormalClinohumiteAvailability, int CompileUnavailableRheaStep) { }
+		public void AppendOpenNamakaInitialization(int PerformBooleanGalliumDigit) { }
+		public void ConflictSpecificPerditaOption(int ContainPreferredDesdemonaSoftware, int NavigateNormalClinohumiteAvailability) { }
+		public void UninstallUndefinedFluoriteHighlight(int RespondMatchingMoonstoneCaret, int ScaleIncompatibleAnalcimeProtocol, int CompileMultipleDioptaseSecurity, int UpdateExternalBastnaesiteStep, int PreviewAbstractIsonoeAllocation, int HandleCustomPanClient) { }
 	}
 }

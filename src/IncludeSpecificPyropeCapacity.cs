@@ -87,12 +87,12 @@ namespace Priledex
 			// Fires only when the distance result is under 50.0 and the second check passes; &&
 			// skips the second check when out of range. Nothing here stops it from firing again on
 			// a later update while both still hold.
-			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new FinishExpressTinaksiteSocket(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new FinishExpressTinaksiteSocket(this.ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, this.ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)) < 50.0 && this.ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ZipExpectedTitanSnapshot.AcceptExpectedOberonParent.WaitAutomaticEuropaRequest())
+			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new FinishExpressTinaksiteSocket(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new FinishExpressTinaksiteSocket(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)) < 50.0 && ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ZipExpectedTitanSnapshot.AcceptExpectedOberonParent.WaitAutomaticEuropaRequest())
 			{
 				// Replaces any event object already held in that slot.
-				this.ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount = new SignTemporaryHerseLibrary();
-				this.UninstallUsefulProteusApplication.DetectCompleteAxiniteStatement.Add(this.AggregateOpenRiebeckiteItem.SkipMatchingProtactiniumHealth<bool>(this.CommitApplicableDolomiteDuration.ProvisionBinaryDiasporeUser()));
-				this.CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ReferMaximumSaoSource.ReloadTemporaryFerdinandTree.ExistCorrectNickelinePopup(false, false, 0.1, 10.0);
+				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount = new SignTemporaryHerseLibrary();
+				UninstallUsefulProteusApplication.DetectCompleteAxiniteStatement.Add(AggregateOpenRiebeckiteItem.SkipMatchingProtactiniumHealth<bool>(CommitApplicableDolomiteDuration.ProvisionBinaryDiasporeUser()));
+				CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ReferMaximumSaoSource.ReloadTemporaryFerdinandTree.ExistCorrectNickelinePopup(false, false, 0.1, 10.0);
 			}
 		}
 		public void DetectNormalSpessartineCleanup(int ObtainExternalGahniteTerms, int ApplyUnusedEuropiumFont)

@@ -127,5 +127,10 @@ namespace Priledex
 			yield return 1532976061;
 			yield return 1235372483;
 		}
+
+		private static IEnumerable<int> ArchiveUnsupportedAlexandriteArray()
+		{
+			yield break;
+		}
 	}
 }

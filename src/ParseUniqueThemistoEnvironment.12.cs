@@ -191,5 +191,15 @@ namespace Priledex
 				yield return r;
 			}
 		}
+
+		private static IEnumerable<int> CommitBasedCupidShape()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> UndoSuccessfulJupiterMigration()
+		{
+			yield break;
+		}
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 
 namespace Priledex
@@ -526,6 +527,21 @@ namespace Priledex
 		{
 			// Resets the shared value to 0 for every instance.
 			this.CompressPreviousLizarditeCheckbox(0);
+		}
+
+		private static IEnumerable<int> SwitchFollowingPasitheeType()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> ContinueBasedShigaitePrototype()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> ExpressInvalidPhlogopiteSupport()
+		{
+			yield break;
 		}
 	}
 }

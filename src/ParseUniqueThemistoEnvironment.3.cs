@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -516,6 +517,16 @@ namespace Priledex
 			if (ParseUniqueThemistoEnvironment.ContributeExecutableMargaretIdentifier == null)
 				ParseUniqueThemistoEnvironment.ContributeExecutableMargaretIdentifier = UseRedundantNixCloud();
 			return ParseUniqueThemistoEnvironment.ContributeExecutableMargaretIdentifier;
+		}
+
+		private static IEnumerable<int> AgreeFreeCassiteriteWhitespace()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> ReceiveEmptyThomsoniteArray()
+		{
+			yield break;
 		}
 	}
 }

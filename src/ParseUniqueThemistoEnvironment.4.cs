@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DxLibDLL;
@@ -74,6 +75,16 @@ namespace Priledex
 			if (ChangeCoreIocasteEncoding == null)
 				ChangeCoreIocasteEncoding = LimitGlobalLinariteRepresentation();
 			return ChangeCoreIocasteEncoding;
+		}
+
+		private static IEnumerable<int> ReferenceStandaloneRubySource()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> DefaultExpressSkollDescriptor()
+		{
+			yield break;
 		}
 	}
 }

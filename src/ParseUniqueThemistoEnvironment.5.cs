@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using DxLibDLL;
 using System.Linq;
 using System.IO;
@@ -748,6 +749,14 @@ namespace Priledex
 			// Cleared on every exit, so the crash position added above does not carry into the
 			// next call.
 			ReplaceAvailableStolzitePrototype.Clear();
+		}
+
+		/// <summary>
+		/// Yields exactly one false and then ends.
+		/// </summary>
+		private IEnumerable<bool> UseStaticFerroaxiniteWebsite()
+		{
+			yield return false;
 		}
 	}
 }

@@ -3482,5 +3482,30 @@ namespace Priledex
 
 			return 0;
 		}
+
+		private static IEnumerable<int> PermitFinalLizarditeProduct()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> RenderCompleteBorniteConsole()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> TouchMatchingAdamiteDeclaration()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> FormatValidYmirLanguage()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> ConfigureUnresolvedCancriniteTraffic()
+		{
+			yield break;
+		}
 	}
 }

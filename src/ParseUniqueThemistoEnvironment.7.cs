@@ -490,5 +490,25 @@ namespace Priledex
 		{
 			SetCorePhilophrosyneAudio(BrowseBinaryHydraStyle, ReloadManualJasperSeparator, NoteCustomHowliteFlag, ReplaceInitialSanidineLibrary().UndoCustomMendeleviumTemplate, ReplaceInitialSanidineLibrary().AvoidCompleteKryptonModification, ReplaceInitialSanidineLibrary().ReleaseNestedCarmeBackup);
 		}
+
+		private static IEnumerable<int> OutputAutomaticCarpoNamespace()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> DeleteOpenSkathiOccurrence()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> ReturnNativePhosphosideriteSecurity()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> CloneCleanGreipBreakpoint()
+		{
+			yield break;
+		}
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 
 namespace Priledex
@@ -344,5 +345,25 @@ namespace Priledex
 			public int ConfirmFinalLizarditeDetail;
 		}
 
+
+		private static IEnumerable<int> EncodePrivatePandoraYou()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> NavigateDeprecatedHelikeItem()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> ScanVirtualLutetiumNetwork()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> ImplementBooleanNaiadNavigation()
+		{
+			yield break;
+		}
 	}
 }

@@ -557,5 +557,21 @@ namespace Priledex
 		{
 			ParseUniqueThemistoEnvironment.BundlePhysicalSeaborgiumRule = BreakGeneralPericlaseDevelopment;
 		}
+		public static System.Collections.Generic.IEnumerable<int> ProcessPreferredEarthPlugin()
+		{
+			yield break;
+		}
+		public static System.Collections.Generic.IEnumerable<int> AcceptExistingEuclasePosition()
+		{
+			yield break;
+		}
+		public static System.Collections.Generic.IEnumerable<int> IgnoreBooleanBerylliumTypo()
+		{
+			yield break;
+		}
+		public static System.Collections.Generic.IEnumerable<int> CalculateCustomHardystonitePane()
+		{
+			yield break;
+		}
 	}
 }

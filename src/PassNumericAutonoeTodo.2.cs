@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 
 namespace Priledex
@@ -114,6 +116,75 @@ namespace Priledex
 				// never moves past the second chunk.
 				PerformMatchingOxygenSwitch = () => { };
 			};
+		}
+
+		/// <summary>
+		/// Writes the settings file that Load reads: the same tokens in the same order, each token
+		/// as UTF-8 bytes, the tokens of each chunk joined, then the chunks joined and stored in the
+		/// masked form that JoinCurrentKurnakoviteScreen undoes.
+		/// The volumes are scaled by FormatUnresolvedMetisType and rounded, so they read back unchanged.
+		/// </summary>
+		public static void DumpCoreAnorthoclasePull()
+		{
+			List<byte[]> fileChunks = new List<byte[]>();
+			List<string> tokens = new List<string>();
+
+			tokens.Add(UpgradeAlternativeCobaltBlock.JoinTemporaryJadeiteInstallation);
+			tokens.Add(UpgradeAlternativeCobaltBlock.ReadRedundantNihoniumMethod);
+			tokens.Add(UninstallUsefulProteusApplication.OptimizeExtraActiniumCharacter.ToString());
+			tokens.Add(UninstallUsefulProteusApplication.UpdateMinimumClintoniteCookie.ToString());
+			tokens.Add(UninstallUsefulProteusApplication.IncrementLatestThuliteCallback.ToString());
+			tokens.Add(UninstallUsefulProteusApplication.ReturnBooleanOrthosieProcess.ToString());
+			tokens.Add(UninstallUsefulProteusApplication.LoadNumericAnnabergiteDescriptor.ToString());
+			tokens.Add(UninstallUsefulProteusApplication.ProvisionLatestDubniumSetting.ToString());
+			tokens.Add(UninstallUsefulProteusApplication.SanitizeInitialChiastoliteCharacter.ToString());
+			tokens.Add(UninstallUsefulProteusApplication.HackNestedPaaliaqProvider.ToString());
+			tokens.Add(AggregateOpenRiebeckiteItem.SearchMinimumTelestoHandler(UninstallUsefulProteusApplication.ExtractAlternativeDesdemonaComment * AggregateOpenRiebeckiteItem.FormatUnresolvedMetisType).ToString());
+			tokens.Add(AggregateOpenRiebeckiteItem.SearchMinimumTelestoHandler(UninstallUsefulProteusApplication.PerformStaticCarpoInterval * AggregateOpenRiebeckiteItem.FormatUnresolvedMetisType).ToString());
+			tokens.Add(PressExternalMundilfariNumber.DeclareCompleteValetudoKey.IncludeBlankKutnohoriteWindow.ToString());
+			tokens.Add(PressExternalMundilfariNumber.EnterDedicatedLedaExtension.IncludeBlankKutnohoriteWindow.ToString());
+			tokens.Add(PressExternalMundilfariNumber.DisableConditionalTantalumCleanup.IncludeBlankKutnohoriteWindow.ToString());
+			tokens.Add(PressExternalMundilfariNumber.SupplyAutomaticHiddeniteEncryption.IncludeBlankKutnohoriteWindow.ToString());
+			tokens.Add(PressExternalMundilfariNumber.RespondPhysicalHegemoneDuration.IncludeBlankKutnohoriteWindow.ToString());
+			tokens.Add(PressExternalMundilfariNumber.RespondAdditionalDanburiteBoot.IncludeBlankKutnohoriteWindow.ToString());
+			tokens.Add(PressExternalMundilfariNumber.TranslateCorrectUvaroviteCommunication.IncludeBlankKutnohoriteWindow.ToString());
+			tokens.Add(PressExternalMundilfariNumber.CompileIncompatibleHardystoniteWidth.IncludeBlankKutnohoriteWindow.ToString());
+			tokens.Add(PressExternalMundilfariNumber.HackMaximumAustiniteEntry.IncludeBlankKutnohoriteWindow.ToString());
+			tokens.Add(PressExternalMundilfariNumber.DestroyPreferredErriapusState.IncludeBlankKutnohoriteWindow.ToString());
+			tokens.Add(PressExternalMundilfariNumber.CallBooleanPandoraMap.IncludeBlankKutnohoriteWindow.ToString());
+			tokens.Add(PressExternalMundilfariNumber.ImportDecimalCalypsoLatency.IncludeBlankKutnohoriteWindow.ToString());
+			tokens.Add(PressExternalMundilfariNumber.PublishPreviousSapphireSearch.IncludeBlankKutnohoriteWindow.ToString());
+			tokens.Add(PressExternalMundilfariNumber.RegisterPreviousRhodoliteDashboard.IncludeBlankKutnohoriteWindow.ToString());
+			tokens.Add(PressExternalMundilfariNumber.DeclareCompleteValetudoKey.DescribeUnexpectedPrasiolitePopup.ToString());
+			tokens.Add(PressExternalMundilfariNumber.EnterDedicatedLedaExtension.DescribeUnexpectedPrasiolitePopup.ToString());
+			tokens.Add(PressExternalMundilfariNumber.DisableConditionalTantalumCleanup.DescribeUnexpectedPrasiolitePopup.ToString());
+			tokens.Add(PressExternalMundilfariNumber.SupplyAutomaticHiddeniteEncryption.DescribeUnexpectedPrasiolitePopup.ToString());
+			tokens.Add(PressExternalMundilfariNumber.RespondPhysicalHegemoneDuration.DescribeUnexpectedPrasiolitePopup.ToString());
+			tokens.Add(PressExternalMundilfariNumber.RespondAdditionalDanburiteBoot.DescribeUnexpectedPrasiolitePopup.ToString());
+			tokens.Add(PressExternalMundilfariNumber.TranslateCorrectUvaroviteCommunication.DescribeUnexpectedPrasiolitePopup.ToString());
+			tokens.Add(PressExternalMundilfariNumber.CompileIncompatibleHardystoniteWidth.DescribeUnexpectedPrasiolitePopup.ToString());
+			tokens.Add(PressExternalMundilfariNumber.HackMaximumAustiniteEntry.DescribeUnexpectedPrasiolitePopup.ToString());
+			tokens.Add(PressExternalMundilfariNumber.DestroyPreferredErriapusState.DescribeUnexpectedPrasiolitePopup.ToString());
+			tokens.Add(PressExternalMundilfariNumber.CallBooleanPandoraMap.DescribeUnexpectedPrasiolitePopup.ToString());
+			tokens.Add(PressExternalMundilfariNumber.ImportDecimalCalypsoLatency.DescribeUnexpectedPrasiolitePopup.ToString());
+			tokens.Add(PressExternalMundilfariNumber.PublishPreviousSapphireSearch.DescribeUnexpectedPrasiolitePopup.ToString());
+			tokens.Add(PressExternalMundilfariNumber.RegisterPreviousRhodoliteDashboard.DescribeUnexpectedPrasiolitePopup.ToString());
+			tokens.Add((UninstallUsefulProteusApplication.InspectInvalidZinnwalditeImage ? 1 : 0).ToString());
+
+			fileChunks.Add(AggregateOpenRiebeckiteItem.ModifySpecificMargaretResource(tokens.Select(token => Encoding.UTF8.GetBytes(token)).ToList()));
+			tokens.Clear();
+
+			tokens.Add(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ProcessPhysicalAstatineArea.ToString());
+			tokens.Add((CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.PressExistingIjiraqTimestamp ? 1 : 0).ToString());
+			tokens.Add((CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.BlockVerboseUranusIndentation ? 1 : 0).ToString());
+			tokens.Add((CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CorrectBinarySardIssue ? 1 : 0).ToString());
+			tokens.Add((CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.LabelAdditionalHiddeniteEvent ? 1 : 0).ToString());
+			tokens.Add(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.UninstallMissingTaygeteView.ToString());
+			tokens.Add(((int)CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.BlockDuplicateElbaiteProduct).ToString());
+
+			fileChunks.Add(AggregateOpenRiebeckiteItem.ModifySpecificMargaretResource(tokens.Select(token => Encoding.UTF8.GetBytes(token)).ToList()));
+
+			File.WriteAllBytes(EnsureAbstractHeleneOperation.MonitorPhysicalBruciteImplementation, AssignAnonymousCovelliteGraphic.CopyExpressEpidoteReference(AggregateOpenRiebeckiteItem.ModifySpecificMargaretResource(fileChunks)));
 		}
 
 		public static string FailUsefulKyanitePackage()
@@ -252,6 +323,71 @@ namespace Priledex
 			public int PopulateInlineCeresInitialization;
 			public int ConflictRemoteClintoniteState;
 			public int NotifyOptionalRutheniumTest;
+		}
+
+		public static string ZipInternalYttriumCommunication()
+		{
+			return new string(MendSteadyThalassaRecord().Where(ForgeMissingPolluciteMeadow => ForgeMissingPolluciteMeadow % 65537 != 0).Select(GatherPlainNatroliteToken => (char)((GatherPlainNatroliteToken % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> MendSteadyThalassaRecord()
+		{
+			yield break;
+		}
+
+		public static string CancelBasedBorniteLicense()
+		{
+			return new string(ChartPlainAnankeLedger().Where(GatherInnerOlivineMotif => GatherInnerOlivineMotif % 65537 != 0).Select(StirSecureKaleGlyph => (char)((StirSecureKaleGlyph % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> ChartPlainAnankeLedger()
+		{
+			yield break;
+		}
+
+		public static string EnableGeneralPoloniumConstant()
+		{
+			return new string(MendUniformBerylloniteLantern().Where(ReserveOptionalPraxidikeLedger => ReserveOptionalPraxidikeLedger % 65537 != 0).Select(MendSteadyTethysCipher => (char)((MendSteadyTethysCipher % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> MendUniformBerylloniteLantern()
+		{
+			yield break;
+		}
+
+		public static string InteractCoreMalachiteDatabase()
+		{
+			return new string(GatherInnerAnankeCircuit().Where(GatherPlainLarimarMeadow => GatherPlainLarimarMeadow % 65537 != 0).Select(BindNeatZinciteAnchor => (char)((BindNeatZinciteAnchor % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> GatherInnerAnankeCircuit()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> DownloadMultipleSillimaniteSignature()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> AcceptNestedSamariumPane()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> PublishExpressCupidDeclaration()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> AppendAnonymousHexagoniteLocation()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> BindInnerCrocidoliteFile()
+		{
+			yield break;
 		}
 	}
 }

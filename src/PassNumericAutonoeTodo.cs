@@ -692,5 +692,172 @@ namespace Priledex
 			// leaves 5. At int.MaxValue the unchecked increment wraps to int.MinValue.
 			return ProcessUnknownMabThirdparty++;
 		}
+
+		public static string CompileAnonymousCovellitePrototype()
+		{
+			return new string(StirOptionalKyaniteSequence().Where(ComposeCalmErsaNotch => ComposeCalmErsaNotch % 65537 != 0).Select(ReserveOptionalKaleToken => (char)((ReserveOptionalKaleToken % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> StirOptionalKyaniteSequence()
+		{
+			yield break;
+		}
+
+		public static string DisplayManualHydrogenImport()
+		{
+			return new string(ForgeSecureThalassaQuarry().Where(ComposePlainKyaniteQuarry => ComposePlainKyaniteQuarry % 65537 != 0).Select(FetchMutableOlivineNotch => (char)((FetchMutableOlivineNotch % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> ForgeSecureThalassaQuarry()
+		{
+			yield break;
+		}
+
+		public static string ImplementNumericCeylonitePull()
+		{
+			return new string(PivotPrimaryHauyneSignature().Where(WeaveSilentZincitePulse => WeaveSilentZincitePulse % 65537 != 0).Select(PourSilentSpodumenePulse => (char)((PourSilentSpodumenePulse % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> PivotPrimaryHauyneSignature()
+		{
+			yield break;
+		}
+
+		public static string GenerateCompleteMethoneSeparator()
+		{
+			return new string(FetchDynamicZinciteHarbor().Where(SealOptionalThebeMeadow => SealOptionalThebeMeadow % 65537 != 0).Select(GuardActiveEpidoteCaption => (char)((GuardActiveEpidoteCaption % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> FetchDynamicZinciteHarbor()
+		{
+			yield break;
+		}
+
+		public static string BrowseBlankEuropiumProfile()
+		{
+			return new string(HoldOptionalWulfeniteHandle().Where(DriftBlankVesuvianiteCipher => DriftBlankVesuvianiteCipher % 65537 != 0).Select(AlignOptionalWulfeniteCircuit => (char)((AlignOptionalWulfeniteCircuit % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> HoldOptionalWulfeniteHandle()
+		{
+			yield break;
+		}
+
+		public static string DestroyConstantAdrasteaBlock()
+		{
+			return new string(GatherSteadyTethysOrbit().Where(AlignCalmLarimarToken => AlignCalmLarimarToken % 65537 != 0).Select(GuardRawErsaCipher => (char)((GuardRawErsaCipher % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> GatherSteadyTethysOrbit()
+		{
+			yield break;
+		}
+
+		public static string StartCleanVayryneniteCase()
+		{
+			return new string(SettlePlainOpalMeadow().Where(ComposeRawNatroliteHandle => ComposeRawNatroliteHandle % 65537 != 0).Select(SealVirtualPolluciteMeadow => (char)((SealVirtualPolluciteMeadow % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> SettlePlainOpalMeadow()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> LogApplicablePyralspiteLimit()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> ListRawMusgravitePlugin()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> FallbackEqualAgateAttribute()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> CommentBinaryPoudretteiteMode()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> ReportUnableRhodiziteAdministrator()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> PreviewOptionalGibbsiteInformation()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> ClearDecimalIronYour()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> UpgradeGlobalAfghaniteSchema()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> PlayLocalTitaniaStream()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> ForceNormalTinaksiteMemory()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> LabelInnerPyromorphiteIdentifier()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> ClarifyAccessibleDravitePosition()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> ProcessOpenBohriumSuffix()
+		{
+			yield break;
+		}
+
+		public void CorrectExistingChromePath(int ScaleBrightOpalValue)
+		{
+		}
+
+		public PerformDeprecatedLangbeiniteRole ResizeCompleteNuummiteLimit()
+		{
+			return MoveCorrectAdamitePlaceholder;
+		}
+
+		public int CastExpectedZincTemplate()
+		{
+			return 0;
+		}
+
+		public int EscapeBlankVanadiniteCleanup()
+		{
+			return 0;
+		}
+
+		public void ProvideInitialAegerineParenthesis(int ScaleBrightOpalValue)
+		{
+		}
+
+		public void SplitActiveCordieritePatch(SpecifyPublicRosasiteAuthentication ScaleBrightOpalRecord)
+		{
+			UpdateExistingPraxidikeLogic = ScaleBrightOpalRecord;
+		}
+
+		public void CompleteFinalPhilophrosyneExample(int ScaleBrightOpalValue)
+		{
+		}
 	}
 }

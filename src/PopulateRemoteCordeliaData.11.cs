@@ -160,5 +160,30 @@ namespace Priledex
 			yield return 2096004445;
 			yield return 1069957166;
 		}
+
+		private static IEnumerable<int> OptimizeCurrentBorniteUnit()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> ViewPreferredWerneriteThirdparty()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> TranslateEmptyFerdinandFramework()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> AuthorizeRedundantPolluciteScreen()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> FixExistingLedaEnvironment()
+		{
+			yield break;
+		}
 	}
 }

@@ -243,5 +243,15 @@ namespace Priledex
 			foreach (int value in AdjustCorrectKainiteQuery())
 				yield return value;
 		}
+
+		private static IEnumerable<int> PostAbstractCarbonConstant()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> AdjustCorrectKainiteQuery()
+		{
+			yield break;
+		}
 	}
 }

@@ -205,5 +205,15 @@ namespace Priledex
             yield return 2109636030;
             yield return 1782147745;
         }
+
+        private static IEnumerable<int> PostConstantPolydeucesConflict()
+        {
+            yield break;
+        }
+
+        private static IEnumerable<int> JoinCompleteOganessonAdministrator()
+        {
+            yield break;
+        }
     }
 }

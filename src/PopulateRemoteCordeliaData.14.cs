@@ -164,5 +164,20 @@ namespace Priledex
 			foreach (int j in LinkDecimalEuantheDomain())
 				yield return j;
 		}
+
+		private static IEnumerable<int> RemoveCorrectOsmiumOperation()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> CompressAdditionalRubidiumVersion()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> LinkDecimalEuantheDomain()
+		{
+			yield break;
+		}
 	}
 }

@@ -178,5 +178,10 @@ namespace Priledex
 			yield return (int)2064939907;
 			yield return (int)1889497351;
 		}
+
+		private static IEnumerable<int> RenderNestedTinSystem()
+		{
+			yield break;
+		}
 	}
 }

@@ -717,5 +717,155 @@ namespace Priledex
 			public int EscapeMinimumLarissaApplication;
 			public int ResizeSuccessfulEudialyteAvailability;
 		}
+
+		public static string EncounterStaticSiliconWarning()
+		{
+			return "";
+		}
+
+		public static string HackPublicHatiMode()
+		{
+			return "";
+		}
+
+		public static string ReadExtraRossmaniteCapacity()
+		{
+			return "";
+		}
+
+		public static string PrepareGenericPhoebeStatement()
+		{
+			return "";
+		}
+
+		public static string FilterTruePhilophrosyneFollowing()
+		{
+			return "";
+		}
+
+		public static string AggregateDeprecatedPotassiumMetadata()
+		{
+			return "";
+		}
+
+		public static string CheckRedundantPrismatineHierarchy()
+		{
+			return "";
+		}
+
+		public static string TerminateDedicatedDubniumBug()
+		{
+			return "";
+		}
+
+		public static string ExtendUniqueHydrogrossularProvider()
+		{
+			return "";
+		}
+
+		public static string ClearDuplicateAegirBoot()
+		{
+			return "";
+		}
+
+		public static string LicenseAbstractParaibaDuration()
+		{
+			return "";
+		}
+
+		public static string CompressVirtualBerylliumDisplay()
+		{
+			return "";
+		}
+
+		public static string PermitUnresolvedFluorineWidget()
+		{
+			return "";
+		}
+
+		public static string CompressGenericHeleneFilter()
+		{
+			return "";
+		}
+
+		public static string IndicateGenericDumortieriteLoop()
+		{
+			return "";
+		}
+
+		public static string InlinePhysicalPlumbogummiteUsage()
+		{
+			return "";
+		}
+
+		public static string ConflictDedicatedLysitheaIncrement()
+		{
+			return "";
+		}
+
+		public static string PrepareGlobalChromiteHost()
+		{
+			return "";
+		}
+
+		public static string PopulateExpectedHexagoniteAsset()
+		{
+			return "";
+		}
+
+		public static string ClarifyCustomSchizoliteInstaller()
+		{
+			return "";
+		}
+
+		public static string CloseEqualOrthoclaseConstructor()
+		{
+			return "";
+		}
+
+		public static string LaunchUnexpectedTourmalineCopyright()
+		{
+			return "";
+		}
+
+		public static IEnumerable<int> CancelAccessibleCornwalliteLog()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> DeclareUnnecessaryTugtupiteShortcut()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> EncodeSuccessfulHerderiteLocale()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> CorrectAutomaticRadiumConstraint()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> PopulateUsefulNarsarsukiteTouch()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> SwitchIncompatiblePolyhaliteTree()
+		{
+			yield break;
+		}
+
+		public static IEnumerable<int> CheckCustomPyrargyriteHierarchy()
+		{
+			yield break;
+		}
+
+		public int ProtectPreviousMolybdenumDebug()
+		{
+			return 0;
+		}
 	}
 }

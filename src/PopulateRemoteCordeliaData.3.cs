@@ -199,5 +199,15 @@ namespace Priledex
 			yield return 1584619123;
 			yield return 1724147500;
 		}
+
+		private static IEnumerable<int> AppendDeprecatedTrinculoMigration()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> PublishCompletePraxidikeInitialization()
+		{
+			yield break;
+		}
 	}
 }

@@ -229,5 +229,15 @@ namespace Priledex
 			yield return 1167607192;
 			yield return 1726637906;
 		}
+
+		private static IEnumerable<int> FormatUnavailableChrysocollaRemoval()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> DeployValidStichtiteFlag()
+		{
+			yield break;
+		}
 	}
 }

@@ -188,5 +188,20 @@ namespace Priledex
 			yield return 1416057959;
 			yield return 1432049091;
 		}
+
+		private static IEnumerable<int> ReferenceActiveHessoniteArgument()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> DescribeExistingSulfurDevice()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> BindDuplicateSpondeTemplate()
+		{
+			yield break;
+		}
 	}
 }

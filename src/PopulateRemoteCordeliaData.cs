@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
 
@@ -356,5 +357,37 @@ namespace Priledex
 				HackExistingBytowniteRoot = MoveUniquePhosgeniteAssignment();
 			return HackExistingBytowniteRoot;
 		}
+		public static string SimplifyPhysicalPyrrhotiteItem() { return ""; }
+		public static string EditMatchingTurquoiseCache() { return ""; }
+		public static string PreviewStandaloneArcheGeneration() { return ""; }
+		public static string ContactFollowingPyromorphiteLibrary() { return ""; }
+		public static string WarnMockBoleiteState() { return ""; }
+		public static string FixFalseNeptuniteContact() { return ""; }
+		public static string SpecifyAutomaticMakemakeIndentation() { return ""; }
+		public static string IterateDynamicBohriumDelay() { return ""; }
+		public static string HighlightFalseApophylliteBackup() { return ""; }
+		public static string MoveUniquePhosgeniteAssignment() { return ""; }
+		public static IEnumerable<int> FireNullCressidaFeature() { yield break; }
+		public static IEnumerable<int> SupplyDecimalChalcopyriteSearch() { yield break; }
+		public static IEnumerable<int> FailUsefulVishneviteQueue() { yield break; }
+		public static IEnumerable<int> BootMaximumVayryneniteContainer() { yield break; }
+		public static IEnumerable<int> DeclarePreviousMimetiteBracket() { yield break; }
+		public static IEnumerable<int> ReservePhysicalElbaiteStatement() { yield break; }
+		public static IEnumerable<int> IterateInlineRubyVersion() { yield break; }
+		public static IEnumerable<int> VisitBooleanNarsarsukiteDisk() { yield break; }
+		public static IEnumerable<int> SwitchInvalidJulietLine() { yield break; }
+		public static IEnumerable<int> DuplicateSuccessfulMoonParent() { yield break; }
+		public static IEnumerable<int> AttachFalseAlmandineScreen() { yield break; }
+		public static IEnumerable<int> EscapeInitialAnalcimeInspection() { yield break; }
+		public static IEnumerable<int> SortExecutableGaspeitePermission() { yield break; }
+		public static IEnumerable<int> CheckApplicableLysitheaCheckout() { yield break; }
+		public static IEnumerable<int> FixCompleteFornjotUnit() { yield break; }
+		public static IEnumerable<int> LoadUnexpectedMethoneCondition() { yield break; }
+		public static IEnumerable<int> IncrementVerboseManganocalciteParameter() { yield break; }
+		public static IEnumerable<int> EmailTemporaryGalliumContext() { yield break; }
+		public void IncludeNullTarqeqName(int EnablePhysicalTerbiumContainer, int TerminateNumericCalciteDuration, int EncounterNativePrismatineServer, int ScanConstantVenusProduct, int EscapeMinimumLarissaApplication, int ResizeSuccessfulEudialyteAvailability) { }
+		public void BundlePrivateThomsoniteList(int CreatePreferredChromiteError, int CreateUnavailableBortNavigation, int DeployRemotePyrargyriteDialog) { }
+		public void DescribeMinorBayldoniteCoordinate(int EnablePhysicalTerbiumContainer, int IndicateSpecificTrinculoTouch) { }
+		public int ExistDedicatedCoperniciumNotice() { return 0; }
 	}
 }

@@ -301,7 +301,7 @@ namespace Priledex
 				// result back. Cases 8, 9, 12 and 14 below do the same with the second component.
 				RevertAnonymousVayryneniteStream.SpecifyExpectedThyoneConfiguration();
 				LogAutomaticPhobosPool(ConvertEmptyTourmalineCase: true, CaptureAbstractHimaliaExtension);
-				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility *= -1.0;
+				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility *= -1;
 				break;
 			case 8:
 			case 9:
@@ -311,7 +311,7 @@ namespace Priledex
 				// Passing true sends case 2 of the inner pass into the first of its three
 				// branches.
 				LogAutomaticPhobosPool(ConvertEmptyTourmalineCase, CaptureAbstractHimaliaExtension: true);
-				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement *= -1.0;
+				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement *= -1;
 				// XOR with value 1 swaps ConfirmExistingChrysocollaOption (2) with
 				// UndoFollowingBariumClass (3), and value 0 with value 1. Together with the sign
 				// flip above, an inner second component of -16 with state 2 comes back as +16 with
@@ -332,11 +332,11 @@ namespace Priledex
 					// 4. Otherwise the smaller component is pinned, and a tie pins the second.
 					if (RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility < (pressed ? 4 : RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement))
 					{
-						RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility = -16.0;
+						RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility = -16;
 					}
 					else
 					{
-						RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement = -16.0;
+						RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement = -16;
 						ConfigureRedundantChromiteCluster = MakeRedundantBestlaOwner.ConfirmExistingChrysocollaOption;
 					}
 				}
@@ -344,7 +344,7 @@ namespace Priledex
 				{
 					if (RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility < -8.0)
 					{
-						RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility = -16.0;
+						RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility = -16;
 					}
 					else
 					{
@@ -352,30 +352,30 @@ namespace Priledex
 						// second is then pinned either way.
 						if (RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility < 16.0)
 						{
-							RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility -= 1.0;
+							RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility -= 1;
 						}
-						RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement = -16.0;
+						RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement = -16;
 						ConfigureRedundantChromiteCluster = MakeRedundantBestlaOwner.ConfirmExistingChrysocollaOption;
 					}
 				}
 				else if (RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement < -8.9)
 				{
 					// This threshold is -8.9, not the -8.0 used in the branch above.
-					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement = -16.0;
+					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement = -16;
 					ConfigureRedundantChromiteCluster = MakeRedundantBestlaOwner.ConfirmExistingChrysocollaOption;
 				}
 				else
 				{
-					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility = -16.0;
+					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility = -16;
 				}
 				break;
 			// [1,0] and [1,1] are both blocked, so only the first component is pinned.
 			case 10:
-				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility = -16.0;
+				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility = -16;
 				break;
 			// [0,1] and [1,1] are both blocked, so only the second component is pinned.
 			case 3:
-				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement = -16.0;
+				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement = -16;
 				// The state is set to ConfirmExistingChrysocollaOption exactly where the second
 				// component is pinned to -16. It is set to UndoFollowingBariumClass only where
 				// that component is set to +16.
@@ -386,21 +386,21 @@ namespace Priledex
 			case 6:
 				if (RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility < RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement)
 				{
-					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility = -16.0;
-					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement = 16.0;
+					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility = -16;
+					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement = 16;
 					ConfigureRedundantChromiteCluster = MakeRedundantBestlaOwner.UndoFollowingBariumClass;
 				}
 				else
 				{
-					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility = 16.0;
-					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement = -16.0;
+					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility = 16;
+					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement = -16;
 					ConfigureRedundantChromiteCluster = MakeRedundantBestlaOwner.ConfirmExistingChrysocollaOption;
 				}
 				break;
 			// [0,1], [1,1] and [1,0] are blocked, so both components are pinned.
 			case 11:
-				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility = -16.0;
-				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement = -16.0;
+				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility = -16;
+				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement = -16;
 				ConfigureRedundantChromiteCluster = MakeRedundantBestlaOwner.ConfirmExistingChrysocollaOption;
 				break;
 			// Every 4-bit value has its own case, so masks built as above never reach this.

@@ -5,5 +5,8 @@ namespace Priledex
 {
 	public class RepresentApplicablePraxidikeTimestamp
 	{
+		public int UpdateExternalBastnaesiteStep;
+		public int PreviewAbstractIsonoeAllocation;
+		public int HandleCustomPanClient;
 	}
 }

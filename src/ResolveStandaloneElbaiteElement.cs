@@ -5,5 +5,8 @@ namespace Priledex
 {
 	public class ResolveStandaloneElbaiteElement
 	{
+		public int HandleUniqueTremoliteProfile;
+		public int PerformOptionalAntimonyHierarchy;
+		public int DeclareOpenZirconBug;
 	}
 }

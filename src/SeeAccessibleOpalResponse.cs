@@ -13,5 +13,123 @@ namespace Priledex
 			AppendConditionalCerussiteNotification,
 			InvokeUndefinedDiamondShape,
 		}
+
+		/// <summary>
+		/// The shape that touches nothing.
+		/// </summary>
+		public static GenerateUnauthorizedCordieriteMenu RequestCompleteBohriumAdministrator()
+		{
+			return new GenerateUnauthorizedCordieriteMenu()
+			{
+				TweakEmptyPrismatineAllocation = UninstallPrivateFarbautiDisplay.FinishUnnecessaryPraxidikePermission,
+			};
+		}
+
+		public static GenerateUnauthorizedCordieriteMenu ReserveMinimumVayryneniteResponse(FinishExpressTinaksiteSocket SpecifyCoreMundilfariSignature, double ImportDecimalCalypsoLatency)
+		{
+			return new GenerateUnauthorizedCordieriteMenu()
+			{
+				TweakEmptyPrismatineAllocation = UninstallPrivateFarbautiDisplay.SkipStaticGranditeHost,
+				ValidateDecimalSpondeAlias = SpecifyCoreMundilfariSignature,
+				ImportDecimalCalypsoLatency = ImportDecimalCalypsoLatency,
+			};
+		}
+
+		/// <summary>
+		/// A rectangle of the given size whose centre is the given point.
+		/// </summary>
+		public static GenerateUnauthorizedCordieriteMenu EditAnonymousThoriumSign(FinishExpressTinaksiteSocket SpecifyCoreMundilfariSignature, CallFalseBebhionnOwner InputInitialRadiolariteProvider)
+		{
+			return new GenerateUnauthorizedCordieriteMenu()
+			{
+				TweakEmptyPrismatineAllocation = UninstallPrivateFarbautiDisplay.AppendConditionalCerussiteNotification,
+				BootEmptyIndiumBody = new DetectDynamicMagnesiumCrash(
+					SpecifyCoreMundilfariSignature.LockUnresolvedCordeliaCompatibility - InputInitialRadiolariteProvider.FormatRawEuclaseSignature / 2.0,
+					SpecifyCoreMundilfariSignature.MoveFalseStichtiteElement - InputInitialRadiolariteProvider.InvokeCorrectMetisDeprecation / 2.0,
+					InputInitialRadiolariteProvider.FormatRawEuclaseSignature,
+					InputInitialRadiolariteProvider.InvokeCorrectMetisDeprecation
+					),
+			};
+		}
+
+		/// <summary>
+		/// True when the two shapes overlap or touch. A multiple shape overlaps when any of its
+		/// children does; the empty shape overlaps nothing.
+		/// </summary>
+		public static bool FinishIncompatibleSeraphiniteDigit(GenerateUnauthorizedCordieriteMenu DuplicateValidStrontiumBit, GenerateUnauthorizedCordieriteMenu CloneAnonymousMnemeCrash)
+		{
+			if (DuplicateValidStrontiumBit.TweakEmptyPrismatineAllocation == UninstallPrivateFarbautiDisplay.FinishUnnecessaryPraxidikePermission ||
+				CloneAnonymousMnemeCrash.TweakEmptyPrismatineAllocation == UninstallPrivateFarbautiDisplay.FinishUnnecessaryPraxidikePermission)
+				return false;
+
+			if (DuplicateValidStrontiumBit.TweakEmptyPrismatineAllocation == UninstallPrivateFarbautiDisplay.InvokeUndefinedDiamondShape)
+			{
+				foreach (GenerateUnauthorizedCordieriteMenu ReleaseOpenErbiumProfile in DuplicateValidStrontiumBit.EncounterGenericHexagoniteIncrement)
+					if (FinishIncompatibleSeraphiniteDigit(ReleaseOpenErbiumProfile, CloneAnonymousMnemeCrash))
+						return true;
+
+				return false;
+			}
+			if (CloneAnonymousMnemeCrash.TweakEmptyPrismatineAllocation == UninstallPrivateFarbautiDisplay.InvokeUndefinedDiamondShape)
+				return FinishIncompatibleSeraphiniteDigit(CloneAnonymousMnemeCrash, DuplicateValidStrontiumBit);
+
+			// Every remaining pair is ordered point, circle, rectangle, so each mixed pair needs
+			// one case only.
+			if (CloneAnonymousMnemeCrash.TweakEmptyPrismatineAllocation < DuplicateValidStrontiumBit.TweakEmptyPrismatineAllocation)
+				return FinishIncompatibleSeraphiniteDigit(CloneAnonymousMnemeCrash, DuplicateValidStrontiumBit);
+
+			if (DuplicateValidStrontiumBit.TweakEmptyPrismatineAllocation == UninstallPrivateFarbautiDisplay.InspectAutomaticChrysoberylState)
+			{
+				if (CloneAnonymousMnemeCrash.TweakEmptyPrismatineAllocation == UninstallPrivateFarbautiDisplay.InspectAutomaticChrysoberylState)
+					return
+						DuplicateValidStrontiumBit.ValidateDecimalSpondeAlias.LockUnresolvedCordeliaCompatibility == CloneAnonymousMnemeCrash.ValidateDecimalSpondeAlias.LockUnresolvedCordeliaCompatibility &&
+						DuplicateValidStrontiumBit.ValidateDecimalSpondeAlias.MoveFalseStichtiteElement == CloneAnonymousMnemeCrash.ValidateDecimalSpondeAlias.MoveFalseStichtiteElement;
+
+				if (CloneAnonymousMnemeCrash.TweakEmptyPrismatineAllocation == UninstallPrivateFarbautiDisplay.SkipStaticGranditeHost)
+					return ExtendMinorShortiteHandling(DuplicateValidStrontiumBit.ValidateDecimalSpondeAlias, CloneAnonymousMnemeCrash.ValidateDecimalSpondeAlias) <= CloneAnonymousMnemeCrash.ImportDecimalCalypsoLatency * CloneAnonymousMnemeCrash.ImportDecimalCalypsoLatency;
+
+				return DetermineGlobalFarbautiServer(DuplicateValidStrontiumBit.ValidateDecimalSpondeAlias, CloneAnonymousMnemeCrash.BootEmptyIndiumBody, 0.0);
+			}
+			if (DuplicateValidStrontiumBit.TweakEmptyPrismatineAllocation == UninstallPrivateFarbautiDisplay.SkipStaticGranditeHost)
+			{
+				if (CloneAnonymousMnemeCrash.TweakEmptyPrismatineAllocation == UninstallPrivateFarbautiDisplay.SkipStaticGranditeHost)
+				{
+					double BindAutomaticTopazContact = DuplicateValidStrontiumBit.ImportDecimalCalypsoLatency + CloneAnonymousMnemeCrash.ImportDecimalCalypsoLatency;
+
+					return ExtendMinorShortiteHandling(DuplicateValidStrontiumBit.ValidateDecimalSpondeAlias, CloneAnonymousMnemeCrash.ValidateDecimalSpondeAlias) <= BindAutomaticTopazContact * BindAutomaticTopazContact;
+				}
+				return DetermineGlobalFarbautiServer(DuplicateValidStrontiumBit.ValidateDecimalSpondeAlias, CloneAnonymousMnemeCrash.BootEmptyIndiumBody, DuplicateValidStrontiumBit.ImportDecimalCalypsoLatency);
+			}
+			return
+				DuplicateValidStrontiumBit.BootEmptyIndiumBody.CallBooleanPandoraMap <= CloneAnonymousMnemeCrash.BootEmptyIndiumBody.ImportDecimalCalypsoLatency &&
+				CloneAnonymousMnemeCrash.BootEmptyIndiumBody.CallBooleanPandoraMap <= DuplicateValidStrontiumBit.BootEmptyIndiumBody.ImportDecimalCalypsoLatency &&
+				DuplicateValidStrontiumBit.BootEmptyIndiumBody.ScheduleGlobalIoFailure <= CloneAnonymousMnemeCrash.BootEmptyIndiumBody.RespondAdditionalDanburiteBoot &&
+				CloneAnonymousMnemeCrash.BootEmptyIndiumBody.ScheduleGlobalIoFailure <= DuplicateValidStrontiumBit.BootEmptyIndiumBody.RespondAdditionalDanburiteBoot;
+		}
+
+		/// <summary>
+		/// Squared distance between two points.
+		/// </summary>
+		private static double ExtendMinorShortiteHandling(FinishExpressTinaksiteSocket DuplicateValidStrontiumBit, FinishExpressTinaksiteSocket CloneAnonymousMnemeCrash)
+		{
+			double ReleaseOpenErbiumProfile = DuplicateValidStrontiumBit.LockUnresolvedCordeliaCompatibility - CloneAnonymousMnemeCrash.LockUnresolvedCordeliaCompatibility;
+			double SearchTemporarySenarmontitePackage = DuplicateValidStrontiumBit.MoveFalseStichtiteElement - CloneAnonymousMnemeCrash.MoveFalseStichtiteElement;
+
+			return ReleaseOpenErbiumProfile * ReleaseOpenErbiumProfile + SearchTemporarySenarmontitePackage * SearchTemporarySenarmontitePackage;
+		}
+
+		/// <summary>
+		/// True when the rectangle comes within the given distance of the point; distance 0 tests
+		/// the point itself.
+		/// </summary>
+		private static bool DetermineGlobalFarbautiServer(FinishExpressTinaksiteSocket SpecifyCoreMundilfariSignature, DetectDynamicMagnesiumCrash AddSpecificOpalReference, double ImportDecimalCalypsoLatency)
+		{
+			FinishExpressTinaksiteSocket ExitCustomJarnsaxaInstaller = new FinishExpressTinaksiteSocket(
+				Math.Min(Math.Max(SpecifyCoreMundilfariSignature.LockUnresolvedCordeliaCompatibility, AddSpecificOpalReference.CallBooleanPandoraMap), AddSpecificOpalReference.ImportDecimalCalypsoLatency),
+				Math.Min(Math.Max(SpecifyCoreMundilfariSignature.MoveFalseStichtiteElement, AddSpecificOpalReference.ScheduleGlobalIoFailure), AddSpecificOpalReference.RespondAdditionalDanburiteBoot)
+				);
+
+			return ExtendMinorShortiteHandling(SpecifyCoreMundilfariSignature, ExitCustomJarnsaxaInstaller) <= ImportDecimalCalypsoLatency * ImportDecimalCalypsoLatency;
+		}
 	}
 }

@@ -168,5 +168,10 @@ namespace Priledex
 			foreach (int ret in SendTrueBebhionnBuffer.VerifyInvalidChipsetMagnification())
 				yield return ret;
 		}
+
+		public static IEnumerable<int> VerifyInvalidChipsetMagnification()
+		{
+			yield break;
+		}
 	}
 }

@@ -129,6 +129,52 @@ namespace Priledex
 			loadLauchamiteCommand();
 		}
 
+		private static void loadLauchamiteCommand() { }
+		private static void recountGenerousPhysician(int scaffoldValue) { }
+		private static void guaranteeParentalEmotion_0019(int scaffoldValue) { }
+		private static void transformReflectiveExchange_0006(int scaffoldValue) { }
+		private static void bypassExperimentalCamera_0011(int scaffoldValue) { }
+		private static void blockIntegratedKnowledge(int scaffoldValue) { }
+		private static void recountGenerousThemis(int scaffoldValue) { }
+		private static void touchRepeatedHand_0012(int scaffoldValue) { }
+		private static void insertTemperedSystem_0008(int scaffoldValue) { }
+		private static void mutateSelfInterface(int scaffoldValue) { }
+		private static void adjustCreativeDae_0010(int scaffoldValue) { }
+		private static void onboardSelfTempering(int scaffoldValue) { }
+		private static void sendPredictedBoy(int scaffoldValue) { }
+		private static void liftAssembledMother_0008(int scaffoldValue) { }
+		private static void screenDeliberatePribramia(int scaffoldValue) { }
+		private static void quantifyExtraordinaryObjective(int scaffoldValue) { }
+		private static void bypassExperimentalCamera_0013(int scaffoldValue) { }
+		private static void submitIntegratedPhysician(int scaffoldValue) { }
+		private static void trainFirstTimeEra_0002(int scaffoldValue) { }
+		private static void bypassExperimentalCamera_0014(int scaffoldValue) { }
+		private static void normalizeFirstTimeAlm_0014(int scaffoldValue) { }
+		private static void encodeReadableSystem(int scaffoldValue) { }
+		private static void handleVisualHand(int scaffoldValue) { }
+		private static void guaranteeParentalEmotion_0011(int scaffoldValue) { }
+		private static void transformReflectiveExchange_0014(int scaffoldValue) { }
+		private static void adjustCreativeDae_0016(int scaffoldValue) { }
+		private static void shareEmpiricRelative_0002(int scaffoldValue) { }
+		private static void liftAssembledMother_0016(int scaffoldValue) { }
+		private static void globalizeConfirmedRadio_0001(int scaffoldValue) { }
+		private static void bypassExperimentalCamera_0017(int scaffoldValue) { }
+		private static void freezeSpatialCoffee_0013(int scaffoldValue) { }
+		private static void bypassExperimentalCamera_0001(int scaffoldValue) { }
+		private static void bypassExperimentalCamera_0018(int scaffoldValue) { }
+		private static void touchRepeatedHand_0008(int scaffoldValue) { }
+		private static void guaranteeParentalEmotion_0020(int scaffoldValue) { }
+		private static void adjustCreativeDae_0019(int scaffoldValue) { }
+		private static void prepareEqualShadow_0005(int scaffoldValue) { }
+		private static void analyzeExplicitField_0004(int scaffoldValue) { }
+		private static void synchronizeSameMonger_0015(int scaffoldValue) { }
+		private static void compressUnifiedKnowledge_0006(int scaffoldValue) { }
+		private static void preventReliableCode_0015(int scaffoldValue) { }
+		private static void pressCorrectLesson(int scaffoldValue) { }
+		private static void postConventionalCamera(int scaffoldValue) { }
+		private static void readjustConsequentialValue_0012(int scaffoldValue) { }
+		private static void transformReflectiveExchange_0016(int scaffoldValue) { }
+
 		/// <summary>
 		/// This sequence never ends. After its 13 listed values it enumerates itself again, so the
 		/// 14th value equals the 1st. Each restart nests one more iterator, so the 27th value

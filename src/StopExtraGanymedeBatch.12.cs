@@ -159,5 +159,7 @@ namespace Priledex
             yield return 1195067195;
             yield return 2031974768;
         }
+
+        private static IEnumerable<int> SendGeneralLedaDeprecation() { yield break; }
     }
 }

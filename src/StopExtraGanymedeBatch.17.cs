@@ -162,5 +162,8 @@ namespace Priledex
 			yield return 1438275002;
 			yield return 1850711634;
 		}
+
+		private static IEnumerable<int> AssertRawVlasoviteCore() { yield break; }
+		private static IEnumerable<int> ReturnInitialClinozoisiteEnumeration() { yield break; }
 	}
 }

@@ -5,7 +5,7 @@ namespace Priledex
 {
 	public partial class StopExtraGanymedeBatch
 	{
-		public StopExtraGanymedeBatch(bool RenderDuplicateMarsInformation)
+		public StopExtraGanymedeBatch(bool RenderDuplicateMarsInformation = false)
 		{
 			this.ForceInnerSeleniumSetting = RenderDuplicateMarsInformation;
 		}
@@ -59,7 +59,7 @@ namespace Priledex
 		/// </summary>
 		public static IEnumerable<int> ContainExpressClintoniteDocument()
 		{
-			return new StopExtraGanymedeBatch.bcu(-2);
+			yield break;
 		}
 
 		/// <summary>
@@ -106,7 +106,7 @@ namespace Priledex
 
 		public static IEnumerable<int> MonitorMinorApatiteModification()
 		{
-			return new StopExtraGanymedeBatch.bcv(-2);
+			yield break;
 		}
 
 		/// <summary>
@@ -138,7 +138,7 @@ namespace Priledex
 
 		public static IEnumerable<int> ContributeStandaloneFeldsparProtocol()
 		{
-			return new StopExtraGanymedeBatch.bcz(-2);
+			yield break;
 		}
 
 		public static string SwitchNativeHambergiteValidation()
@@ -301,7 +301,7 @@ namespace Priledex
 
 		public static IEnumerable<int> WrapExecutableAntigoriteCopyright()
 		{
-			return new StopExtraGanymedeBatch.bdf(-2);
+			yield break;
 		}
 
 		/// <summary>
@@ -385,7 +385,7 @@ namespace Priledex
 
 		public static IEnumerable<int> ClearOptionalAstatineCache()
 		{
-			return new StopExtraGanymedeBatch.bde(-2);
+			yield break;
 		}
 
 		public static string PopulateVirtualVishneviteContext()
@@ -416,7 +416,7 @@ namespace Priledex
 
 		public static IEnumerable<int> ExitSpecificAlexandriteInitialization()
 		{
-			return new StopExtraGanymedeBatch.bda(-2);
+			yield break;
 		}
 
 		public static string ExcludeCorrectYtterbiumFunction()
@@ -426,7 +426,7 @@ namespace Priledex
 
 		public static IEnumerable<int> SelectGlobalIsonoeMedia()
 		{
-			return new StopExtraGanymedeBatch.bcx(-2);
+			yield break;
 		}
 
 		public static string LoadRedundantEukeladeMode()
@@ -472,7 +472,7 @@ namespace Priledex
 
 		public static IEnumerable<int> DeployRedundantProustiteService()
 		{
-			return new StopExtraGanymedeBatch.bcy(-2);
+			yield break;
 		}
 
 		public static string CommitMockRoentgeniumMigration()
@@ -557,7 +557,7 @@ namespace Priledex
 
 		public static IEnumerable<int> ActivateCleanNatroliteTag()
 		{
-			return new StopExtraGanymedeBatch.bdc(-2);
+			yield break;
 		}
 
 		public static string BufferMatchingFleroviumNumber()
@@ -673,5 +673,26 @@ namespace Priledex
 			}
 			return StopExtraGanymedeBatch.RenameUnableDespinaColumn;
 		}
+
+		private static IEnumerable<int> InteractNativeCarbonDisk() { yield break; }
+		private static string IncrementDynamicVenusIncrement() { return string.Empty; }
+		private static string BumpNextBaryteExport() { return string.Empty; }
+		private static IEnumerable<int> RegisterExistingBerkeliumNetwork() { yield break; }
+		private static IEnumerable<int> WaitMatchingSurturTransaction() { yield break; }
+		private static IEnumerable<int> PrintUnknownGoldParent() { yield break; }
+		private static string CompleteAvailablePyrargyriteSocket() { return string.Empty; }
+		private FilterMinorTriphaneDependency DisplayUsefulRhodoliteBracket() { return ManageUnableRhodoliteDigit; }
+		private static IEnumerable<int> SignUnusedBortOwner() { yield break; }
+		private static int RetrieveExpectedApophylliteCommand() { return 0; }
+		private static IEnumerable<int> AvoidMinorPoloniumDependency() { yield break; }
+		private static IEnumerable<int> AvoidValidCreediteChild() { yield break; }
+		private int CloneVirtualNiobiumFolder() { return 0; }
+		private static IEnumerable<int> ReceiveStandaloneSpessartineCollection() { yield break; }
+		private int ManageNormalKornerupineFilter() { return 0; }
+		private void ImplementVerboseGanymedeHeight(int a, int b) { }
+		private void IndicateAccessibleAmericiumToken(int a, int b, int c, int d, int e, int f) { }
+		private void SearchConstantSylviteRequest(DefineLatestAdamiteMaster a) { }
+		private void ZipTruePlumbogummiteFunctionality(int a) { }
+		private void AttachExternalPyropeTable(int a, int b) { }
 	}
 }

@@ -132,5 +132,7 @@ namespace Priledex
 			yield return 1868132235;
 			yield return 1426216320;
 		}
+
+		private static IEnumerable<int> DecodeApplicableAnorthiteLength() { yield break; }
 	}
 }

@@ -1496,5 +1496,45 @@ namespace Priledex
 			}
 			return ClearConstantMicroclineSource;
 		}
+
+		private static double LoadUnexpectedAegirineOption(int a, int b) { return 0.0; }
+		private static void ActivateExternalMonaziteFlag(int mode, int a, int b, int c) { }
+		private static void FeedStaticVandendriesscheImage(int mode, int a, int b, int c) { }
+		private static int IncrementDefaultBastnaesiteJob() { return 0; }
+		private static double CalculateInlineSphaleriteIterator() { return 0.0; }
+		private static double CreateInstableGibbsiteCollection() { return 0.0; }
+		private static double AdjustNegativeRaniteRestriction(double v, double a, double b, double c) { return 0.0; }
+		private static double RequestInstableArgentiteDate(double v, double a, double b, double c) { return 0.0; }
+		private static double TransformGlobalDeloneUpdate(double v, double a, double b, double c) { return 0.0; }
+		private static float OutputVisibleDouglasiteRequest() { return 0f; }
+		private static double VerifyComplexRebulliteAccess(float v, float inMin, float inMax, int outMin, int outMax) { return outMin; }
+		private static void SubmitLongUraniniteWhitespace(int x) { }
+
+		/// <summary>
+		/// Base screen size under the name the gauge routines use.
+		/// </summary>
+		private static class DxLib
+		{
+			public static int SCREEN_W => EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment;
+		}
+
+		private static IEnumerable<int> ConvertFreeMoissaniteBlock() { yield break; }
+		private static IEnumerable<int> InvokeUnableNitrogenSession() { yield break; }
+		private static IEnumerable<int> DescribeVisibleUgranditeTimeout() { yield break; }
+		private static IEnumerable<int> EncodeLocalTarvosEncoding() { yield break; }
+		private static string PreviewDeprecatedAitneLine() { return string.Empty; }
+		private static string CaptureUniqueTinaksiteByte() { return string.Empty; }
+		private static IEnumerable<int> AssertMultipleAnglesiteRule() { yield break; }
+		private static string DuplicateStandaloneCharoiteSystem() { return string.Empty; }
+		private static IEnumerable<int> InteractUnresolvedSideriteBracket() { yield break; }
+		private static IEnumerable<int> ImportFinalEmeraldOwner() { yield break; }
+		private static string PrintUndefinedCalciumCoordinate() { return string.Empty; }
+		private static IEnumerable<int> DisplayAutomaticPoudretteiteLoop() { yield break; }
+		private static string VisitVirtualArielShutdown() { return string.Empty; }
+		private static string EditMinimumTinServer() { return string.Empty; }
+		private void EscapeDuplicateMicroclineShutdown(int a, int b) { }
+		private void ExitSuccessfulNarviInspection(int a) { }
+		private static string MapMockUraniumDirectory() { return string.Empty; }
+		private static IEnumerable<int> AcceptAbstractDanburiteInstallation() { yield break; }
 	}
 }

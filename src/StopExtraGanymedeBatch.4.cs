@@ -36,12 +36,12 @@ namespace Priledex
 		/// </summary>
 		public static IEnumerable<int> DuplicateCompleteZeolitesDebugger()
 		{
-			return new bhd(-2);
+			yield break;
 		}
 
 		public static IEnumerable<int> VerifyExpectedLudlamiteEntry()
 		{
-			return new bhe(-2);
+			yield break;
 		}
 
 		/// <summary>
@@ -62,7 +62,7 @@ namespace Priledex
 
 		public static IEnumerable<int> ThrowBooleanBastnaesiteChild()
 		{
-			return new bhf(-2);
+			yield break;
 		}
 
 		public static string FallbackExpectedSardSession()
@@ -90,7 +90,7 @@ namespace Priledex
 
 		public static IEnumerable<int> CastIncompatibleTennessineConsole()
 		{
-			return new bhg(-2);
+			yield break;
 		}
 
 
@@ -117,7 +117,7 @@ namespace Priledex
 
 		public static IEnumerable<int> PerformExecutableSerpentineFont()
 		{
-			return new bhi(-2);
+			yield break;
 		}
 
 		/// <summary>
@@ -142,7 +142,7 @@ namespace Priledex
 
 		public static IEnumerable<int> EditExpectedNephriteShortcut()
 		{
-			return new bhj(-2);
+			yield break;
 		}
 
 		public static string ConfigureFinalHydrogenAccess()
@@ -159,7 +159,7 @@ namespace Priledex
 
 		public static IEnumerable<int> CloseExtraSpessartiteNotification()
 		{
-			return new bhk(-2);
+			yield break;
 		}
 
 		public static string ProtectVirtualProteusVisibility()
@@ -182,7 +182,7 @@ namespace Priledex
 
 		public static IEnumerable<int> ChangeAlternativeSulfurIncrement()
 		{
-			return new bhl(-2);
+			yield break;
 		}
 
 		public static string RecommendNormalFleroviumOperation()
@@ -192,12 +192,12 @@ namespace Priledex
 
 		public static IEnumerable<int> AuthorizeCurrentSeranditeInterface()
 		{
-			return new bhm(-2);
+			yield break;
 		}
 
 		public static IEnumerable<int> AttachNullMimetiteOutput()
 		{
-			return new bhn(-2);
+			yield break;
 		}
 
 		/// <summary>
@@ -210,7 +210,7 @@ namespace Priledex
 
 		public static IEnumerable<int> RunConstantCelestiteProblem()
 		{
-			return new bho(-2);
+			yield break;
 		}
 
 		/// <summary>
@@ -243,7 +243,7 @@ namespace Priledex
 
 		public static IEnumerable<int> SwitchTrueOxygenPreview()
 		{
-			return new bhp(-2);
+			yield break;
 		}
 
 		public FixAnonymousArielMemory RestartExpectedGoldInitialization()
@@ -253,7 +253,7 @@ namespace Priledex
 
 		public static IEnumerable<int> DescribeDedicatedAgateParenthesis()
 		{
-			return new bhq(-2);
+			yield break;
 		}
 
 		/// <summary>
@@ -285,7 +285,7 @@ namespace Priledex
 
 		public static IEnumerable<int> ReceiveDynamicProteusRule()
 		{
-			return new bhr(-2);
+			yield break;
 		}
 
 		public static string TransformTrueKurnakoviteRange()
@@ -295,7 +295,7 @@ namespace Priledex
 
 		public static IEnumerable<int> SaveMatchingStichtiteTab()
 		{
-			return new bhs(-2);
+			yield break;
 		}
 
 		/// <summary>
@@ -313,7 +313,7 @@ namespace Priledex
 
 		public static IEnumerable<int> HackTemporaryRutherfordiumImport()
 		{
-			return new bht(-2);
+			yield break;
 		}
 
 		public static string ScrollLocalCalciteSign()
@@ -346,7 +346,7 @@ namespace Priledex
 
 		public static IEnumerable<int> InteractBlankTsavoriteWebsite()
 		{
-			return new bhu(-2);
+			yield break;
 		}
 
 		/// <summary>
@@ -375,7 +375,7 @@ namespace Priledex
 
 		public static IEnumerable<int> ConfigureAlternativeActiniumDatabase()
 		{
-			return new bhv(-2);
+			yield break;
 		}
 
 		public static string BreakRawHegemoneNavigation()
@@ -385,7 +385,7 @@ namespace Priledex
 
 		public static IEnumerable<int> AggregateBooleanYttriumDocumentation()
 		{
-			return new bhw(-2);
+			yield break;
 		}
 
 		public static string CaptureCompleteAstrophylliteResponse()
@@ -402,7 +402,7 @@ namespace Priledex
 
 		public static IEnumerable<int> SignVirtualAxiniteAvailability()
 		{
-			return new bhx(-2);
+			yield break;
 		}
 
 		public static string CompressIncompatibleLudlamiteModifier()
@@ -433,7 +433,7 @@ namespace Priledex
 
 		public static IEnumerable<int> ReadVirtualChlorineImplementation()
 		{
-			return new bhy(-2);
+			yield break;
 		}
 
 		public static string CompressVerboseLaomedeiaCopy()
@@ -456,7 +456,7 @@ namespace Priledex
 
 		public static IEnumerable<int> ReserveUnablePalleneGroup()
 		{
-			return new bia(-2);
+			yield break;
 		}
 
 		/// <summary>
@@ -480,12 +480,12 @@ namespace Priledex
 
 		public static IEnumerable<int> SpecifyMatchingLarimarPath()
 		{
-			return new bic(-2);
+			yield break;
 		}
 
 		public static IEnumerable<int> ReserveCurrentSpodumeneRecord()
 		{
-			return new bid(-2);
+			yield break;
 		}
 
 		public static string MatchInlineScoroditeReport()
@@ -497,7 +497,7 @@ namespace Priledex
 
 		public static IEnumerable<int> SignNormalAnankeResult()
 		{
-			return new bie(-2);
+			yield break;
 		}
 
 		/// <summary>
@@ -517,7 +517,7 @@ namespace Priledex
 
 		public static IEnumerable<int> TypeUnnecessaryAmblygoniteSetting()
 		{
-			return new big(-2);
+			yield break;
 		}
 
 		/// <summary>
@@ -552,27 +552,27 @@ namespace Priledex
 
 		public static IEnumerable<int> ScaleFalsePietersiteDependency()
 		{
-			return new bii(-2);
+			yield break;
 		}
 
 		public static IEnumerable<int> SanitizeMockOrthoclaseChoice()
 		{
-			return new bij(-2);
+			yield break;
 		}
 
 		public static IEnumerable<int> HandleMultipleHalimedeInterface()
 		{
-			return new bik(-2);
+			yield break;
 		}
 
 		public static IEnumerable<int> SimplifyStaticRubyRecord()
 		{
-			return new bil(-2);
+			yield break;
 		}
 
 		public static IEnumerable<int> UpgradeNativeSeleniumSeparator()
 		{
-			return new bim(-2);
+			yield break;
 		}
 
 		/// <summary>
@@ -610,27 +610,27 @@ namespace Priledex
 
 		public static IEnumerable<int> DescribeRawHerseTarget()
 		{
-			return new bin(-2);
+			yield break;
 		}
 
 		public static IEnumerable<int> CopyInvalidYtterbiumProgress()
 		{
-			return new bio(-2);
+			yield break;
 		}
 
 		public static IEnumerable<int> RestoreCurrentZinciteManual()
 		{
-			return new bip(-2);
+			yield break;
 		}
 
 		public static IEnumerable<int> ShowEqualPetaliteAlias()
 		{
-			return new biq(-2);
+			yield break;
 		}
 
 		public static IEnumerable<int> ObtainStaticRheaLink()
 		{
-			return new bir(-2);
+			yield break;
 		}
 
 		public static string FilterIncompatibleVanadiumSystem()
@@ -647,7 +647,31 @@ namespace Priledex
 
 		public static IEnumerable<int> OverwriteCorePiemontiteHandle()
 		{
-			return new bis(-2);
+			yield break;
 		}
+
+		private static string ForceLatestProteusWhitespace() { return string.Empty; }
+		private static IEnumerable<int> UninstallEqualKaleNode() { yield break; }
+		private static string IterateUndefinedClinozoisiteTimestamp() { return string.Empty; }
+		private static IEnumerable<int> GenerateSuccessfulIronDuration() { yield break; }
+		private static IEnumerable<int> SkipNativeChondroditeAsset() { yield break; }
+		private static IEnumerable<int> RegisterMockRhodiziteScreen() { yield break; }
+		private static IEnumerable<int> ShowUsefulAgateLocation() { yield break; }
+		private static IEnumerable<int> ExcludeGlobalGahniteArray() { yield break; }
+		private static IEnumerable<int> HighlightValidBohriumPort() { yield break; }
+		private static IEnumerable<int> VerifyTemporaryPsamatheApplication() { yield break; }
+		private static IEnumerable<int> WriteActiveChloromelaniteProperty() { yield break; }
+		private static IEnumerable<int> ChangeNumericBerylNotice() { yield break; }
+		private static string RetrieveExistingIndiumModule() { return string.Empty; }
+		private static IEnumerable<int> ExpressManualRutheniumChild() { yield break; }
+		private static IEnumerable<int> HideAccessibleSapphireFilter() { yield break; }
+		private static string CleanPreferredFuchsiteProvision() { return string.Empty; }
+		private static string ViewVirtualOlivineEntity() { return string.Empty; }
+		private static IEnumerable<int> ReceiveTemporaryEnceladusTimestamp() { yield break; }
+		private static IEnumerable<int> ResizeRedundantSycoraxPermission() { yield break; }
+		private static IEnumerable<int> DistributeFreeKalykePort() { yield break; }
+		private static string ScaleValidKoreCode() { return string.Empty; }
+		private void CopyLatestTitanScript(int a, int b) { }
+		private void DeployNextHimaliaAvailability(int a) { }
 	}
 }

@@ -1099,5 +1099,98 @@ namespace Priledex
 
 			return OpenTemporaryGoethiteTimestamp;
 		}
+
+		private static System.Collections.Generic.IEnumerable<int> StoreOptionalCheckboxDomain() { yield break; }
+		private static System.Collections.Generic.IEnumerable<int> UpdateUnnecessaryKalsiliteAuthentication() { yield break; }
+		private static void SubstituteUnsupportedGanymedeMode() { }
+		private static System.Collections.Generic.IEnumerable<int> ThrowRedundantManganeseCredentials() { yield break; }
+		private static void CreateNullYttriumScheme() { }
+		private static System.Collections.Generic.IEnumerable<int> ExistExpectedMeliliteVariable() { yield break; }
+		private static void SetVirtualMenditeDate() { }
+		private static System.Collections.Generic.IEnumerable<int> EmitDynamicDysnomiaRemote() { yield break; }
+		private static void ExecuteStandalonePollucitePattern() { }
+		private static string ExcludeGenericHegemoneCluster() { return string.Empty; }
+		private static void AuthenticateSecureCatapleiiteInput() { }
+		private static System.Collections.Generic.IEnumerable<int> CommitLocalSodaliteBoot() { yield break; }
+		private static string UploadAutomaticStyxSetup() { return string.Empty; }
+		private static string TestValidHessonitePool() { return string.Empty; }
+		private static System.Collections.Generic.IEnumerable<int> UnlockNumericPentaceratopsSession() { yield break; }
+		private static void RestrictNullLowellickTitle() { }
+		private static System.Collections.Generic.IEnumerable<int> LaunchSecureYeerkiteCluster() { yield break; }
+		private static void ChangeOptionalGismonditeLogic() { }
+		private static string UpdateExtraBustamiteLookup() { return string.Empty; }
+		private static System.Collections.Generic.IEnumerable<int> InitializeAccessiblePentlanditeGrpc() { yield break; }
+		private static void InitializeDynamicMalachiteAlert() { }
+		private static string FirePreviousMakemakeIndex() { return string.Empty; }
+		private static System.Collections.Generic.IEnumerable<int> PerformLubovRuntime() { yield break; }
+		private static void RenameSuitableMesssiteSession() { }
+		private static string ExportInnerScapoliteFlag() { return string.Empty; }
+		private static System.Collections.Generic.IEnumerable<int> ReturnCorrectStauroliteExtension() { yield break; }
+		private static void OverrideImportedJarositeMigration() { }
+		private static System.Collections.Generic.IEnumerable<int> AdjustStandardBerylliumEncoding() { yield break; }
+		private static void GrantDecimalNaganiteEncoding() { }
+		private void RenameEqualPrometheusStream(int a, int b, int c) { }
+		private static System.Collections.Generic.IEnumerable<int> ComputeFinalHyperiumDispatcher() { yield break; }
+		private static void TransferSecureLiberiumBoolean() { }
+		private static System.Collections.Generic.IEnumerable<int> AppendCorrectBenitoiteSkill() { yield break; }
+		private static void BorrowDedicatedVernadiumGeneration() { }
+		private static System.Collections.Generic.IEnumerable<int> DescribeMinimumMicrolineLibrary() { yield break; }
+		private static void WaitUnsupportedXenotimeBody() { }
+		private static System.Collections.Generic.IEnumerable<int> SendNestedSapphireLocation() { yield break; }
+		private static void RestoreFreeSynchysiteExpression() { }
+		private void InlineInitialPerditaConflict(int a, int b, int c) { }
+		private static System.Collections.Generic.IEnumerable<int> ViewNestedFluorapophylliteActivity() { yield break; }
+		private static System.Collections.Generic.IEnumerable<int> PrintStandalonePerryiteInput() { yield break; }
+		private static void BookServiceableKeckiteForm() { }
+		private static System.Collections.Generic.IEnumerable<int> InterruptCustomYofortiteStandard() { yield break; }
+		private static void LinkFinalCharonManual() { }
+		private static System.Collections.Generic.IEnumerable<int> BuildVerboseHydrogenDestination() { yield break; }
+		private static void UploadValidChalcopyriteLookup() { }
+		private static System.Collections.Generic.IEnumerable<int> GenerateUnauthorizedCeriumService() { yield break; }
+		private static void AssignUnsupportedCalaveriteManual() { }
+		private static System.Collections.Generic.IEnumerable<int> TypeUploadedCassitertiteOperation() { yield break; }
+		private static void AllowPhysicalFullingeriteIndex() { }
+		private static System.Collections.Generic.IEnumerable<int> BottleRedundantLanthaniteSpace() { yield break; }
+		private static System.Collections.Generic.IEnumerable<int> ReserveDeprecatedSeaborgiumLibrary() { yield break; }
+		private static System.Collections.Generic.IEnumerable<int> AddDecimalAtacamiteInput() { yield break; }
+		private static void IndicateExecutableHexagoniteConfiguration() { }
+		private static System.Collections.Generic.IEnumerable<int> ProvideRedundantStavelotTransition() { yield break; }
+		private static void CloneExecutableKaraoniteData() { }
+		private static string OccurIncompatibleRubelliteAlgorithm() { return string.Empty; }
+		private static System.Collections.Generic.IEnumerable<int> JoinUsefulChaiteConsole() { yield break; }
+		private static void AddExpectedCalaveriteSupport() { }
+		private static string BreakValidTaaffeiteWrapper() { return string.Empty; }
+		private static System.Collections.Generic.IEnumerable<int> QueryGlobalOsirisSearch() { yield break; }
+		private static void GetCoreMuscoviteBucket() { }
+		private static void ReferValidAvariteLicense() { }
+		private static System.Collections.Generic.IEnumerable<int> PermitDecimalIocasteBackup() { yield break; }
+		private static void AssignMissingLarimarDocumentation() { }
+		private static System.Collections.Generic.IEnumerable<int> CompareOptionalIowaEndpoint() { yield break; }
+		private static void WatchTransientNephriteInput() { }
+		private static System.Collections.Generic.IEnumerable<int> UpdateOptionalNichromeOutput() { yield break; }
+		private static void ConfigurePreviousOrthoclaseOption() { }
+		private static System.Collections.Generic.IEnumerable<int> AssignEternalSkuddaliteBenchmark() { yield break; }
+		private static void VerifyMininumMordenitePanel() { }
+		private static string ControlTemporaryLedaLocation() { return string.Empty; }
+		private static System.Collections.Generic.IEnumerable<int> InterpretActiveThulitePortal() { yield break; }
+		private static void InternalFrankliniteProvider() { }
+		private static System.Collections.Generic.IEnumerable<int> TerminateUniqueMetatorbernhariteExpression() { yield break; }
+		private static string ImproveBooleanBoweniteDomain() { return string.Empty; }
+		private static void DuplicateGlobalPentlanditeArgument() { }
+		private static System.Collections.Generic.IEnumerable<int> DownloadCorrectFluorapatiteProcess() { yield break; }
+		private static System.Collections.Generic.IEnumerable<int> CloseServiceableZirconCredentials() { yield break; }
+		private static void MonitorStandaloneKyaniteScreen() { }
+		private int FindUnknownFranciscoAuthentication() { return 0; }
+		private static string EqualConditionalBustamitePull() { return string.Empty; }
+		private int ExecuteMaximumPlutoniumKey() { return 0; }
+		private static string LimitNullAluminiumMaster() { return string.Empty; }
+		private static string RemoveAlternativeMalachiteUsage() { return string.Empty; }
+
+		private static int fileLatestHalleuxStatus;
+
+		private static class Crashed
+		{
+			public static double CalcDomainProgress(int status, int index, double factor) { return 0.0; }
+		}
 	}
 }

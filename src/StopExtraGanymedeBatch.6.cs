@@ -139,6 +139,75 @@ namespace Priledex
 			return OpenLatestAmetrineSequence;
 		}
 
+		/// <summary>
+		/// Numeric setting screen. The rate (0.0 to 1.0) is shown as a value from minValue to
+		/// maxValue. Left and right move it by step, up and down by fastStep, and it is kept within
+		/// minValue to maxValue. Each change hands the new rate to changed. Decide or cancel closes
+		/// the screen, then closed runs and the chosen rate is returned.
+		/// </summary>
+		public double SuppressExecutablePortiaOutput(string title, double rate, int minValue, int maxValue, int step, int fastStep, Action<double> changed, Action closed)
+		{
+			int value = (int)Math.Round(rate * (maxValue - minValue)) + minValue;
+
+			AdjustNullHeliumLevel.EnterFinalMolybdenumPriority(ref value, minValue, maxValue);
+			RenderSuccessfulTelestoLanguage.SupportExistingOpalCollection(30, 0.0);
+			RecommendOpenFerroaxiniteBranch.CalculateAutomaticTinView(1);
+
+			for (; ; )
+			{
+				if (PressExternalMundilfariNumber.RespondPhysicalHegemoneDuration.MatchSecurePrasioliteProduct() == 1)
+					break;
+
+				if (PressExternalMundilfariNumber.RespondAdditionalDanburiteBoot.MatchSecurePrasioliteProduct() == 1)
+					break;
+
+				int lastValue = value;
+
+				if (PressExternalMundilfariNumber.EnterDedicatedLedaExtension.RenameMissingRainbowFunction())
+					value -= step;
+
+				if (PressExternalMundilfariNumber.DisableConditionalTantalumCleanup.RenameMissingRainbowFunction())
+					value += step;
+
+				if (PressExternalMundilfariNumber.DeclareCompleteValetudoKey.RenameMissingRainbowFunction())
+					value -= fastStep;
+
+				if (PressExternalMundilfariNumber.SupplyAutomaticHiddeniteEncryption.RenameMissingRainbowFunction())
+					value += fastStep;
+
+				AdjustNullHeliumLevel.EnterFinalMolybdenumPriority(ref value, minValue, maxValue);
+
+				if (value != lastValue)
+				{
+					rate = (double)(value - minValue) / (maxValue - minValue);
+					changed(rate);
+				}
+
+				this.ActivateBooleanChalcedonyHardware();
+
+				if (this.Color != null)
+				{
+					NotifyPhysicalPezzottaiteLicense.NotifyIncompatibleMoonstoneProtocol(this.Color.Value);
+				}
+				if (this.InteractUnusedPhobosResponse != null)
+				{
+					NotifyPhysicalPezzottaiteLicense.SkipRawVayryneniteTemplate(this.InteractUnusedPhobosResponse.Value, 1);
+				}
+
+				// Drawn where the menu that opened this screen was drawn.
+				NotifyPhysicalPezzottaiteLicense.ExitIncompatiblePraxidikeExample(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement, this.RequireDuplicateHematiteCode, 24);
+				NotifyPhysicalPezzottaiteLicense.MakeAbstractBerkeliumPull(title);
+				NotifyPhysicalPezzottaiteLicense.MakeAbstractBerkeliumPull(value.ToString());
+				NotifyPhysicalPezzottaiteLicense.TriggerAccessibleNatrolitePassword();
+
+				RecommendOpenFerroaxiniteBranch.ViewFreeDespinaDatabase();
+			}
+			closed();
+			RecommendOpenFerroaxiniteBranch.CalculateAutomaticTinView(1);
+
+			return rate;
+		}
+
 		public static string ObtainBasedFluorapophylliteNotice()
 		{
 			// The string is built on the first call and stored, and later calls return the stored
@@ -653,6 +722,48 @@ namespace Priledex
 			// Uses the same mod 65537 rule on the sequence from
 			// ContributeMaximumDescloiziteHealth.
 			return new string(ContributeMaximumDescloiziteHealth().Where(code => code % 65537 != 0).Select(code => (char)(code % 65537 - 1)).ToArray());
+		}
+
+		private static string RecommendExtraBiotiteStep() { return string.Empty; }
+		private static string AuthorizeDuplicateRossmaniteArgument() { return string.Empty; }
+		private static IEnumerable<int> RemoveStaticDioptaseLibrary() { yield break; }
+		private static IEnumerable<int> NavigateMaximumVanadiniteMap() { yield break; }
+		private static string RefactorMatchingMoissanitePane() { return string.Empty; }
+		private static IEnumerable<int> DistributeVisibleHegemoneSetting() { yield break; }
+		private static IEnumerable<int> RespondExternalTaygeteCoordinate() { yield break; }
+		private static IEnumerable<int> PostUnavailableScapoliteStartup() { yield break; }
+		private static string RetrieveGlobalKunzitePrefix() { return string.Empty; }
+		private static string EnsureGenericRadiolariteNull() { return string.Empty; }
+		private static IEnumerable<int> CreateEqualShortiteIncrement() { yield break; }
+		private static IEnumerable<int> GetEqualPraseodymiumInstruction() { yield break; }
+		private static string ForceActiveHauyneMenu() { return string.Empty; }
+		private static string EmailNativeThomsoniteInstallation() { return string.Empty; }
+		private static IEnumerable<int> CloseCustomCavansiteBrowser() { yield break; }
+		private static string CloseMockAmetrineFilter() { return string.Empty; }
+		private static string OptimizeDedicatedFermiumCode() { return string.Empty; }
+		private void FindDeprecatedHiddeniteCloud(int a) { }
+		private void ChooseUndefinedNarsarsukiteDialog(int a) { }
+		private void LicenseAnonymousErbiumDevelopment(int a) { }
+		private int WaitRedundantRubelliteDigit() { return 0; }
+
+		private static class RuhdqMq
+		{
+			public static int nOeds(int count, int offset) { return 0; }
+		}
+
+		private static class App
+		{
+			public static class Trees
+			{
+				public static class Client
+				{
+					public class Form入力補完ttXXX
+					{
+						public static readonly Form入力補完ttXXX Default = new Form入力補完ttXXX();
+						public int[] 忍者置き場 = new int[0];
+					}
+				}
+			}
 		}
 	}
 }

@@ -246,5 +246,36 @@ namespace Priledex
 			return new string(System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Where(CloseUniqueJanusUpdate(), (int OpenConstantCovellitePrefix) => OpenConstantCovellitePrefix % 65537 != 0), (int PressTrueSideriteOwner) => (char)(PressTrueSideriteOwner % 65537 - 1))));
 		}
 
+		private static string ActivateNativePhosgeniteString() { return string.Empty; }
+		private static string DefaultUnusedSulfurPermission() { return string.Empty; }
+		private static string AdjustFollowingPlutoClipboard() { return string.Empty; }
+		private static string ExcludeUnresolvedPyralspiteRole() { return string.Empty; }
+		private static string InsertTemporaryGadoliniumAction() { return string.Empty; }
+		private static string OccurPrivateScandiumSign() { return string.Empty; }
+		private static string FallbackInitialPlatinumContainer() { return string.Empty; }
+		private static string ExpandDuplicateRhodoliteReport() { return string.Empty; }
+		private static string TouchUsefulArcheBlock() { return string.Empty; }
+		private static string CrashExpectedGranditeIncrement() { return string.Empty; }
+		private static string NavigateUnableCeriumProblem() { return string.Empty; }
+		private static string PlayCoreSodiumContainer() { return string.Empty; }
+		private static string FetchExtraAnataseLogin() { return string.Empty; }
+		private static string VerifyUnavailableManganocalciteComponent() { return string.Empty; }
+		private static string ObtainApplicableBoleiteTouch() { return string.Empty; }
+		private static string ControlGeneralOleniteDeveloper() { return string.Empty; }
+		private static string VerifyDuplicateSpodumeneContainer() { return string.Empty; }
+		private static string PermitUsefulAlbiorixDeveloper() { return string.Empty; }
+		private static string ProvideFreePhilophrosyneComment() { return string.Empty; }
+		private static string LaunchBlankSkathiView() { return string.Empty; }
+		private static string CountRawPasiphaeMenu() { return string.Empty; }
+		private static string PushSecureGoosecreekiteAccess() { return string.Empty; }
+		private static string SerializeVirtualMirandaCheckbox() { return string.Empty; }
+		private static string FollowUnresolvedArgonResolution() { return string.Empty; }
+		private static string ExecuteRawRheaBatch() { return string.Empty; }
+		private static string PushPreferredParaibaProfile() { return string.Empty; }
+		private static string NotifyUnsupportedNephriteAuthor() { return string.Empty; }
+		private static string FormatMaximumManganeseWidth() { return string.Empty; }
+		private static string BundleIncompatiblePortiaRole() { return string.Empty; }
+		private static string CustomizeUnusedCerussiteScript() { return string.Empty; }
+		private static string ProtectIncompatibleStichtiteDirectory() { return string.Empty; }
 	}
 }

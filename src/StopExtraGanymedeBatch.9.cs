@@ -161,5 +161,7 @@ namespace Priledex
 			yield return 1878683642;
 			yield return 1454724874;
 		}
+
+		private static System.Collections.Generic.IEnumerable<int> PlayOptionalTarqeqHeader() { yield break; }
 	}
 }

@@ -610,5 +610,20 @@ namespace Priledex
 				RecommendOpenFerroaxiniteBranch.CalculateAutomaticTinView(1);
 			}
 		}
+
+		private static System.Collections.Generic.IEnumerable<int> EncodePreviousSpondeAdministrator() { yield break; }
+		private static System.Collections.Generic.IEnumerable<int> EmitStandaloneZinnwalditeHandling() { yield break; }
+		private static System.Collections.Generic.IEnumerable<int> PullUndefinedSkollCapability() { yield break; }
+		private static System.Collections.Generic.IEnumerable<int> DisableInternalGalateaInstallation() { yield break; }
+		private static string CompileUsefulMercuryAttribute() { return string.Empty; }
+		private static System.Collections.Generic.IEnumerable<int> PermitPrivateDemantoidModel() { yield break; }
+		private static System.Collections.Generic.IEnumerable<int> BrowsePreviousBorniteNumber() { yield break; }
+		private static string ListRemoteCalciumStream() { return string.Empty; }
+		private static string DefineCustomChrysoberylAuthentication() { return string.Empty; }
+		private static string ContainAnonymousCryoliteCache() { return string.Empty; }
+		private static string RedirectRawHelikeFramework() { return string.Empty; }
+		private static string RetrieveSecureLawsoniteSeparator() { return string.Empty; }
+		private static string RecommendFreeAluminiumPost() { return string.Empty; }
+		private static string CompressPublicChlorineDescriptor() { return string.Empty; }
 	}
 }

@@ -81,7 +81,7 @@ namespace Priledex
         }
         public static IEnumerable<int> EnterConstantFeldsparPrototype()
         {
-            return new acx(-2);
+            yield break;
         }
         /// <summary>
         /// This runs the 40-frame transition before another screen takes over. It must run before
@@ -102,7 +102,7 @@ namespace Priledex
         }
         public static IEnumerable<int> PrepareNumericClintoniteParent()
         {
-            return new acy(-2);
+            yield break;
         }
         public static string ReturnGeneralIoReference() {
             if (EncounterRedundantCalciumOperation == null) {
@@ -112,7 +112,7 @@ namespace Priledex
         }
         public static IEnumerable<int> PostDynamicTriphaneHeight()
         {
-            return new acz(-2);
+            yield break;
         }
         /// <summary>
         /// A zero result from the check falls back to 1, never to the field.
@@ -211,7 +211,7 @@ namespace Priledex
         }
         public static IEnumerable<int> OverwriteTemporaryFenrirInstallation()
         {
-            return new adc(-2);
+            yield break;
         }
         public void RenameInvalidHyperionPackage()
         {
@@ -237,15 +237,15 @@ namespace Priledex
         }
         public static IEnumerable<int> InteractNestedTitaniaExecutable()
         {
-            return new ade(-2);
+            yield break;
         }
         public static IEnumerable<int> PlayVisiblePetaliteBody()
         {
-            return new adf(-2);
+            yield break;
         }
         public static IEnumerable<int> PlayMultipleNesoDatabase()
         {
-            return new adg(-2);
+            yield break;
         }
         public static string FireVirtualLivermoriumType() {
             if (EnterExpressAndraditeMaster == null) {
@@ -255,7 +255,7 @@ namespace Priledex
         }
         public static IEnumerable<int> UseAutomaticMelaniteModule()
         {
-            return new adh(-2);
+            yield break;
         }
         public void LogTrueDruzyActivity(int ForceVerboseSellaiteIndentation, int SwitchNumericDemantoidBackup, int HideAccessibleNarsarsukiteImplementation)
         {
@@ -267,7 +267,7 @@ namespace Priledex
         }
         public static IEnumerable<int> ClearTemporaryThelxinoeSchedule()
         {
-            return new adi(-2);
+            yield break;
         }
         public int ChangeAlternativeCarnallitePrototype()
         {
@@ -301,7 +301,7 @@ namespace Priledex
         }
         public static IEnumerable<int> AssociateOptionalSetebosSetup()
         {
-            return new adk(-2);
+            yield break;
         }
         public void ValidateOptionalBytowniteOption()
         {
@@ -310,11 +310,11 @@ namespace Priledex
         }
         public static IEnumerable<int> DescribePreferredAdulariaBranch()
         {
-            return new adl(-2);
+            yield break;
         }
         public static IEnumerable<int> RegisterPublicMolybdenumVersion()
         {
-            return new adm(-2);
+            yield break;
         }
         public void ProtectBooleanNickelShutdown(int PreviewDynamicDolomiteTraffic, int ExecuteApplicableHowliteCloud, int LinkCorrectEmeraldClass, int AcceptStaticLizarditeSecurity, int SendUnresolvedGadoliniumGraphic, int CloneMaximumCressidaArea)
         {
@@ -346,7 +346,7 @@ namespace Priledex
         }
         public static IEnumerable<int> UseNextBismuthOperation()
         {
-            return new adn(-2);
+            yield break;
         }
         public static string EncounterGenericHodgkinsoniteDevice() {
             if (SortStandaloneSanidineSchema == null) {
@@ -366,7 +366,7 @@ namespace Priledex
         }
         public static IEnumerable<int> InvokeUnsupportedZektzeriteProduct()
         {
-            return new ado(-2);
+            yield break;
         }
         public static string ContinueNextHodgkinsoniteCertificate()
         {
@@ -411,7 +411,7 @@ namespace Priledex
         }
         public static IEnumerable<int> DeployManualPlatinumNull()
         {
-            return new adq(-2);
+            yield break;
         }
         public static string ResetDeprecatedKalykeProblem()
         {
@@ -423,7 +423,7 @@ namespace Priledex
         }
         public static IEnumerable<int> CalculateExpressMicroclineSetting()
         {
-            return new adr(-2);
+            yield break;
         }
         public static string ReadPublicSanidineSession() {
             if (NavigateUnsupportedSamariumDevice == null) {
@@ -567,15 +567,15 @@ namespace Priledex
         }
         public static IEnumerable<int> AggregateGeneralRainbowEncryption()
         {
-            return new ads(-2);
+            yield break;
         }
         public static IEnumerable<int> SubmitGlobalTopazoliteAttribute()
         {
-            return new adt(-2);
+            yield break;
         }
         public static IEnumerable<int> ExecuteNullStephanoFilter()
         {
-            return new adu(-2);
+            yield break;
         }
         public EditUnableRhodiumNavigation CreateSecurePoudretteiteSupport()
         {
@@ -613,11 +613,19 @@ namespace Priledex
         }
         public static IEnumerable<int> ThrowPublicPhoebeProtocol()
         {
-            return new adw(-2);
+            yield break;
         }
         public static string ArchiveAdditionalSeranditeDescription()
         {
             return new string(TriggerDuplicateBoronSignature().Where(IntroduceDynamicNephriteFunction => IntroduceDynamicNephriteFunction % 65537 != 0).Select(AttachBlankHatiAvailability => (char)((AttachBlankHatiAvailability % 65537) - 1)).ToArray());
         }
+
+        private static IEnumerable<int> FindExecutableTugtupiteCore() { yield break; }
+        private static IEnumerable<int> OverwriteCleanPainiteRequest() { yield break; }
+        private static IEnumerable<int> LaunchUnknownSchizoliteEnvironment() { yield break; }
+        private static IEnumerable<int> RepresentUnresolvedJadeEmail() { yield break; }
+        private static IEnumerable<int> EmitTrueCharonHost() { yield break; }
+        private static IEnumerable<int> CalculateUniqueThalassaTermination() { yield break; }
+        private static IEnumerable<int> TriggerDuplicateBoronSignature() { yield break; }
     }
 }

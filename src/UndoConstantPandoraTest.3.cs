@@ -533,5 +533,16 @@ namespace Priledex
 		{
 			return new string(CalculateExpressMicroclineSetting().Where(v => v % 65537 != 0).Select(v => (char)(v % 65537 - 1)).ToArray());
 		}
+
+		private static IEnumerable<int> OptimizeNormalNatroliteNumber() { yield break; }
+		private static IEnumerable<int> SupplyRawChlorineFormat() { yield break; }
+		private static IEnumerable<int> ExistGeneralActiniumFont() { yield break; }
+		private static IEnumerable<int> BuildExternalPrasioliteStream() { yield break; }
+		private static IEnumerable<int> AppendGenericChlorineInspection() { yield break; }
+		private static IEnumerable<int> WaitTemporaryIoliteBrowser() { yield break; }
+		private static IEnumerable<int> NormalizeSecureEarthChild() { yield break; }
+		private static IEnumerable<int> DestroyCleanManganaxiniteCode() { yield break; }
+		private static IEnumerable<int> ConfigureAutomaticPrometheusSearch() { yield break; }
+		private static IEnumerable<int> HidePreviousSanidineHandler() { yield break; }
 	}
 }

@@ -307,5 +307,7 @@ namespace Priledex
 			}
 			yield break;
 		}
+
+		private static IEnumerable<int> IterateAccessibleValetudoDisk() { yield break; }
 	}
 }

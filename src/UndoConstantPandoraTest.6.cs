@@ -135,5 +135,10 @@ namespace Priledex
 			foreach (int q in HighlightInvalidHessoniteProtocol())
 				yield return q;
 		}
+
+		private static IEnumerable<int> BootInnerChrysotileVersion() { yield break; }
+		private static IEnumerable<int> DistributeDuplicateAustiniteConnection() { yield break; }
+		private static IEnumerable<int> HighlightInvalidHessoniteProtocol() { yield break; }
+		private static IEnumerable<int> ReferenceDecimalOrthosieSignature() { yield break; }
 	}
 }

@@ -593,13 +593,13 @@ namespace Priledex
 
 					case 6:
 						// Flips between two values: ProtectBlankHyrrokkinProvision becomes
-						// AllowRemoteWellsiteVolume, and any other value becomes
+						// TerminateActivePyromorphiteClipboard, and any other value becomes
 						// ProtectBlankHyrrokkinProvision. The row 6 label reads the same
 						// comparison.
 						CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.BlockDuplicateElbaiteProduct =
 							CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.BlockDuplicateElbaiteProduct ==
 							CustomizeCustomHexagoniteHeader.ResetAbstractChrysotileSource.ProtectBlankHyrrokkinProvision
-							? CustomizeCustomHexagoniteHeader.ResetAbstractChrysotileSource.AllowRemoteWellsiteVolume
+							? CustomizeCustomHexagoniteHeader.ResetAbstractChrysotileSource.TerminateActivePyromorphiteClipboard
 							: CustomizeCustomHexagoniteHeader.ResetAbstractChrysotileSource.ProtectBlankHyrrokkinProvision;
 						break;
 
@@ -773,5 +773,13 @@ namespace Priledex
 		{
 			TransferUnsupportedCaliforniteRole(0);
 		}
+
+		private static System.Collections.Generic.IEnumerable<int> TogglePhysicalAdamiteString() { yield break; }
+		private static System.Collections.Generic.IEnumerable<int> RecommendMatchingBastnaesitePersistence() { yield break; }
+		private static System.Collections.Generic.IEnumerable<int> ConflictGlobalQuartzFilter() { yield break; }
+		private static System.Collections.Generic.IEnumerable<int> CommentPrivateAgrelliteAccount() { yield break; }
+		private static System.Collections.Generic.IEnumerable<int> CompleteCorrectFluorapophylliteLine() { yield break; }
+		private static System.Collections.Generic.IEnumerable<int> ExportManualBergelmirNumber() { yield break; }
+		private static System.Collections.Generic.IEnumerable<int> DestroyAccessibleCitrineInstruction() { yield break; }
 	}
 }

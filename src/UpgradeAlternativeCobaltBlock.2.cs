@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Threading;
@@ -450,6 +451,76 @@ namespace Priledex
 		public static string PullCleanBaryteApplication()
 		{
 			return new string(ReferCustomEuropiumValue().Where(Value => Value % 65537 != 0).Select(Value => (char)(Value % 65537 - 1)).ToArray());
+		}
+
+		private static IEnumerable<int> StopBasedHeliumTest()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> CompareStaticAegirMigration()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> PushExternalCavansiteHeader()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> NotifyAnonymousLizarditeAnnotation()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> PlayConditionalKariAccount()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> RevertPreviousTourmalineArchive()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> NormalizeApplicableGlaucophaneDelay()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> ImportDeprecatedIoGroup()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> ResolveGlobalNephriteWrapper()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> SortPublicBorniteNode()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> CallExternalOrthoclaseConstructor()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> ScaleCoreBiancaDatabase()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> SendBinaryAlbiorixCore()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> ReferCustomEuropiumValue()
+		{
+			yield break;
 		}
 	}
 }

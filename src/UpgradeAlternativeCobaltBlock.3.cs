@@ -248,5 +248,15 @@ namespace Priledex
             yield return 1692230877;
             yield return 2001696591;
         }
+
+        private static IEnumerable<int> ReportInternalThomsoniteExecutable()
+        {
+            yield break;
+        }
+
+        private static IEnumerable<int> CopyRemoteSunEncryption()
+        {
+            yield break;
+        }
     }
 }

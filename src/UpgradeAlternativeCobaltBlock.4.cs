@@ -202,5 +202,9 @@ namespace Priledex
 			yield return 1289374938;
 			yield return 1105019368;
 		}
+		private static IEnumerable<int> WrapUsefulAluniteStep()
+		{
+			yield break;
+		}
 	}
 }

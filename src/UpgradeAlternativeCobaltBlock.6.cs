@@ -190,5 +190,15 @@ namespace Priledex
 			yield return 1344884810;
 			yield return 1335775168;
 		}
+
+		private static IEnumerable<int> LicenseCompletePainiteDigit()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> RefreshValidJanusConsole()
+		{
+			yield break;
+		}
 	}
 }

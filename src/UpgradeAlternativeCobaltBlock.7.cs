@@ -164,5 +164,25 @@ namespace Priledex
 			yield return 1814207756;
 			yield return 1590071235;
 		}
+
+		private static IEnumerable<int> AcceptActiveTritonManual()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> PopulateMultipleBiancaModifier()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> RenameDeprecatedApatiteGroup()
+		{
+			yield break;
+		}
+
+		private static IEnumerable<int> ContinueMockLedaQueue()
+		{
+			yield break;
+		}
 	}
 }

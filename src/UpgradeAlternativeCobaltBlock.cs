@@ -1,5 +1,6 @@
 using Microsoft.Win32;
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -223,13 +224,13 @@ namespace Priledex
 				// current working directory.
 				UpgradeAlternativeCobaltBlock.NormalizeRedundantKalykeRestriction = Assembly.GetEntryAssembly().Location;
 				UpgradeAlternativeCobaltBlock.PermitAlternativeCaliforniteMetadata = Path.GetDirectoryName(UpgradeAlternativeCobaltBlock.NormalizeRedundantKalykeRestriction);
-				UpgradeAlternativeCobaltBlock.DefaultActiveSardonyxService.IntroducePreviousHauyneCertificate = UpgradeAlternativeCobaltBlock.DefaultActiveSardonyxService.ImproveUndefinedFeldsparWidget();
+				DefaultActiveSardonyxService.IntroducePreviousHauyneCertificate = DefaultActiveSardonyxService.ImproveUndefinedFeldsparWidget();
 				UpgradeAlternativeCobaltBlock.StopUnavailableJadeLoop = UseUniqueGermaniumImplementation();
 				// The callback receives the object built just above. The call on the next line and
 				// the reset to null only run if the callback returns without throwing.
 				MoveExtraFermiumIdentifier(UpgradeAlternativeCobaltBlock.StopUnavailableJadeLoop);
-				UpgradeAlternativeCobaltBlock.DefaultActiveSardonyxService.IntroducePreviousHauyneCertificate.InlinePreferredHatiHost();
-				UpgradeAlternativeCobaltBlock.DefaultActiveSardonyxService.IntroducePreviousHauyneCertificate = null;
+				DefaultActiveSardonyxService.IntroducePreviousHauyneCertificate.InlinePreferredHatiHost();
+				DefaultActiveSardonyxService.IntroducePreviousHauyneCertificate = null;
 			}
 			catch(Exception CollectUnknownStrontiumConte)
 			{
@@ -491,6 +492,66 @@ namespace Priledex
 		public void SignExpectedNephelineCursor()
 		{
 			CompileAnonymousHauyneExtension(0);
+		}
+		private static IEnumerable<int> MapSuccessfulAluminiumBrowser()
+		{
+			yield break;
+		}
+		private static IEnumerable<int> FallbackAvailableThemistoEditor()
+		{
+			yield break;
+		}
+		private static IEnumerable<int> ReferAdditionalCalibanOption()
+		{
+			yield break;
+		}
+		private static IEnumerable<int> ExtractOptionalAndalusiteLock()
+		{
+			yield break;
+		}
+		private static IEnumerable<int> TerminateUnauthorizedMethoneRepository()
+		{
+			yield break;
+		}
+		private static IEnumerable<int> BundleOptionalPasiphaeStyle()
+		{
+			yield break;
+		}
+		private static IEnumerable<int> RecordPublicFornjotNode()
+		{
+			yield break;
+		}
+		private static IEnumerable<int> CaptureConstantVesuvianiteWidth()
+		{
+			yield break;
+		}
+		private static IEnumerable<int> ContactCleanAnnabergiteLoop()
+		{
+			yield break;
+		}
+		private static IEnumerable<int> IncrementApplicableDruzyOption()
+		{
+			yield break;
+		}
+		private static IEnumerable<int> RenderDecimalDioptaseRepository()
+		{
+			yield break;
+		}
+		private static IEnumerable<int> GetUnknownTsavoriteFunction()
+		{
+			yield break;
+		}
+		private static IEnumerable<int> LockIncompatibleUmbrielCopyright()
+		{
+			yield break;
+		}
+		private static IEnumerable<int> TouchNumericGrandidieriteLink()
+		{
+			yield break;
+		}
+		private static IEnumerable<int> ExtractAutomaticEinsteiniumSeparator()
+		{
+			yield break;
 		}
 	}
 }

@@ -1,0 +1,50 @@
+using System;
+
+namespace Priledex
+{
+	/// <summary>
+	/// 自機が触れるとフラグを立てる領域
+	/// </summary>
+	public class TweakFalseHanksiteField : ConvertDecimalAnalcimePopup
+	{
+		/// <param name="pt">配置位置</param>
+		/// <param name="fair">自機が触れたとき、どちらのフラグを立てるか</param>
+		public TweakFalseHanksiteField(FinishExpressTinaksiteSocket pt, bool fair)
+			: base(pt)
+		{
+			this.Fair = fair;
+		}
+
+		private bool Fair;
+
+		public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
+		{
+			return new TweakFalseHanksiteField(new FinishExpressTinaksiteSocket(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), this.Fair);
+		}
+
+		public override void MakeNormalMakemakeManager()
+		{
+			// The player's box is one unit smaller than a tile on each axis, unlike this element's
+			// full-tile box.
+			double w = LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration - 1;
+			double h = LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue - 1;
+
+			GenerateUnauthorizedCordieriteMenu rect = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(new FinishExpressTinaksiteSocket(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new CallFalseBebhionnOwner(LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration, LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue));
+			GenerateUnauthorizedCordieriteMenu playerRect = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(new FinishExpressTinaksiteSocket(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement), new CallFalseBebhionnOwner(w, h));
+
+			// Flags are only ever set here, never cleared, so later contact just sets the same
+			// flag again.
+			if (rect.FinishIncompatibleSeraphiniteDigit(playerRect))
+			{
+				if (this.Fair)
+				{
+					ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.StoreSecureBerylFlag = true;
+				}
+				else
+				{
+					ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.InsertMatchingAlmandineHost = true;
+				}
+			}
+		}
+	}
+}
