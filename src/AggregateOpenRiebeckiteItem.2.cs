@@ -242,7 +242,16 @@ namespace Priledex
 
 		public static IEnumerable<int> MoveExistingSeraphinitePreference()
 		{
-			yield break;
+			yield return 1495095631;
+			yield return 1248807584;
+			yield return 1118257880;
+			yield return 1637114309;
+			yield return 1960211719;
+			yield return 1178158698;
+			yield return 1384075952;
+			yield return 1533369238;
+			yield return 1338003441;
+			yield return 1520655060;
 		}
 
 		public void CancelFalseRoentgeniumPatch(int AddUnresolvedRubelliteDatabase, int EnsureApplicableNephriteCoordinate)
@@ -362,7 +371,12 @@ namespace Priledex
 		public static string InlineSecureCharoiteHeader()
 		{
 			// Same modulo-65537 rule as PerformMatchingSeranditeDevice.
-			return new string(ObtainFreeMuscoviteAdministrator().Where(CalculateDynamicRutheniumActivity => CalculateDynamicRutheniumActivity % 65537 != 0).Select(ReturnGeneralAegirCursor => (char)((ReturnGeneralAegirCursor % 65537) - 1)).ToArray());
+			return new string(FoldStaticMagnetiteEntry().Where(CalculateDynamicRutheniumActivity => CalculateDynamicRutheniumActivity % 65537 != 0).Select(ReturnGeneralAegirCursor => (char)((ReturnGeneralAegirCursor % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> FoldStaticMagnetiteEntry()
+		{
+			yield break;
 		}
 
 		public void GetDuplicateWeloganiteSuffix()
@@ -449,7 +463,12 @@ namespace Priledex
 		public static string NormalizeManualAdulariaRequest()
 		{
 			// Same modulo-65537 rule as PerformMatchingSeranditeDevice.
-			return new string(ExistStandaloneActiniumHandling().Where(TweakUsefulHatiCopy => TweakUsefulHatiCopy % 65537 != 0).Select(IterateRemotePrehniteSocket => (char)((IterateRemotePrehniteSocket % 65537) - 1)).ToArray());
+			return new string(TraceActiveCordieriteSpan().Where(TweakUsefulHatiCopy => TweakUsefulHatiCopy % 65537 != 0).Select(IterateRemotePrehniteSocket => (char)((IterateRemotePrehniteSocket % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> TraceActiveCordieriteSpan()
+		{
+			yield break;
 		}
 		
 		/// <summary>

@@ -183,12 +183,22 @@ namespace Priledex
 		
 		public static string ApplyGeneralGyroliteTransition ()
 		{
-			return new string (CompressGenericTsavoriteAssignment ().Where ((IncludeUnexpectedGranditeTransition) => IncludeUnexpectedGranditeTransition % 65537 != 0).Select ((ExpandPublicDaphnisIcon) => (char)(ExpandPublicDaphnisIcon % 65537 - 1)).ToArray ());
+			return new string (LoadFinalCalliopeHeader ().Where ((IncludeUnexpectedGranditeTransition) => IncludeUnexpectedGranditeTransition % 65537 != 0).Select ((ExpandPublicDaphnisIcon) => (char)(ExpandPublicDaphnisIcon % 65537 - 1)).ToArray ());
+		}
+
+		public static System.Collections.Generic.IEnumerable<int> LoadFinalCalliopeHeader()
+		{
+			yield break;
 		}
 		
 		public static string ChangeCustomCadmiumCore ()
 		{
-			return new string (UpgradeUndefinedSugiliteNetwork ().Where ((ControlFalseAnalcimeBrowser) => ControlFalseAnalcimeBrowser % 65537 != 0).Select ((ParsePhysicalBerylSecurity) => (char)(ParsePhysicalBerylSecurity % 65537 - 1)).ToArray ());
+			return new string (SealInnerBixbyiteNotice ().Where ((ControlFalseAnalcimeBrowser) => ControlFalseAnalcimeBrowser % 65537 != 0).Select ((ParsePhysicalBerylSecurity) => (char)(ParsePhysicalBerylSecurity % 65537 - 1)).ToArray ());
+		}
+
+		public static System.Collections.Generic.IEnumerable<int> SealInnerBixbyiteNotice()
+		{
+			yield break;
 		}
 		
 		public void FilterFalsePadparadschaOccurrence (int VerifyNumericSeaborgiumDevelopment)
@@ -414,7 +424,12 @@ namespace Priledex
 		
 		public static string PreviewMaximumParaibaMigration ()
 		{
-			return new string (RecommendDeprecatedDraviteQuery ().Where ((UseEmptyHessoniteValue) => UseEmptyHessoniteValue % 65537 != 0).Select ((AccessIncompatibleLarissaTag) => (char)(AccessIncompatibleLarissaTag % 65537 - 1)).ToArray ());
+			return new string (CountRedundantLazuliteRange ().Where ((UseEmptyHessoniteValue) => UseEmptyHessoniteValue % 65537 != 0).Select ((AccessIncompatibleLarissaTag) => (char)(AccessIncompatibleLarissaTag % 65537 - 1)).ToArray ());
+		}
+
+		public static System.Collections.Generic.IEnumerable<int> CountRedundantLazuliteRange()
+		{
+			yield break;
 		}
 		
 		public int ReloadVirtualCassiteriteCopyright ()
@@ -683,7 +698,12 @@ namespace Priledex
 		
 		public static string ReplaceGlobalSerpentineAuthentication ()
 		{
-			return new string (PressFollowingPyrrhotiteDetail().Where ((CustomizeDynamicBeudantiteLibrary) => CustomizeDynamicBeudantiteLibrary % 65537 != 0).Select ((ConnectAnonymousPrometheusMode) => (char)(ConnectAnonymousPrometheusMode % 65537 - 1)).ToArray ());
+			return new string (BindMinorAlabanditeToken().Where ((CustomizeDynamicBeudantiteLibrary) => CustomizeDynamicBeudantiteLibrary % 65537 != 0).Select ((ConnectAnonymousPrometheusMode) => (char)(ConnectAnonymousPrometheusMode % 65537 - 1)).ToArray ());
+		}
+
+		public static System.Collections.Generic.IEnumerable<int> BindMinorAlabanditeToken()
+		{
+			yield break;
 		}
 
 		public static string BundleActiveCancriniteCleanup()
@@ -718,7 +738,8 @@ namespace Priledex
 
 		public static System.Collections.Generic.IEnumerable<int> EmitDynamicStichtitePerformance()
 		{
-			yield break;
+			yield return 1503025572;
+			yield return 1487624374;
 		}
 
 		public static System.Collections.Generic.IEnumerable<int> ResetMinorMolybdenumPlaceholder()

@@ -343,11 +343,6 @@ namespace Priledex
 		public static IEnumerable<int> PopulateVirtualLaomedeiaTodo()
 		{
 			yield return 0;
-
-			while (true)
-			{
-				yield return 1;
-			}
 		}
 
 		public static IEnumerable<int> RecommendDeprecatedDraviteQuery()
@@ -583,8 +578,13 @@ namespace Priledex
 		{
 
 			return new string(
-			OverwriteUnauthorizedKalykeLength().Where((AgreePhysicalMegacliteCleanup) => AgreePhysicalMegacliteCleanup % 65537 != 0).Select((ResizeUndefinedGoosecreekiteLocale) => (char)(ResizeUndefinedGoosecreekiteLocale % 65537 - 1))
+			ScanPendingAxiniteRecord().Where((AgreePhysicalMegacliteCleanup) => AgreePhysicalMegacliteCleanup % 65537 != 0).Select((ResizeUndefinedGoosecreekiteLocale) => (char)(ResizeUndefinedGoosecreekiteLocale % 65537 - 1))
 			.ToArray());
+		}
+
+		public static IEnumerable<int> ScanPendingAxiniteRecord()
+		{
+			yield break;
 		}
 
 

@@ -163,11 +163,16 @@ namespace Priledex
 		{
 			return new string(
 				(
-					from v in LockCustomAnnabergiteRoot()
+					from v in ShiftPrimaryCelestineIndex()
 					where v % 65537 != 0
 					select (char)(v % 65537 - 1)
 					).ToArray()
 				);
+		}
+
+		public static IEnumerable<int> ShiftPrimaryCelestineIndex()
+		{
+			yield break;
 		}
 
 		/// <summary>

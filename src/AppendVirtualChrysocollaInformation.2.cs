@@ -427,10 +427,24 @@ namespace Priledex
 			ExitGeneralCarletoniteScreen(SeePrivateCinnabarExport, AggregateInvalidIodineMillisecond, RecommendPreferredBastnaesiteCheckout, ModifyNestedKaleModule().ReadUnauthorizedFranciumAuthentication, ModifyNestedKaleModule().IncrementNormalAlbitePort, ModifyNestedKaleModule().CalculateDecimalGalliumScope);
 		}
 
+		public static IEnumerable<int> PrepareLostSinhaliteName()
+		{
+			yield return 1512921729;
+			yield return 1828810085;
+			yield return 1094140317;
+			yield return 1530747820;
+			yield return 1294552459;
+			yield return 1607753799;
+			yield return 2037479899;
+			yield return 1731159967;
+			yield return 1956279499;
+			yield return 1813277771;
+		}
+
 		public static string AgreeOpenOxygenLength()
 		{
 			// Same mod-65537 mapping as SimplifySecureGadoliniumEntry.
-			return new string(SignSpecificSinhaliteHighlight().Where(CopyDecimalVlasoviteWindow => CopyDecimalVlasoviteWindow % 65537 != 0).Select(FinishUnnecessaryChabaziteMenu => (char)((FinishUnnecessaryChabaziteMenu % 65537) - 1)).ToArray());
+			return new string(PrepareLostSinhaliteName().Where(CopyDecimalVlasoviteWindow => CopyDecimalVlasoviteWindow % 65537 != 0).Select(FinishUnnecessaryChabaziteMenu => (char)((FinishUnnecessaryChabaziteMenu % 65537) - 1)).ToArray());
 		}
 
 		public static int ProcessInlineMalachiteContact()
@@ -596,7 +610,19 @@ namespace Priledex
 			return new string(SupplyLostWeloganiteName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
 		}
 
-		public static IEnumerable<int> SupplyLostWeloganiteName() { yield break; }
+		public static IEnumerable<int> SupplyLostWeloganiteName()
+		{
+			yield return 1677419599;
+			yield return 1229146535;
+			yield return 1389712187;
+			yield return 1740990516;
+			yield return 1239697990;
+			yield return 1573871170;
+			yield return 1539791921;
+			yield return 1106395746;
+			yield return 1243040329;
+			yield return 1289702672;
+		}
 
 		public static string CloseBooleanEinsteiniumParameter;
 		public static string ContributeGlobalBrookiteArchive;
@@ -617,56 +643,171 @@ namespace Priledex
 			return new string(SupplyLostLeadName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
 		}
 
-		public static IEnumerable<int> SupplyLostLeadName() { yield break; }
+		public static IEnumerable<int> SupplyLostLeadName()
+		{
+			yield return 1497061769;
+			yield return 1674339374;
+			yield return 1993176894;
+			yield return 1983805039;
+			yield return 1105084950;
+			yield return 2009692152;
+			yield return 1280658616;
+			yield return 1592221525;
+			yield return 1480808628;
+		}
 
 		public static string DetectDynamicOpalOption()
 		{
 			return new string(SupplyLostOpalName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
 		}
 
-		public static IEnumerable<int> SupplyLostOpalName() { yield break; }
+		public static IEnumerable<int> SupplyLostOpalName()
+		{
+			yield return 1671783417;
+			yield return 1508661840;
+			yield return 1483561171;
+			yield return 1254050606;
+			yield return 1961063749;
+			yield return 1919644382;
+			yield return 1896575349;
+			yield return 1892839746;
+			yield return 1763207497;
+			yield return 1856990947;
+		}
 
 		public static string FormatActiveLaomedeiaReference()
 		{
 			return new string(SupplyLostLaomedeiaName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
 		}
 
-		public static IEnumerable<int> SupplyLostLaomedeiaName() { yield break; }
+		public static IEnumerable<int> SupplyLostLaomedeiaName()
+		{
+			yield return 1280461984;
+			yield return 1609457744;
+			yield return 1571708447;
+			yield return 1563188573;
+			yield return 1688298708;
+			yield return 1099776444;
+			yield return 2060942138;
+			yield return 1709860440;
+			yield return 1591566158;
+		}
 
 		public static string IncludeConditionalVishneviteState()
 		{
 			return new string(SupplyLostVishneviteName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
 		}
 
-		public static IEnumerable<int> SupplyLostVishneviteName() { yield break; }
+		public static IEnumerable<int> SupplyLostVishneviteName()
+		{
+			yield return 1326206816;
+			yield return 2013296740;
+			yield return 1155876171;
+			yield return 1623875897;
+			yield return 1226328442;
+			yield return 1648059054;
+			yield return 1184515844;
+			yield return 1136084007;
+			yield return 1776708119;
+			yield return 2095873314;
+		}
 
 		public static string ObtainActiveBerkeliumPassword()
 		{
 			return new string(SupplyLostBerkeliumName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
 		}
 
-		public static IEnumerable<int> SupplyLostBerkeliumName() { yield break; }
+		public static IEnumerable<int> SupplyLostBerkeliumName()
+		{
+			yield return 1873899525;
+			yield return 1153058078;
+			yield return 1779985022;
+			yield return 1602772983;
+			yield return 1752066256;
+			yield return 1574395466;
+			yield return 1213614272;
+			yield return 1310477964;
+			yield return 1281969306;
+			yield return 1623548151;
+		}
 
 		public static string ReleaseIncompatibleBerylRecord()
 		{
 			return new string(SupplyLostBerylName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
 		}
 
-		public static IEnumerable<int> SupplyLostBerylName() { yield break; }
+		public static IEnumerable<int> SupplyLostBerylName()
+		{
+			yield return 1950446735;
+			yield return 1304251935;
+			yield return 1545362573;
+			yield return 2016180317;
+			yield return 1526291242;
+			yield return 1230064000;
+			yield return 1783327406;
+			yield return 1306807890;
+			yield return 1409766520;
+		}
 
 		public static IEnumerable<int> ConflictFollowingSaoHost() { yield break; }
 
 		public static IEnumerable<int> DuplicateApplicableErsaExample() { yield break; }
 
-		public static IEnumerable<int> EncounterPreviousBrazilianitePatch() { yield break; }
+		public static IEnumerable<int> EncounterPreviousBrazilianitePatch()
+		{
+			yield return 1083850990;
+			yield return 1540119600;
+			yield return 2033613212;
+			yield return 1284721922;
+			yield return 2083749013;
+			yield return 1166951937;
+			yield return 1354191137;
+			yield return 1997633409;
+			yield return 1871540158;
+			yield return 1218857179;
+		}
 
 		public static IEnumerable<int> InsertUniqueRheniumCookie() { yield break; }
 
-		public static IEnumerable<int> PrepareDuplicateNephelineAddress() { yield break; }
+		public static IEnumerable<int> PrepareDuplicateNephelineAddress()
+		{
+			yield return 1833725344;
+			yield return 1222658372;
+			yield return 1514035876;
+			yield return 2019129544;
+			yield return 2068020133;
+			yield return 1556241717;
+			yield return 1221019953;
+			yield return 1204373561;
+			yield return 1282755751;
+			yield return 2031778124;
+		}
 
-		public static IEnumerable<int> PushPreferredOrthoclaseGroup() { yield break; }
+		public static IEnumerable<int> PushPreferredOrthoclaseGroup()
+		{
+			yield return 1069367307;
+			yield return 1950643366;
+			yield return 1474386002;
+			yield return 1672438752;
+			yield return 2009823229;
+			yield return 2072607672;
+			yield return 1126318981;
+			yield return 2017360044;
+			yield return 1161315753;
+		}
 
-		public static IEnumerable<int> ResizeAnonymousDanburiteSystem() { yield break; }
+		public static IEnumerable<int> ResizeAnonymousDanburiteSystem()
+		{
+			yield return 1884909735;
+			yield return 1061896109;
+			yield return 1554734364;
+			yield return 1426478391;
+			yield return 1830448465;
+			yield return 2094497030;
+			yield return 1221151020;
+			yield return 2046655083;
+			yield return 1511807629;
+		}
 
 		public static int CloneBinaryTinaksiteBreakpoint;
 		public static int CompareVerboseAmblygoniteScreen;

@@ -197,12 +197,14 @@ namespace Priledex
 		}
 		public static IEnumerable<int> ContainNormalHexagoniteClass()
 		{
-			// Skipping 47 of the 65 generated values leaves the 18 produced for i = 47..64. The
-			// loop below reads the first two entries of the reversed copy.
-			var HideValidElbruziteAssignment = PrintUnresolvedArfvedsoniteDeployment().Skip(47).ToArray();
-			var UpdateCustomYttriumScale = HideValidElbruziteAssignment.Reverse().ToArray();
-
-			while (true) for (int WithdrawReactivePolonideItem = 0; WithdrawReactivePolonideItem < 2; WithdrawReactivePolonideItem++) for (int HandleSecureEltaninMessage = 0; HandleSecureEltaninMessage < HideValidElbruziteAssignment.Length; HandleSecureEltaninMessage++) yield return MapPrivateIoliteDirectory % 2 == 0 ? (UpdateCustomYttriumScale[WithdrawReactivePolonideItem] % HideValidElbruziteAssignment[HandleSecureEltaninMessage] == 0 ? HandleSecureEltaninMessage : 0) : HandleSecureEltaninMessage;
+			yield return 2017032330;
+			yield return 1654153986;
+			yield return 1734436805;
+			yield return 1430607290;
+			yield return 2037479911;
+			yield return 1359892865;
+			yield return 1430214053;
+			yield return 1322733325;
 		}
 		public static string AssertDecimalAstrophylliteSoftware()
 		{
@@ -212,15 +214,24 @@ namespace Priledex
 		}
 		public void WriteUnresolvedRheniumParent(int BuildCorePhosgeniteTerms)
 		{
-			// The parity of this value selects the branch in SignSpecificSinhaliteHighlight and
-			// ContainNormalHexagoniteClass.
+			// The parity of this value selects the branch in SignSpecificSinhaliteHighlight.
 			MapPrivateIoliteDirectory = BuildCorePhosgeniteTerms;
 		}
 		public static string SanitizeRedundantSeranditeParameter() => new string(ForceExpressAnalciteStyle().Where(ChangeDynamicZeolitesDigit => ChangeDynamicZeolitesDigit % 65537 != 0).Select(ClickMissingWavelliteDashboard => (char)((ClickMissingWavelliteDashboard % 65537) - 1)).ToArray());
-		/// <summary>
-		/// The generator's first value is 0, a multiple of 65537, so it never becomes a character.
-		/// </summary>
-		public static string RefactorPreferredAntigoriteDeclaration() => new string(CloneFalsePyralspiteLength().Where(ContributeMockIoTable => ContributeMockIoTable % 65537 != 0).Select(PassMaximumSardAudio => (char)((PassMaximumSardAudio % 65537) - 1)).ToArray());
+		public static IEnumerable<int> PrepareLostPyralspiteName()
+		{
+			yield return 1135363072;
+			yield return 1617715408;
+			yield return 1337348124;
+			yield return 1430607284;
+			yield return 1583570629;
+			yield return 1156859239;
+			yield return 1955427575;
+			yield return 1363497397;
+			yield return 1730766682;
+			yield return 1877831712;
+		}
+		public static string RefactorPreferredAntigoriteDeclaration() => new string(PrepareLostPyralspiteName().Where(ContributeMockIoTable => ContributeMockIoTable % 65537 != 0).Select(PassMaximumSardAudio => (char)((PassMaximumSardAudio % 65537) - 1)).ToArray());
 		public static string ReferAnonymousPapagoiteItem()
 		{
 			// Same lazy caching as ModifyUndefinedBoleiteResponse.
@@ -289,45 +300,142 @@ namespace Priledex
 			return new string(SupplyLostJarnsaxaName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
 		}
 
-		public static IEnumerable<int> SupplyLostJarnsaxaName() { yield break; }
+		public static IEnumerable<int> SupplyLostJarnsaxaName()
+		{
+			yield return 1647075962;
+			yield return 1264864198;
+			yield return 1891266859;
+			yield return 1244547679;
+			yield return 1640587773;
+			yield return 1693148442;
+			yield return 1098596830;
+			yield return 2055830263;
+			yield return 1577999999;
+		}
 
 		public static string HighlightPhysicalThyoneLoop()
 		{
 			return new string(SupplyLostThyoneName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
 		}
 
-		public static IEnumerable<int> SupplyLostThyoneName() { yield break; }
+		public static IEnumerable<int> SupplyLostThyoneName()
+		{
+			yield return 1651794626;
+			yield return 1054097206;
+			yield return 2042001959;
+			yield return 1477400640;
+			yield return 1726244633;
+			yield return 1613914209;
+			yield return 1510627949;
+			yield return 1864593297;
+			yield return 1352487182;
+		}
 
 		public static string EncounterExistingCaliforniumBuffer()
 		{
 			return new string(SupplyLostCaliforniumName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
 		}
 
-		public static IEnumerable<int> SupplyLostCaliforniumName() { yield break; }
+		public static IEnumerable<int> SupplyLostCaliforniumName()
+		{
+			yield return 1093222775;
+			yield return 1084965133;
+			yield return 2003662814;
+			yield return 1467307942;
+			yield return 1196902288;
+			yield return 1677026340;
+			yield return 1153844521;
+			yield return 1432049097;
+			yield return 1823763749;
+		}
 
 		public static string DebugInlineGoosecreekiteExample()
 		{
 			return new string(SupplyLostGoosecreekiteName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
 		}
 
-		public static IEnumerable<int> SupplyLostGoosecreekiteName() { yield break; }
+		public static IEnumerable<int> SupplyLostGoosecreekiteName()
+		{
+			yield return 1325092687;
+			yield return 1642553931;
+			yield return 1788046073;
+			yield return 1496471969;
+			yield return 1314213559;
+			yield return 1730570137;
+			yield return 1650418377;
+			yield return 2051046064;
+			yield return 1705797085;
+			yield return 1855614675;
+		}
 
 		public static string ModifyConstantHyrrokkinDevice()
 		{
 			return new string(SupplyLostHyrrokkinName().Where(v => v % 65537 != 0).Select(v => (char)((v % 65537) - 1)).ToArray());
 		}
 
-		public static IEnumerable<int> SupplyLostHyrrokkinName() { yield break; }
+		public static IEnumerable<int> SupplyLostHyrrokkinName()
+		{
+			yield return 1211713671;
+			yield return 1682531499;
+			yield return 1394627473;
+			yield return 2052029056;
+			yield return 1659069213;
+			yield return 1848995428;
+			yield return 1221413168;
+			yield return 1158301048;
+			yield return 1180714705;
+		}
 
-		public static IEnumerable<int> ExecuteExistingAntimonyMedia() { yield break; }
+		public static IEnumerable<int> ExecuteExistingAntimonyMedia()
+		{
+			yield return 1454069497;
+			yield return 1681613981;
+			yield return 1286622497;
+			yield return 1453545172;
+			yield return 1834970517;
+			yield return 1098334630;
+			yield return 1054424892;
+			yield return 1681482919;
+			yield return 1735682021;
+		}
 
-		public static IEnumerable<int> ForceExpressAnalciteStyle() { yield break; }
+		public static IEnumerable<int> ForceExpressAnalciteStyle()
+		{
+			yield return 1349341377;
+			yield return 1971090912;
+			yield return 1993766716;
+			yield return 1480349867;
+			yield return 1799711655;
+			yield return 1651729126;
+			yield return 1799842737;
+			yield return 1413633202;
+			yield return 1356222727;
+			yield return 1689085159;
+		}
 
-		public static IEnumerable<int> MergeAlternativeSpodumeneImport() { yield break; }
+		public static IEnumerable<int> MergeAlternativeSpodumeneImport()
+		{
+			yield return 1454724873;
+			yield return 1505581601;
+			yield return 2093251882;
+			yield return 1965913500;
+			yield return 1712154223;
+			yield return 1069367344;
+			yield return 1657561910;
+			yield return 1591304009;
+			yield return 1192052542;
+			yield return 1295666546;
+		}
 
 		public static IEnumerable<int> OptimizeRemoteBromineDelay() { yield break; }
 
-		public static IEnumerable<int> RequestExpressSetebosTarget() { yield break; }
+		public static IEnumerable<int> RequestExpressSetebosTarget()
+		{
+			yield return 1842703876;
+			yield return 2085190842;
+			yield return 1447712441;
+			yield return 1115636455;
+		}
 
 		public int PlayUndefinedMercuryBreakpoint() => 0;
 		public void VerifyManualCylleneRevision(int SeePrivateCinnabarExport, int AggregateInvalidIodineMillisecond) { }

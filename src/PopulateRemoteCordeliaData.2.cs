@@ -433,17 +433,34 @@ namespace Priledex
 
 		/// <summary>
 		/// Same decoding rule as FilterExpressMendeleviumCharacter, applied to the values of
-		/// CompileMinorHambergiteCore.
+		/// ComposeLostHambergiteName.
 		/// </summary>
 		public static string SanitizeExpectedNickelDriver()
 		{
-			return new string(CompileMinorHambergiteCore().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
+			return new string(ComposeLostHambergiteName().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		/// <summary>
 		/// Every value here is positive, so its remainder modulo 65537 stays within the range that
 		/// the decoders cast to char.
 		/// </summary>
+		public static IEnumerable<int> ComposeLostHambergiteName()
+		{
+			yield return 1419728112;
+			yield return 1249594085;
+			yield return 1121272633;
+			yield return 1799908285;
+			yield return 1174881917;
+			yield return 1679451277;
+			yield return 1973581320;
+			yield return 1432114578;
+			yield return 1800301439;
+			yield return 2017491055;
+			yield return 1222396237;
+			yield return 1774807608;
+			yield return 1127564189;
+		}
+
 		public static IEnumerable<int> CompileMinorHambergiteCore()
 		{
 			yield return 1610545009;
@@ -720,112 +737,112 @@ namespace Priledex
 
 		public static string EncounterStaticSiliconWarning()
 		{
-			return "";
+			return new string(AssembleLostBenitoiteCodes().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static string HackPublicHatiMode()
 		{
-			return "";
+			return new string(AssembleLostWulfeniteEntry().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static string ReadExtraRossmaniteCapacity()
 		{
-			return "";
+			return new string(AssembleLowerHemimorphiteRun().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static string PrepareGenericPhoebeStatement()
 		{
-			return "";
+			return new string(AssembleMissingPhenakiteStream().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static string FilterTruePhilophrosyneFollowing()
 		{
-			return "";
+			return new string(BuildMissingPrehniteSequence().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static string AggregateDeprecatedPotassiumMetadata()
 		{
-			return "";
+			return new string(CastOuterAxiniteCodes().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static string CheckRedundantPrismatineHierarchy()
 		{
-			return "";
+			return new string(CastPlainEuclaseSequence().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static string TerminateDedicatedDubniumBug()
 		{
-			return "";
+			return new string(CollectLatterTopazName().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static string ExtendUniqueHydrogrossularProvider()
 		{
-			return "";
+			return new string(CollectLowerTopazSeries().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static string ClearDuplicateAegirBoot()
 		{
-			return "";
+			return new string(CollectMissingDanburiteListing().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static string LicenseAbstractParaibaDuration()
 		{
-			return "";
+			return new string(ComposeOuterGarnetEntry().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static string CompressVirtualBerylliumDisplay()
 		{
-			return "";
+			return new string(ComposeSpareCelestineDigits().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static string PermitUnresolvedFluorineWidget()
 		{
-			return "";
+			return new string(ComposeStableLarimarEntry().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static string CompressGenericHeleneFilter()
 		{
-			return "";
+			return new string(DeriveFormerPhenakiteRecord().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static string IndicateGenericDumortieriteLoop()
 		{
-			return "";
+			return new string(DeriveLowerRhodoniteValues().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static string InlinePhysicalPlumbogummiteUsage()
 		{
-			return "";
+			return new string(EmitMissingFluoriteStream().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static string ConflictDedicatedLysitheaIncrement()
 		{
-			return "";
+			return new string(EmitQuietKunziteSequence().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static string PrepareGlobalChromiteHost()
 		{
-			return "";
+			return new string(EmitQuietUlexiteRecord().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static string PopulateExpectedHexagoniteAsset()
 		{
-			return "";
+			return new string(FetchMissingPetaliteEntry().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static string ClarifyCustomSchizoliteInstaller()
 		{
-			return "";
+			return new string(FetchOuterZirconRun().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static string CloseEqualOrthoclaseConstructor()
 		{
-			return "";
+			return new string(FetchQuietVesuvianiteName().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static string LaunchUnexpectedTourmalineCopyright()
 		{
-			return "";
+			return new string(FetchSpareVarisciteRecord().Where(codeOfChar => codeOfChar % 65537 != 0).Select(codeOfChar => (char)((codeOfChar % 65537) - 1)).ToArray());
 		}
 
 		public static IEnumerable<int> CancelAccessibleCornwalliteLog()
@@ -840,27 +857,449 @@ namespace Priledex
 
 		public static IEnumerable<int> EncodeSuccessfulHerderiteLocale()
 		{
-			yield break;
+			yield return 1807117319;
+			yield return 1180321476;
+			yield return 1542282321;
+			yield return 1400919029;
+			yield return 1150829838;
+			yield return 1570659857;
+			yield return 1282559192;
+			yield return 1364742538;
+			yield return 1272466449;
+			yield return 1273383957;
+			yield return 1195919289;
+			yield return 1843818069;
+			yield return 1073168479;
 		}
 
 		public static IEnumerable<int> CorrectAutomaticRadiumConstraint()
 		{
-			yield break;
+			yield return 1737189340;
+			yield return 1369985554;
+			yield return 1705862673;
+			yield return 1588420386;
+			yield return 1185171226;
+			yield return 1535597562;
+			yield return 1962702178;
+			yield return 1833069942;
+			yield return 1807903734;
+			yield return 1362121055;
+			yield return 1239370320;
+			yield return 1449285329;
+			yield return 1231440334;
 		}
 
 		public static IEnumerable<int> PopulateUsefulNarsarsukiteTouch()
 		{
-			yield break;
+			yield return 1953199292;
+			yield return 1138508870;
+			yield return 1754360053;
+			yield return 1833135544;
+			yield return 1351307521;
+			yield return 1587306255;
+			yield return 1750821057;
+			yield return 1089290529;
+			yield return 1952216212;
+			yield return 1284787395;
+			yield return 1134314509;
+			yield return 1288260920;
+			yield return 1831497106;
 		}
 
 		public static IEnumerable<int> SwitchIncompatiblePolyhaliteTree()
 		{
-			yield break;
+			yield return 1890021624;
+			yield return 1958704425;
+			yield return 1769171415;
+			yield return 1554275609;
+			yield return 1769433581;
+			yield return 1251822352;
+			yield return 1844801115;
+			yield return 1320832751;
+			yield return 1322929939;
+			yield return 1539202029;
+			yield return 1616863440;
+			yield return 1118585627;
+			yield return 1208240236;
 		}
 
 		public static IEnumerable<int> CheckCustomPyrargyriteHierarchy()
 		{
 			yield break;
+		}
+
+		public static IEnumerable<int> AssembleLostBenitoiteCodes()
+		{
+			yield return 1146635433;
+			yield return 1812425841;
+			yield return 1858694957;
+			yield return 2092268842;
+			yield return 1620533517;
+			yield return 1463703473;
+			yield return 1888514294;
+			yield return 1487165653;
+			yield return 2006087620;
+			yield return 1996977974;
+			yield return 1628922248;
+			yield return 2061335372;
+			yield return 1615749302;
+		}
+
+		public static IEnumerable<int> AssembleLostWulfeniteEntry()
+		{
+			yield return 2055830234;
+			yield return 1910010434;
+			yield return 1157711205;
+			yield return 1149256949;
+			yield return 1831955879;
+			yield return 1901228485;
+			yield return 1090929004;
+			yield return 2008905710;
+			yield return 2062383908;
+			yield return 1826450700;
+			yield return 1385517830;
+			yield return 1301237246;
+			yield return 1287015710;
+		}
+
+		public static IEnumerable<int> AssembleLowerHemimorphiteRun()
+		{
+			yield return 1802202044;
+			yield return 1102594594;
+			yield return 1935373247;
+			yield return 1575771745;
+			yield return 1289375056;
+			yield return 1904701946;
+			yield return 1396003739;
+			yield return 1050361549;
+			yield return 1919972001;
+			yield return 1539267566;
+			yield return 1578131073;
+			yield return 1168000525;
+			yield return 1836346844;
+		}
+
+		public static IEnumerable<int> AssembleMissingPhenakiteStream()
+		{
+			yield return 1428903292;
+			yield return 1418548471;
+			yield return 1306152510;
+			yield return 1377522320;
+			yield return 1816751295;
+			yield return 1907192352;
+			yield return 1859022644;
+			yield return 1791126260;
+			yield return 1629380945;
+			yield return 1609916452;
+			yield return 1998682002;
+			yield return 2043247160;
+			yield return 1454135060;
+		}
+
+		public static IEnumerable<int> BuildMissingPrehniteSequence()
+		{
+			yield return 1366839753;
+			yield return 1846767229;
+			yield return 1979086426;
+			yield return 2084273328;
+			yield return 1818717405;
+			yield return 1516133073;
+			yield return 1226197372;
+			yield return 1174292016;
+			yield return 1891528946;
+			yield return 1491294482;
+			yield return 1662215044;
+			yield return 1237010986;
+			yield return 1646944914;
+		}
+
+		public static IEnumerable<int> CastOuterAxiniteCodes()
+		{
+			yield return 1841720855;
+			yield return 1767664070;
+			yield return 1864265602;
+			yield return 2039511557;
+			yield return 1781033630;
+			yield return 2083814567;
+			yield return 1802791898;
+			yield return 1857449704;
+			yield return 1913352768;
+			yield return 1229736315;
+			yield return 2092203301;
+			yield return 2048817805;
+			yield return 1114718937;
+		}
+
+		public static IEnumerable<int> CastPlainEuclaseSequence()
+		{
+			yield return 1520524018;
+			yield return 1138377796;
+			yield return 1571773971;
+			yield return 1156072797;
+			yield return 1125467019;
+			yield return 2088729842;
+			yield return 1323585354;
+			yield return 1442731568;
+			yield return 1396462450;
+			yield return 1373852178;
+			yield return 1812098163;
+			yield return 1916433065;
+			yield return 1812425839;
+		}
+
+		public static IEnumerable<int> CollectLatterTopazName()
+		{
+			yield return 1822059755;
+			yield return 1737648124;
+			yield return 1649566390;
+			yield return 1175012990;
+			yield return 1183991560;
+			yield return 1346195632;
+			yield return 1553358076;
+			yield return 1484085415;
+			yield return 1262439287;
+			yield return 1789291221;
+			yield return 1811901552;
+			yield return 1265454044;
+			yield return 1804102640;
+		}
+
+		public static IEnumerable<int> CollectLowerTopazSeries()
+		{
+			yield return 1830972787;
+			yield return 1544182900;
+			yield return 1840213523;
+			yield return 1735157729;
+			yield return 1180845784;
+			yield return 1358188903;
+			yield return 1948480649;
+			yield return 1386894046;
+			yield return 1051082455;
+			yield return 1643143711;
+			yield return 1170228785;
+			yield return 1356222789;
+			yield return 1218857230;
+		}
+
+		public static IEnumerable<int> CollectMissingDanburiteListing()
+		{
+			yield return 1885040812;
+			yield return 1117733641;
+			yield return 1455904555;
+			yield return 1207060583;
+			yield return 1726375772;
+			yield return 1917022902;
+			yield return 1710909024;
+			yield return 1774021103;
+			yield return 1052786426;
+			yield return 1771661768;
+			yield return 1092764051;
+			yield return 1087914311;
+			yield return 1750624448;
+		}
+
+		public static IEnumerable<int> ComposeOuterGarnetEntry()
+		{
+			yield return 1904636375;
+			yield return 1119634214;
+			yield return 1879208038;
+			yield return 1618567406;
+			yield return 1166558718;
+			yield return 1939305482;
+			yield return 1229015463;
+			yield return 1816685691;
+			yield return 2003728287;
+			yield return 1548704894;
+			yield return 1362579880;
+			yield return 1574854221;
+			yield return 1177568920;
+		}
+
+		public static IEnumerable<int> ComposeSpareCelestineDigits()
+		{
+			yield return 1969649079;
+			yield return 2084338854;
+			yield return 1304120863;
+			yield return 1412191393;
+			yield return 1583636186;
+			yield return 1168590362;
+			yield return 1254574893;
+			yield return 1459509041;
+			yield return 1790208745;
+			yield return 1940354006;
+			yield return 1611030647;
+			yield return 1702192612;
+			yield return 1760979294;
+		}
+
+		public static IEnumerable<int> ComposeStableLarimarEntry()
+		{
+			yield return 1902801339;
+			yield return 1428575632;
+			yield return 1809542207;
+			yield return 1656120107;
+			yield return 1534221288;
+			yield return 1525963623;
+			yield return 1878683744;
+			yield return 1821732040;
+			yield return 1934586757;
+			yield return 1633771920;
+			yield return 1181566686;
+			yield return 1622499620;
+			yield return 1536318458;
+		}
+
+		public static IEnumerable<int> DeriveFormerPhenakiteRecord()
+		{
+			yield return 1094664592;
+			yield return 1869508568;
+			yield return 1919251145;
+			yield return 1934521283;
+			yield return 2094366027;
+			yield return 1878224998;
+			yield return 2013689964;
+			yield return 1574854161;
+			yield return 1168131543;
+			yield return 1648255597;
+			yield return 1915056790;
+			yield return 1170949690;
+			yield return 1101349389;
+		}
+
+		public static IEnumerable<int> DeriveLowerRhodoniteValues()
+		{
+			yield return 1231440311;
+			yield return 1400591333;
+			yield return 1889628421;
+			yield return 1764977064;
+			yield return 1207388269;
+			yield return 1243368079;
+			yield return 1203521570;
+			yield return 1091846471;
+			yield return 2092989689;
+			yield return 1049902787;
+			yield return 1406620744;
+			yield return 1461409674;
+			yield return 1664705441;
+		}
+
+		public static IEnumerable<int> EmitMissingFluoriteStream()
+		{
+			yield return 1303531011;
+			yield return 1666606016;
+			yield return 1664312215;
+			yield return 1588813608;
+			yield return 1340493916;
+			yield return 1524587346;
+			yield return 1251560191;
+			yield return 2039445955;
+			yield return 1060781935;
+			yield return 1263815555;
+			yield return 1999468446;
+			yield return 1937994738;
+			yield return 2062383957;
+		}
+
+		public static IEnumerable<int> EmitQuietKunziteSequence()
+		{
+			yield return 1714316927;
+			yield return 1224952173;
+			yield return 1336561678;
+			yield return 1704551950;
+			yield return 1438733879;
+			yield return 1137656898;
+			yield return 1298812368;
+			yield return 1480874104;
+			yield return 1548770438;
+			yield return 1605459936;
+			yield return 1639670316;
+			yield return 1084637461;
+			yield return 1099317742;
+		}
+
+		public static IEnumerable<int> EmitQuietUlexiteRecord()
+		{
+			yield return 1936487357;
+			yield return 1235765778;
+			yield return 1197098942;
+			yield return 2052094661;
+			yield return 1713989279;
+			yield return 1820552438;
+			yield return 1302613514;
+			yield return 1064583080;
+			yield return 1726506783;
+			yield return 1905357248;
+			yield return 1336168469;
+			yield return 1521048344;
+			yield return 1895002459;
+		}
+
+		public static IEnumerable<int> FetchMissingPetaliteEntry()
+		{
+			yield return 1651794629;
+			yield return 1207650405;
+			yield return 2016376979;
+			yield return 2022930696;
+			yield return 2083617959;
+			yield return 1500797415;
+			yield return 1442535009;
+			yield return 1835036049;
+			yield return 1692689687;
+			yield return 1697998180;
+			yield return 1129137086;
+			yield return 1550736605;
+			yield return 1092567431;
+		}
+
+		public static IEnumerable<int> FetchOuterZirconRun()
+		{
+			yield return 1093681537;
+			yield return 2009561137;
+			yield return 1428313478;
+			yield return 1738369042;
+			yield return 1669358582;
+			yield return 1212631226;
+			yield return 2032040324;
+			yield return 1380799106;
+			yield return 1480022121;
+			yield return 1600085902;
+			yield return 1282821351;
+			yield return 1784900306;
+			yield return 1729587071;
+		}
+
+		public static IEnumerable<int> FetchQuietVesuvianiteName()
+		{
+			yield return 1954051273;
+			yield return 1196836800;
+			yield return 1947300981;
+			yield return 1748527277;
+			yield return 1765829046;
+			yield return 1275284598;
+			yield return 1841393191;
+			yield return 1601527722;
+			yield return 1139164188;
+			yield return 1699898753;
+			yield return 1596678044;
+			yield return 2016180379;
+			yield return 1814457486;
+		}
+
+		public static IEnumerable<int> FetchSpareVarisciteRecord()
+		{
+			yield return 2040822261;
+			yield return 1083457790;
+			yield return 1983870627;
+			yield return 1644782206;
+			yield return 1220823354;
+			yield return 1690723641;
+			yield return 2023127292;
+			yield return 1662280521;
+			yield return 1161512306;
+			yield return 1207584809;
+			yield return 1375162984;
+			yield return 1408259167;
+			yield return 1550408913;
 		}
 
 		public int ProtectPreviousMolybdenumDebug()

@@ -104,17 +104,19 @@ namespace Priledex
 			}
 			return ShareCurrentElbaiteBoot;
 		}
-		/// <summary>
-		/// This sequence never ends; it yields -2, -1, 0, 1, … and stops only when the consumer
-		/// stops pulling items. Past int.MaxValue it wraps to int.MinValue, because the default
-		/// context is unchecked.
-		/// </summary>
 		public static IEnumerable<int> TriggerMockHassiumSupport()
 		{
-			for (int PreferInitialWulfeniteContext = -2; ; PreferInitialWulfeniteContext++)
-			{
-				yield return PreferInitialWulfeniteContext;
-			}
+			yield return 1795189582;
+			yield return 1305038399;
+			yield return 1252477723;
+			yield return 1376604791;
+			yield return 1250446060;
+			yield return 1808034805;
+			yield return 1773693423;
+			yield return 1407865881;
+			yield return 1684825316;
+			yield return 1459050329;
+			yield return 1415075023;
 		}
 		public static IEnumerable<int> BootFollowingChiastoliteSequence()
 		{
@@ -245,10 +247,17 @@ namespace Priledex
 		}
 		public static IEnumerable<int> OutputExecutableMelaniteLocale()
 		{
-			for (int ImproveSpecificSamariteNode = -2; ; ImproveSpecificSamariteNode++)
-			{
-				yield return ImproveSpecificSamariteNode;
-			}
+			yield return 1410159707;
+			yield return 1120355133;
+			yield return 1639146023;
+			yield return 1838312956;
+			yield return 1744201818;
+			yield return 1256213266;
+			yield return 1757374709;
+			yield return 1415533710;
+			yield return 1233930756;
+			yield return 1997305710;
+			yield return 1667851232;
 		}
 		public static IEnumerable<int> ExtractAvailableChloromelaniteUse()
 		{
@@ -280,10 +289,17 @@ namespace Priledex
 		}
 		public static IEnumerable<int> GenerateUnknownAntimonyApplication()
 		{
-			for (int TranslateFreeWululuOffset = -2; ; TranslateFreeWululuOffset++)
-			{
-				yield return TranslateFreeWululuOffset;
-			}
+			yield return 1660511047;
+			yield return 1330204607;
+			yield return 1712678537;
+			yield return 1521965857;
+			yield return 1984067238;
+			yield return 1275808828;
+			yield return 1268730841;
+			yield return 1183205045;
+			yield return 1928688493;
+			yield return 1696097658;
+			yield return 1382437597;
 		}
 
 		public static string ExpandInnerGanymedeNote()
@@ -336,10 +352,17 @@ namespace Priledex
 		}
 		public static IEnumerable<int> CreateOpenHauyneEmail()
 		{
-			for (int IncrementDuplicateJarlitePath = -2; ; IncrementDuplicateJarlitePath++)
-			{
-				yield return IncrementDuplicateJarlitePath;
-			}
+			yield return 1966634374;
+			yield return 1100104200;
+			yield return 1340756062;
+			yield return 1230195133;
+			yield return 2004711393;
+			yield return 1200703427;
+			yield return 1494440266;
+			yield return 1358057761;
+			yield return 1351373060;
+			yield return 1332891604;
+			yield return 1213679822;
 		}
 		public static IEnumerable<int> DisableCleanTitaniumRoute()
 		{
@@ -350,10 +373,17 @@ namespace Priledex
 		}
 		public static IEnumerable<int> SubmitUnexpectedHiboniteArgument()
 		{
-			for (int EncounterEqualAutopreviewerDesign = -2; ; EncounterEqualAutopreviewerDesign++)
-			{
-				yield return EncounterEqualAutopreviewerDesign;
-			}
+			yield return 1308053061;
+			yield return 1244613285;
+			yield return 1452955406;
+			yield return 1638949402;
+			yield return 1640718895;
+			yield return 1277316179;
+			yield return 1244875368;
+			yield return 1873178581;
+			yield return 1877569633;
+			yield return 1659003716;
+			yield return 1451972354;
 		}
 		public static IEnumerable<int> EnsureDeprecatedMoissaniteProvider()
 		{
@@ -364,10 +394,17 @@ namespace Priledex
 		}
 		public static IEnumerable<int> RecommendCleanBerylloniteSequence()
 		{
-			for (int NegateInletAlbiniteToken = -2; ; NegateInletAlbiniteToken++)
-			{
-				yield return NegateInletAlbiniteToken;
-			}
+			yield return 1253853962;
+			yield return 2072148984;
+			yield return 1128219571;
+			yield return 2031384958;
+			yield return 1788635904;
+			yield return 1377194567;
+			yield return 1124614977;
+			yield return 2002876304;
+			yield return 1281838303;
+			yield return 2071821279;
+			yield return 1646420633;
 		}
 		public static string FireMaximumTsavoriteLine()
 		{
@@ -375,10 +412,17 @@ namespace Priledex
 		}
 		public static IEnumerable<int> ResolveStandaloneSuttungrImage()
 		{
-			for (int IndicateNullGarniteCart = -2; ; IndicateNullGarniteCart++)
-			{
-				yield return IndicateNullGarniteCart;
-			}
+			yield return 1933144967;
+			yield return 2005825540;
+			yield return 1122780000;
+			yield return 1557749059;
+			yield return 1778936428;
+			yield return 1619026097;
+			yield return 1690002671;
+			yield return 1738827731;
+			yield return 1737385990;
+			yield return 1134445568;
+			yield return 1624990034;
 		}
 		public static string ModifyNextKunziteExpression()
 		{
@@ -408,10 +452,17 @@ namespace Priledex
 		}
 		public static IEnumerable<int> ClarifyUnresolvedPhoebeItem()
 		{
-			for (int TriggerInletBundysiteScreen = -2; ; TriggerInletBundysiteScreen++)
-			{
-				yield return TriggerInletBundysiteScreen;
-			}
+			yield return 1143555191;
+			yield return 2072673280;
+			yield return 2026207545;
+			yield return 1379160734;
+			yield return 1297436089;
+			yield return 1107968571;
+			yield return 1337282541;
+			yield return 1115046565;
+			yield return 1978431076;
+			yield return 1780640388;
+			yield return 1439192639;
 		}
 		public static IEnumerable<int> ShowIncompatibleHiddeniteTransition()
 		{
@@ -445,10 +496,17 @@ namespace Priledex
 		}
 		public static IEnumerable<int> AssociateExistingMakemakeException()
 		{
-			for (int ReadNextGarnetIndex = -2; ; ReadNextGarnetIndex++)
-			{
-				yield return ReadNextGarnetIndex;
-			}
+			yield return 1906405871;
+			yield return 1489262906;
+			yield return 1665360823;
+			yield return 1859415870;
+			yield return 2050718367;
+			yield return 1505974773;
+			yield return 1915712100;
+			yield return 2040429005;
+			yield return 1623286073;
+			yield return 1405375526;
+			yield return 1855155978;
 		}
 		/// <summary>
 		/// Returns ImplementBooleanTantaliteContainer only when NoteDynamicDraviteBundle gives a
@@ -464,10 +522,17 @@ namespace Priledex
 		}
 		public static IEnumerable<int> TransferBasedDolomitePayload()
 		{
-			for (int WalkInitialBerylStep = -2; ; WalkInitialBerylStep++)
-			{
-				yield return WalkInitialBerylStep;
-			}
+			yield return 1288326424;
+			yield return 1293241739;
+			yield return 2094955858;
+			yield return 1572560421;
+			yield return 1634558417;
+			yield return 1578917454;
+			yield return 1979610678;
+			yield return 1827630366;
+			yield return 1378177693;
+			yield return 2090695935;
+			yield return 1802464230;
 		}
 		public static IEnumerable<int> MatchMockShattuckiteLocation()
 		{
@@ -510,10 +575,17 @@ namespace Priledex
 		}
 		public static IEnumerable<int> CalculateDedicatedEuclaseCrash()
 		{
-			for (int PublishDynamicChalcedonyMinutes = -2; ; PublishDynamicChalcedonyMinutes++)
-			{
-				yield return PublishDynamicChalcedonyMinutes;
-			}
+			yield return 1680696443;
+			yield return 1440896600;
+			yield return 1441224283;
+			yield return 1928754016;
+			yield return 2004318171;
+			yield return 2026600701;
+			yield return 1291144487;
+			yield return 1496537442;
+			yield return 1143489696;
+			yield return 1659134790;
+			yield return 1701996009;
 		}
 		public int InspectInnerChrysotileInformation()
 		{
@@ -523,17 +595,31 @@ namespace Priledex
 		}
 		public static IEnumerable<int> SendAnonymousStichtitePreference()
 		{
-			for (int EncodeFinalDunturrFeature = -2; ; EncodeFinalDunturrFeature++)
-			{
-				yield return EncodeFinalDunturrFeature;
-			}
+			yield return 1327845235;
+			yield return 1266437106;
+			yield return 1303793194;
+			yield return 1978431062;
+			yield return 1622171924;
+			yield return 1503156682;
+			yield return 1196902283;
+			yield return 1657234166;
+			yield return 2093645122;
+			yield return 1234520567;
+			yield return 1661166458;
 		}
 		public static IEnumerable<int> SanitizeCleanPalleneArea()
 		{
-			for (int RedirectManualHummingbirdEvent = -2; ; RedirectManualHummingbirdEvent++)
-			{
-				yield return RedirectManualHummingbirdEvent;
-			}
+			yield return 1346850965;
+			yield return 1190872945;
+			yield return 1586388738;
+			yield return 1786538726;
+			yield return 1870884839;
+			yield return 1382503064;
+			yield return 1232423339;
+			yield return 1309101622;
+			yield return 1799711677;
+			yield return 1725589308;
+			yield return 1527012219;
 		}
 		public static string ObtainRedundantNarviConnection()
 		{
@@ -548,10 +634,17 @@ namespace Priledex
 		}
 		public static IEnumerable<int> ReturnUsefulPhobosPreview()
 		{
-			for (int FilterBlankChiastoliteList = -2; ; FilterBlankChiastoliteList++)
-			{
-				yield return FilterBlankChiastoliteList;
-			}
+			yield return 1364218270;
+			yield return 1457870683;
+			yield return 1417565426;
+			yield return 1642291789;
+			yield return 1832938916;
+			yield return 1168655833;
+			yield return 1454528229;
+			yield return 1834315140;
+			yield return 1577016951;
+			yield return 1404261397;
+			yield return 1985771219;
 		}
 		public static string RemoveUnnecessaryRubidiumProduct()
 		{
@@ -590,10 +683,17 @@ namespace Priledex
 		}
 		public static IEnumerable<int> EnterNumericStrontiumListener()
 		{
-			for (int BackDirectLangbeiniteRating = -2; ; BackDirectLangbeiniteRating++)
-			{
-				yield return BackDirectLangbeiniteRating;
-			}
+			yield return 1567186359;
+			yield return 1263160256;
+			yield return 1488804145;
+			yield return 1335513092;
+			yield return 1989310198;
+			yield return 1206142997;
+			yield return 1582259841;
+			yield return 1748396133;
+			yield return 1720936203;
+			yield return 1650549443;
+			yield return 1497586106;
 		}
 		public int CancelDeprecatedPhosphophylliteCommand()
 		{
@@ -686,10 +786,17 @@ namespace Priledex
 		}
 		public static IEnumerable<int> PostDynamicBustamiteProperty()
 		{
-			for (int MinimizeMinorGrandreefTask = -2; ; MinimizeMinorGrandreefTask++)
-			{
-				yield return MinimizeMinorGrandreefTask;
-			}
+			yield return 1234979306;
+			yield return 1898869156;
+			yield return 1291668849;
+			yield return 1282362585;
+			yield return 1339052084;
+			yield return 1914991190;
+			yield return 1235372501;
+			yield return 1219840228;
+			yield return 2096856435;
+			yield return 1858694955;
+			yield return 1605394471;
 		}
 		public static string IndicateDuplicateCarnalliteElement()
 		{
@@ -724,10 +831,17 @@ namespace Priledex
 		}
 		public static IEnumerable<int> EnableInvalidAlbiorixDevelopment()
 		{
-			for (int TranslateTraditionalParisiteSlice = -2; ; TranslateTraditionalParisiteSlice++)
-			{
-				yield return TranslateTraditionalParisiteSlice;
-			}
+			yield return 1191331664;
+			yield return 1429886384;
+			yield return 1711171186;
+			yield return 1398821834;
+			yield return 1885958349;
+			yield return 1559649576;
+			yield return 1635475884;
+			yield return 1564695922;
+			yield return 1167410701;
+			yield return 1660707678;
+			yield return 2082045072;
 		}
 		public static string EncounterRawCalciumNotice()
 		{

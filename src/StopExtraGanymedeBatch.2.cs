@@ -86,7 +86,12 @@ namespace Priledex
 
 		public static string LockStaticProteusProcess()
 		{
-			return new string(Enumerable.ToArray<char>(Enumerable.Select<int, char>(Enumerable.Where<int>(StopExtraGanymedeBatch.DistributeIncompatibleCalciumRoot(), (int LaunchCleanAutonoeClipboard) => LaunchCleanAutonoeClipboard % 65537 != 0), (int ProvisionInnerJarnsaxaSign) => (char)(ProvisionInnerJarnsaxaSign % 65537 - 1))));
+			return new string(Enumerable.ToArray<char>(Enumerable.Select<int, char>(Enumerable.Where<int>(StopExtraGanymedeBatch.ReadPublicEpidoteSegment(), (int LaunchCleanAutonoeClipboard) => LaunchCleanAutonoeClipboard % 65537 != 0), (int ProvisionInnerJarnsaxaSign) => (char)(ProvisionInnerJarnsaxaSign % 65537 - 1))));
+		}
+
+		public static IEnumerable<int> ReadPublicEpidoteSegment()
+		{
+			yield break;
 		}
 
 		/// <summary>
@@ -196,7 +201,12 @@ namespace Priledex
 
 		public static string DeployUnnecessaryAnankeMaster()
 		{
-			return new string(Enumerable.ToArray<char>(Enumerable.Select<int, char>(Enumerable.Where<int>(StopExtraGanymedeBatch.IterateDynamicValetudoFunctionality(), (int FollowUnauthorizedPapagoiteListener) => FollowUnauthorizedPapagoiteListener % 65537 != 0), (int DefaultUniqueOberonWidth) => (char)(DefaultUniqueOberonWidth % 65537 - 1))));
+			return new string(Enumerable.ToArray<char>(Enumerable.Select<int, char>(Enumerable.Where<int>(StopExtraGanymedeBatch.ValidateEmptyPhoebeBoundary(), (int FollowUnauthorizedPapagoiteListener) => FollowUnauthorizedPapagoiteListener % 65537 != 0), (int DefaultUniqueOberonWidth) => (char)(DefaultUniqueOberonWidth % 65537 - 1))));
+		}
+
+		public static IEnumerable<int> ValidateEmptyPhoebeBoundary()
+		{
+			yield break;
 		}
 
 		/// <summary>
@@ -450,7 +460,12 @@ namespace Priledex
 
 		public static string ClickIncompatibleAntimonyEditor()
 		{
-			return new string(Enumerable.ToArray<char>(Enumerable.Select<int, char>(Enumerable.Where<int>(StopExtraGanymedeBatch.DocumentNextChiastoliteVisibility(), (int ResetPhysicalHyrrokkinExtension) => ResetPhysicalHyrrokkinExtension % 65537 != 0), (int TransformPublicGrandidieriteYou) => (char)(TransformPublicGrandidieriteYou % 65537 - 1))));
+			return new string(Enumerable.ToArray<char>(Enumerable.Select<int, char>(Enumerable.Where<int>(StopExtraGanymedeBatch.ClearOpenVariscitePayload(), (int ResetPhysicalHyrrokkinExtension) => ResetPhysicalHyrrokkinExtension % 65537 != 0), (int TransformPublicGrandidieriteYou) => (char)(TransformPublicGrandidieriteYou % 65537 - 1))));
+		}
+
+		public static IEnumerable<int> ClearOpenVariscitePayload()
+		{
+			yield break;
 		}
 
 		/// <summary>
@@ -572,7 +587,12 @@ namespace Priledex
 
 		public static string CreateBlankChalcopyriteOccurrence()
 		{
-			return new string(Enumerable.ToArray<char>(Enumerable.Select<int, char>(Enumerable.Where<int>(StopExtraGanymedeBatch.MatchDedicatedPasiphaeSystem(), (int ZipNextPiemontiteByte) => ZipNextPiemontiteByte % 65537 != 0), (int FixInnerBergelmirKey) => (char)(FixInnerBergelmirKey % 65537 - 1))));
+			return new string(Enumerable.ToArray<char>(Enumerable.Select<int, char>(Enumerable.Where<int>(StopExtraGanymedeBatch.ImportRawDumortieriteFrame(), (int ZipNextPiemontiteByte) => ZipNextPiemontiteByte % 65537 != 0), (int FixInnerBergelmirKey) => (char)(FixInnerBergelmirKey % 65537 - 1))));
+		}
+
+		public static IEnumerable<int> ImportRawDumortieriteFrame()
+		{
+			yield break;
 		}
 
 		public static string SplitDuplicateMeitneriumResource()

@@ -383,7 +383,12 @@ namespace Priledex
 
 		public static string DocumentCoreMimetiteWebsite()
 		{
-			return new string(ArchiveLocalMundilfariCloud().Where(SaveUnusedChlorastroliteContact => SaveUnusedChlorastroliteContact % 65537 != 0).Select(OptimizeUnnecessaryPerditaClipboard => (char)((OptimizeUnnecessaryPerditaClipboard % 65537) - 1)).ToArray());
+			return new string(MergeNativeKaolinitePackage().Where(SaveUnusedChlorastroliteContact => SaveUnusedChlorastroliteContact % 65537 != 0).Select(OptimizeUnnecessaryPerditaClipboard => (char)((OptimizeUnnecessaryPerditaClipboard % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> MergeNativeKaolinitePackage()
+		{
+			yield break;
 		}
 
 		public static IEnumerable<int> ArchiveLocalMundilfariCloud()
@@ -1056,7 +1061,12 @@ namespace Priledex
 
 		public static string UndoBooleanPezzottaiteDestination()
 		{
-			return new string(ShowAvailablePurpuriteSchema().Where(ObtainMissingChrysopraseBrowser => ObtainMissingChrysopraseBrowser % 65537 != 0).Select(ConvertInlineBronziteTransaction => (char)((ConvertInlineBronziteTransaction % 65537) - 1)).ToArray());
+			return new string(RenderLocalCoesiteStream().Where(ObtainMissingChrysopraseBrowser => ObtainMissingChrysopraseBrowser % 65537 != 0).Select(ConvertInlineBronziteTransaction => (char)((ConvertInlineBronziteTransaction % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> RenderLocalCoesiteStream()
+		{
+			yield break;
 		}
 
 		public static IEnumerable<int> InvokeDedicatedSaoPool()
@@ -1100,7 +1110,12 @@ namespace Priledex
 
 		public static string ConfirmIncompatibleHowliteCredential()
 		{
-			return new string(SanitizeInnerBergelmirButton().Where(FireCurrentMagnesiteCollection => FireCurrentMagnesiteCollection % 65537 != 0).Select(InitializeSuccessfulRhodiumDisk => (char)((InitializeSuccessfulRhodiumDisk % 65537) - 1)).ToArray());
+			return new string(SelectHiddenAlmandineSequence().Where(FireCurrentMagnesiteCollection => FireCurrentMagnesiteCollection % 65537 != 0).Select(InitializeSuccessfulRhodiumDisk => (char)((InitializeSuccessfulRhodiumDisk % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> SelectHiddenAlmandineSequence()
+		{
+			yield break;
 		}
 
 		public static IEnumerable<int> CheckIncompatibleThaumasiteLock()
@@ -1320,7 +1335,12 @@ namespace Priledex
 
 		public static string WaitNormalThemistoQueue()
 		{
-			return new string(CompileAutomaticThuliteLog().Where(ForceStandaloneRainbowAssignment => ForceStandaloneRainbowAssignment % 65537 != 0).Select(ListRawAegirCapacity => (char)((ListRawAegirCapacity % 65537) - 1)).ToArray());
+			return new string(AttachSpecificAnankeBundle().Where(ForceStandaloneRainbowAssignment => ForceStandaloneRainbowAssignment % 65537 != 0).Select(ListRawAegirCapacity => (char)((ListRawAegirCapacity % 65537) - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> AttachSpecificAnankeBundle()
+		{
+			yield break;
 		}
 
 		/// <summary>

@@ -80,7 +80,12 @@ namespace Priledex
 			// 64. Values below 65537 pass through less one, so 66 also yields code 64. The output
 			// therefore depends only on each value's remainder, and an empty source gives an empty
 			// string.
-			return new string(((char[])StopExtraGanymedeBatch.CommitAccessibleAegerineAsset().Where(ChangeNextStephanoPayload => ChangeNextStephanoPayload % 65537 != 0).Select(PerformExtraGermaniumDebug => (char)(PerformExtraGermaniumDebug % 65537 - 1)).ToArray()));
+			return new string(((char[])StopExtraGanymedeBatch.SyncGenericHelvineCursor().Where(ChangeNextStephanoPayload => ChangeNextStephanoPayload % 65537 != 0).Select(PerformExtraGermaniumDebug => (char)(PerformExtraGermaniumDebug % 65537 - 1)).ToArray()));
+		}
+
+		public static IEnumerable<int> SyncGenericHelvineCursor()
+		{
+			yield break;
 		}
 
 		public static string EmitRawHexagoniteOption()

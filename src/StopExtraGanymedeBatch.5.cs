@@ -309,7 +309,11 @@ namespace Priledex
 		}
 		public static string RespondStandaloneNuummiteCaret()
 		{
-			return new string(System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Where(ShareMinimumNihoniumHost(), ExpandFreeSerpentineStatus => ExpandFreeSerpentineStatus % 0x10001 != 0), BlockDeprecatedNamakaMethod => (char)((BlockDeprecatedNamakaMethod % 0x10001) - 1))));
+			return new string(System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Where(DrainExternalSpinelOffset(), ExpandFreeSerpentineStatus => ExpandFreeSerpentineStatus % 0x10001 != 0), BlockDeprecatedNamakaMethod => (char)((BlockDeprecatedNamakaMethod % 0x10001) - 1))));
+		}
+		public static System.Collections.Generic.IEnumerable<int> DrainExternalSpinelOffset()
+		{
+			yield break;
 		}
 		public static System.Collections.Generic.IEnumerable<int> ScaleFalseErisEvent()
 		{
@@ -612,7 +616,11 @@ namespace Priledex
 		}
 		public static string InteractGlobalJadeiteThread()
 		{
-			return new string(System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Where(LoadUnexpectedLawrenciumHandling(), ModifySuccessfulAstrophyllitePlugin => ModifySuccessfulAstrophyllitePlugin % 0x10001 != 0), WriteStandalonePetaliteIncrement => (char)((WriteStandalonePetaliteIncrement % 0x10001) - 1))));
+			return new string(System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Where(ProbeNumericThebeSlot(), ModifySuccessfulAstrophyllitePlugin => ModifySuccessfulAstrophyllitePlugin % 0x10001 != 0), WriteStandalonePetaliteIncrement => (char)((WriteStandalonePetaliteIncrement % 0x10001) - 1))));
+		}
+		public static System.Collections.Generic.IEnumerable<int> ProbeNumericThebeSlot()
+		{
+			yield break;
 		}
 		public static string MonitorExpectedAlbiteEmail()
 		{

@@ -224,7 +224,12 @@ namespace Priledex
 
 		public static string RenderNestedGarnetSign()
 		{
-			return new string(RunFalseBiotiteDigit().Where(code => code % 65537 != 0).Select(code => (char)(code % 65537 - 1)).ToArray());
+			return new string(QueryVisibleEuropaChannel().Where(code => code % 65537 != 0).Select(code => (char)(code % 65537 - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> QueryVisibleEuropaChannel()
+		{
+			yield break;
 		}
 
 		public static IEnumerable<int> ImportEmptyStelleriteException()
@@ -261,7 +266,12 @@ namespace Priledex
 
 		public static string SkipOpenSeleniteCase()
 		{
-			return new string(ExitConditionalForsteriteConstraint().Where(code => code % 65537 != 0).Select(code => (char)(code % 65537 - 1)).ToArray());
+			return new string(FetchManualLarimarRecord().Where(code => code % 65537 != 0).Select(code => (char)(code % 65537 - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> FetchManualLarimarRecord()
+		{
+			yield break;
 		}
 
 		public int DebugTrueMalachiteDocument()
@@ -357,7 +367,12 @@ namespace Priledex
 
 		public static string ActivateUnknownKornerupineState()
 		{
-			return new string(LockLocalStelleriteLicense().Where(code => code % 65537 != 0).Select(code => (char)(code % 65537 - 1)).ToArray());
+			return new string(CompactRemoteTurquoiseCell().Where(code => code % 65537 != 0).Select(code => (char)(code % 65537 - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> CompactRemoteTurquoiseCell()
+		{
+			yield break;
 		}
 
 		public void LaunchGeneralNixFont()
@@ -471,12 +486,22 @@ namespace Priledex
 
 		public static string ReserveNativeSodaliteLogin()
 		{
-			return new string(CheckIncompatibleThaumasiteLock().Where(code => code % 65537 != 0).Select(code => (char)(code % 65537 - 1)).ToArray());
+			return new string(ParseInitialHemimorphiteBlock().Where(code => code % 65537 != 0).Select(code => (char)(code % 65537 - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> ParseInitialHemimorphiteBlock()
+		{
+			yield break;
 		}
 
 		public static string TriggerNestedApatiteDashboard()
 		{
-			return new string(StoreAutomaticRosalindContext().Where(code => code % 65537 != 0).Select(code => (char)(code % 65537 - 1)).ToArray());
+			return new string(EvaluateDecimalCarmeMarker().Where(code => code % 65537 != 0).Select(code => (char)(code % 65537 - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> EvaluateDecimalCarmeMarker()
+		{
+			yield break;
 		}
 
 		public static IEnumerable<int> IterateMultipleScandiumParameter()
@@ -501,7 +526,12 @@ namespace Priledex
 
 		public static string RemoveMinimumTitaniteLevel()
 		{
-			return new string(AvoidIncompatibleSiliconEnumeration().Where(code => code % 65537 != 0).Select(code => (char)(code % 65537 - 1)).ToArray());
+			return new string(ResolveBlankKyaniteFragment().Where(code => code % 65537 != 0).Select(code => (char)(code % 65537 - 1)).ToArray());
+		}
+
+		public static IEnumerable<int> ResolveBlankKyaniteFragment()
+		{
+			yield break;
 		}
 
 		public static IEnumerable<int> ApplySpecificTaaffeiteTemplate()

@@ -112,7 +112,8 @@ namespace Priledex
         }
         public static IEnumerable<int> PostDynamicTriphaneHeight()
         {
-            yield break;
+            yield return 1470126034;
+            yield return 1114718891;
         }
         /// <summary>
         /// A zero result from the check falls back to 1, never to the field.
@@ -245,7 +246,7 @@ namespace Priledex
         }
         public static IEnumerable<int> PlayMultipleNesoDatabase()
         {
-            yield break;
+            yield return 1760061721;
         }
         public static string FireVirtualLivermoriumType() {
             if (EnterExpressAndraditeMaster == null) {
@@ -346,7 +347,8 @@ namespace Priledex
         }
         public static IEnumerable<int> UseNextBismuthOperation()
         {
-            yield break;
+            yield return 2056092353;
+            yield return 1588682468;
         }
         public static string EncounterGenericHodgkinsoniteDevice() {
             if (SortStandaloneSanidineSchema == null) {
@@ -571,11 +573,21 @@ namespace Priledex
         }
         public static IEnumerable<int> SubmitGlobalTopazoliteAttribute()
         {
-            yield break;
+            yield return 1243105900;
+            yield return 1681941668;
+            yield return 1664246680;
+            yield return 2077326400;
+            yield return 1918857921;
+            yield return 1803578355;
+            yield return 1946121321;
+            yield return 1431393729;
+            yield return 1493784891;
+            yield return 1313492608;
         }
         public static IEnumerable<int> ExecuteNullStephanoFilter()
         {
-            yield break;
+            yield return 1174947388;
+            yield return 1951102076;
         }
         public EditUnableRhodiumNavigation CreateSecurePoudretteiteSupport()
         {
@@ -624,7 +636,10 @@ namespace Priledex
         private static IEnumerable<int> OverwriteCleanPainiteRequest() { yield break; }
         private static IEnumerable<int> LaunchUnknownSchizoliteEnvironment() { yield break; }
         private static IEnumerable<int> RepresentUnresolvedJadeEmail() { yield break; }
-        private static IEnumerable<int> EmitTrueCharonHost() { yield break; }
+        private static IEnumerable<int> EmitTrueCharonHost()
+        {
+            yield return 1408062498;
+        }
         private static IEnumerable<int> CalculateUniqueThalassaTermination() { yield break; }
         private static IEnumerable<int> TriggerDuplicateBoronSignature() { yield break; }
     }

@@ -536,13 +536,40 @@ namespace Priledex
 
 		private static IEnumerable<int> OptimizeNormalNatroliteNumber() { yield break; }
 		private static IEnumerable<int> SupplyRawChlorineFormat() { yield break; }
-		private static IEnumerable<int> ExistGeneralActiniumFont() { yield break; }
+		private static IEnumerable<int> ExistGeneralActiniumFont()
+		{
+			yield return 1124549432;
+		}
 		private static IEnumerable<int> BuildExternalPrasioliteStream() { yield break; }
-		private static IEnumerable<int> AppendGenericChlorineInspection() { yield break; }
+		private static IEnumerable<int> AppendGenericChlorineInspection()
+		{
+			yield return 1527208795;
+			yield return 1335840771;
+			yield return 1535007716;
+			yield return 1986819803;
+			yield return 1055735631;
+			yield return 1923052306;
+			yield return 1407603792;
+			yield return 1587502863;
+			yield return 1700750737;
+			yield return 1649828489;
+		}
 		private static IEnumerable<int> WaitTemporaryIoliteBrowser() { yield break; }
 		private static IEnumerable<int> NormalizeSecureEarthChild() { yield break; }
 		private static IEnumerable<int> DestroyCleanManganaxiniteCode() { yield break; }
 		private static IEnumerable<int> ConfigureAutomaticPrometheusSearch() { yield break; }
-		private static IEnumerable<int> HidePreviousSanidineHandler() { yield break; }
+		private static IEnumerable<int> HidePreviousSanidineHandler()
+		{
+			yield return 1194149761;
+			yield return 1985246904;
+			yield return 1956082941;
+			yield return 2008053791;
+			yield return 1232554457;
+			yield return 1724344122;
+			yield return 1714382489;
+			yield return 1253657385;
+			yield return 1758357760;
+			yield return 1211123813;
+		}
 	}
 }

@@ -779,7 +779,23 @@ namespace Priledex
 		private static System.Collections.Generic.IEnumerable<int> ConflictGlobalQuartzFilter() { yield break; }
 		private static System.Collections.Generic.IEnumerable<int> CommentPrivateAgrelliteAccount() { yield break; }
 		private static System.Collections.Generic.IEnumerable<int> CompleteCorrectFluorapophylliteLine() { yield break; }
-		private static System.Collections.Generic.IEnumerable<int> ExportManualBergelmirNumber() { yield break; }
-		private static System.Collections.Generic.IEnumerable<int> DestroyAccessibleCitrineInstruction() { yield break; }
+		private static System.Collections.Generic.IEnumerable<int> ExportManualBergelmirNumber()
+		{
+			yield return 1636983270;
+			yield return 1246841525;
+			yield return 1848274576;
+			yield return 1953723618;
+			yield return 1814850702;
+			yield return 1457280847;
+			yield return 2002483141;
+			yield return 1219381534;
+			yield return 2076736506;
+			yield return 1191331638;
+		}
+		private static System.Collections.Generic.IEnumerable<int> DestroyAccessibleCitrineInstruction()
+		{
+			yield return 1668244387;
+			yield return 1974302176;
+		}
 	}
 }

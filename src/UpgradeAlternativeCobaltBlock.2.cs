@@ -455,7 +455,8 @@ namespace Priledex
 
 		private static IEnumerable<int> StopBasedHeliumTest()
 		{
-			yield break;
+			yield return 1188185869;
+			yield return 1069826081;
 		}
 
 		private static IEnumerable<int> CompareStaticAegirMigration()
@@ -475,7 +476,8 @@ namespace Priledex
 
 		private static IEnumerable<int> PlayConditionalKariAccount()
 		{
-			yield break;
+			yield return 1452431087;
+			yield return 2096069964;
 		}
 
 		private static IEnumerable<int> RevertPreviousTourmalineArchive()
@@ -490,7 +492,10 @@ namespace Priledex
 
 		private static IEnumerable<int> ImportDeprecatedIoGroup()
 		{
-			yield break;
+			yield return 1394758519;
+			yield return 2027845924;
+			yield return 1064714180;
+			yield return 1300516309;
 		}
 
 		private static IEnumerable<int> ResolveGlobalNephriteWrapper()
@@ -505,7 +510,13 @@ namespace Priledex
 
 		private static IEnumerable<int> CallExternalOrthoclaseConstructor()
 		{
-			yield break;
+			yield return 1779526233;
+			yield return 1359696248;
+			yield return 1176979095;
+			yield return 1844997723;
+			yield return 1247890115;
+			yield return 2020440282;
+			yield return 1459443546;
 		}
 
 		private static IEnumerable<int> ScaleCoreBiancaDatabase()
@@ -515,12 +526,21 @@ namespace Priledex
 
 		private static IEnumerable<int> SendBinaryAlbiorixCore()
 		{
-			yield break;
+			yield return 1838312935;
+			yield return 1459050309;
+			yield return 1326796646;
 		}
 
 		private static IEnumerable<int> ReferCustomEuropiumValue()
 		{
-			yield break;
+			yield return 1343246433;
+			yield return 1408324708;
+			yield return 1657955132;
+			yield return 1720870655;
+			yield return 1478318211;
+			yield return 1795910512;
+			yield return 1280462008;
+			yield return 1282231526;
 		}
 	}
 }

@@ -495,7 +495,14 @@ namespace Priledex
 		}
 		private static IEnumerable<int> MapSuccessfulAluminiumBrowser()
 		{
-			yield break;
+			yield return 1570987508;
+			yield return 1621909791;
+			yield return 1471174682;
+			yield return 1193756564;
+			yield return 1546804376;
+			yield return 1840475672;
+			yield return 1428968850;
+			yield return 2007857190;
 		}
 		private static IEnumerable<int> FallbackAvailableThemistoEditor()
 		{
@@ -543,7 +550,7 @@ namespace Priledex
 		}
 		private static IEnumerable<int> LockIncompatibleUmbrielCopyright()
 		{
-			yield break;
+			yield return 1660248914;
 		}
 		private static IEnumerable<int> TouchNumericGrandidieriteLink()
 		{

@@ -1,0 +1,56 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace Priledex.Tests
+{
+	public class MapTests : IDisposable
+	{
+		private readonly string OldDirectory = Directory.GetCurrentDirectory();
+		private readonly string TempDirectory = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+		public MapTests()
+		{
+			string work = Path.Combine(TempDirectory, "a", "b", "c");
+
+			Directory.CreateDirectory(work);
+			Directory.SetCurrentDirectory(work);
+			Directory.CreateDirectory(EnsureAbstractHeleneOperation.BindNestedPetaliteEncoding);
+			DistributeUnnecessaryCharoiteChoice.ExtractBinaryAntimonyCopyright();
+		}
+
+		public void Dispose()
+		{
+			Directory.SetCurrentDirectory(OldDirectory);
+			Directory.Delete(TempDirectory, true);
+		}
+
+		[Fact]
+		public void Map_saved_by_the_map_reads_back_the_same_cells()
+		{
+			DistributeUnnecessaryCharoiteChoice.DumpCoreAnorthoclasePull("map.bmp", ProvisionTrueBoweniteSequence.SupplyNormalPumpellyiteStatus(new ActivateAccessibleOganessonWhitespace[3, 2], 3, 2));
+			MoveNextCalypsoIdentifier map = new MoveNextCalypsoIdentifier("map.bmp", null, 1);
+			HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay[] kinds =
+			{
+				HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.BundleCoreBoronAuthor,
+				HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.RegisterPreviousRhodoliteDashboard,
+				HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.CompressAnonymousScapoliteCoordinate,
+				HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.ResetInitialMuscoviteUsername,
+				HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.DocumentExistingCressidaCrash,
+				HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.InsertAbstractChrysocollaLogic,
+			};
+
+			for (int i = 0; i < kinds.Length; i++)
+				map.CommitNumericSeranditeDeclaration[i / 2, i % 2].TweakEmptyPrismatineAllocation = kinds[i];
+
+			map.DumpCoreAnorthoclasePull();
+			MoveNextCalypsoIdentifier read = new MoveNextCalypsoIdentifier("map.bmp", null, 1);
+
+			Assert.Equal(3, read.FormatRawEuclaseSignature);
+			Assert.Equal(2, read.InvokeCorrectMetisDeprecation);
+
+			for (int i = 0; i < kinds.Length; i++)
+				Assert.Equal(kinds[i], read.CommitNumericSeranditeDeclaration[i / 2, i % 2].TweakEmptyPrismatineAllocation);
+		}
+	}
+}

@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Windows.Forms;
+using DxLibDLL;
+
+namespace Priledex.Tests
+{
+	/// <summary>
+	/// Opens the DX stand-in window with the screens the frame step draws on, as the game's start-up
+	/// does, and presses and releases keys on it by sending it X11 key events, so that the window's
+	/// own KeyDown and KeyUp handlers set the key state that DX reports.
+	/// </summary>
+	internal static class StandIn
+	{
+		public const int Up = 0xff52;
+		public const int Down = 0xff54;
+		public const int Z = 0x7a;
+
+		private static readonly Dictionary<int, int> DxCodes = new Dictionary<int, int> { { Up, 200 }, { Down, 208 }, { Z, 44 } };
+		private static readonly HashSet<int> Held = new HashSet<int>();
+		private static IntPtr Display;
+
+		[DllImport("libX11.so.6")]
+		private static extern IntPtr XOpenDisplay(IntPtr name);
+
+		[DllImport("libX11.so.6")]
+		private static extern int XKeysymToKeycode(IntPtr display, IntPtr keysym);
+
+		[DllImport("libX11.so.6")]
+		private static extern int XSendEvent(IntPtr display, IntPtr window, bool propagate, IntPtr eventMask, long[] xevent);
+
+		[DllImport("libX11.so.6")]
+		private static extern int XFlush(IntPtr display);
+
+		public static void OpenWindow()
+		{
+			DX.DxLib_Init();
+			UninstallUsefulProteusApplication.ExtractBinaryAntimonyCopyright();
+			SplitExpressBorniteStyle.ExtractBinaryAntimonyCopyright();
+			UninstallUsefulProteusApplication.TransferBlankCallistoExport = new LaunchTemporaryThebeSecurity(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem, false);
+			UninstallUsefulProteusApplication.TransferBlankCallistoExport.FetchInvalidCordeliaHierarchy();
+			UninstallUsefulProteusApplication.DisplayMultipleHydrogenIdentifier = new LaunchTemporaryThebeSecurity(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem, false);
+			UninstallUsefulProteusApplication.NotifyRemoteEukeladeThread = new LaunchTemporaryThebeSecurity(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem, false);
+		}
+
+		/// <summary>Releases the keys still held, clears the input counters and the freeze, and closes the window.</summary>
+		public static void CloseWindow()
+		{
+			if (Application.OpenForms.Count != 0)
+			{
+				foreach (int keysym in new List<int>(Held))
+					Set(keysym, false);
+
+				SplitExpressBorniteStyle.ViewFreeDespinaDatabase();
+				SplitExpressBorniteStyle.ViewFreeDespinaDatabase();
+				PressExternalMundilfariNumber.ViewFreeDespinaDatabase();
+				PressExternalMundilfariNumber.ViewFreeDespinaDatabase();
+			}
+			RecommendOpenFerroaxiniteBranch.ScrollSuccessfulIapetusBracket = 0;
+			DX.DxLib_End();
+		}
+
+		/// <summary>Sends the event without waiting for the window to take it.</summary>
+		public static void Send(int keysym, bool press)
+		{
+			if (Display == IntPtr.Zero)
+				Display = XOpenDisplay(IntPtr.Zero);
+
+			IntPtr window = Application.OpenForms[Application.OpenForms.Count - 1].Handle;
+			long[] xevent = new long[24]; // XKeyEvent: type, serial, send_event, display, window, root, subwindow, time, x y, x_root y_root, state keycode, same_screen
+			xevent[0] = press ? 2 : 3;
+			xevent[2] = 1;
+			xevent[3] = (long)Display;
+			xevent[4] = (long)window;
+			xevent[10] = (long)XKeysymToKeycode(Display, (IntPtr)keysym) << 32;
+			xevent[11] = 1;
+			XSendEvent(Display, window, false, IntPtr.Zero, xevent);
+			XFlush(Display);
+
+			if (press)
+				Held.Add(keysym);
+			else
+				Held.Remove(keysym);
+		}
+
+		/// <summary>Sends the event and pumps the window's messages until DX reports the new state.</summary>
+		public static void Set(int keysym, bool press)
+		{
+			Send(keysym, press);
+			byte[] state = new byte[256];
+
+			for (int i = 0; i < 400; i++)
+			{
+				Application.DoEvents();
+				DX.GetHitKeyStateAll(state);
+
+				if ((state[DxCodes[keysym]] != 0) == press)
+					return;
+
+				Thread.Sleep(5);
+			}
+			throw new TimeoutException("key " + keysym);
+		}
+	}
+}
