@@ -5,4 +5,4 @@ cd "$(dirname "$0")"
 dotnet build tests/Priledex.Tests.csproj -c Release -nologo
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 cd tests/bin/Release/net48
-xvfb-run -a mono "$runner" Priledex.Tests.dll -parallel none -noshadow
+xvfb-run -a mono "$runner" Priledex.Tests.dll -parallel none -noshadow "$@"

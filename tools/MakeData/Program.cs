@@ -13,7 +13,7 @@ using System.Text;
 
 namespace Priledex.MakeData
 {
-	internal static class Program
+	public static class Program
 	{
 		/// <summary>The folder the start checks need: drive-shaped, relative to the game folder the game runs in.</summary>
 		private const string WorkFolder = "C:\\work";
@@ -22,7 +22,7 @@ namespace Priledex.MakeData
 
 		private static readonly HashSet<string> Names = new HashSet<string>();
 
-		private static int Main(string[] args)
+		public static int Main(string[] args)
 		{
 			Directory.SetCurrentDirectory(Path.GetFullPath(args[0]));
 			Directory.CreateDirectory(WorkFolder);
