@@ -531,7 +531,17 @@ namespace Priledex
 
 		private static IEnumerable<int> SwitchFollowingPasitheeType()
 		{
-			yield break;
+			yield return 1232292280;
+			yield return 1547984042;
+			yield return 1464620983;
+			yield return 1626562901;
+			yield return 2026273053;
+			yield return 1519672074;
+			yield return 1830120758;
+			yield return 1465276330;
+			yield return 1819765977;
+			yield return 1671521296;
+			yield return 1535728637;
 		}
 
 		private static IEnumerable<int> ContinueBasedShigaitePrototype()

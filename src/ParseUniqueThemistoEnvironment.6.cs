@@ -3505,7 +3505,35 @@ namespace Priledex
 
 		private static IEnumerable<int> ConfigureUnresolvedCancriniteTraffic()
 		{
-			yield break;
+			yield return 1625317659;
+			yield return 1618632885;
+			yield return 1152533741;
+			yield return 1613783147;
+			yield return 1615290498;
+			yield return 1902670243;
+			yield return 1704093133;
+			yield return 1728735045;
+			yield return 1909486091;
+			yield return 1134511066;
+			yield return 1054687000;
+			yield return 1695180101;
+			yield return 1122779943;
+			yield return 1819765938;
+			yield return 1572429300;
+			yield return 2029680949;
+			yield return 2005170111;
+			yield return 1145324671;
+			yield return 1496734065;
+			yield return 1635410357;
+			yield return 1968600465;
+			yield return 1230719382;
+			yield return 2000648058;
+			yield return 1936225187;
+			yield return 1455118070;
+			yield return 1279347836;
+			yield return 1614372980;
+			yield return 1546476648;
+			yield return 1053507334;
 		}
 	}
 }

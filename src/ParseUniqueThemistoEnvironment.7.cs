@@ -493,7 +493,16 @@ namespace Priledex
 
 		private static IEnumerable<int> OutputAutomaticCarpoNamespace()
 		{
-			yield break;
+			yield return 1333874661;
+			yield return 1632002486;
+			yield return 1572822572;
+			yield return 1918005954;
+			yield return 1533107156;
+			yield return 1874358316;
+			yield return 1461606221;
+			yield return 1547984057;
+			yield return 1440634455;
+			yield return 1765173675;
 		}
 
 		private static IEnumerable<int> DeleteOpenSkathiOccurrence()

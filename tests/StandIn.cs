@@ -17,8 +17,12 @@ namespace Priledex.Tests
 		public const int Up = 0xff52;
 		public const int Down = 0xff54;
 		public const int Z = 0x7a;
+		public const int Right = 0xff53;
+		public const int Space = 0x20;
+		public const int C = 0x63;
+		public const int F = 0x66;
 
-		private static readonly Dictionary<int, int> DxCodes = new Dictionary<int, int> { { Up, 200 }, { Down, 208 }, { Z, 44 } };
+		private static readonly Dictionary<int, int> DxCodes = new Dictionary<int, int> { { Up, 200 }, { Down, 208 }, { Z, 44 }, { Right, 205 }, { Space, 57 }, { C, 46 }, { F, 33 } };
 		private static readonly HashSet<int> Held = new HashSet<int>();
 		private static IntPtr Display;
 
@@ -33,6 +37,21 @@ namespace Priledex.Tests
 
 		[DllImport("libX11.so.6")]
 		private static extern int XFlush(IntPtr display);
+
+		[DllImport("libX11.so.6")]
+		private static extern IntPtr XInternAtom(IntPtr display, string name, bool onlyIfExists);
+
+		/// <summary>Clicks the form's close box: sends the window WM_DELETE_WINDOW, as a window manager does.</summary>
+		public static void CloseBox(Form form)
+		{
+			if (Display == IntPtr.Zero)
+				Display = XOpenDisplay(IntPtr.Zero);
+
+			long[] xevent = new long[24]; // XClientMessageEvent: type, serial, send_event, display, window, message_type, format, data
+			new[] { 33, 0, 1, (long)Display, (long)form.Handle, (long)XInternAtom(Display, "WM_PROTOCOLS", false), 32, (long)XInternAtom(Display, "WM_DELETE_WINDOW", false) }.CopyTo(xevent, 0);
+			XSendEvent(Display, form.Handle, false, IntPtr.Zero, xevent);
+			XFlush(Display);
+		}
 
 		public static void OpenWindow()
 		{

@@ -24,6 +24,7 @@ namespace Priledex.MakeData
 
 		public static int Main(string[] args)
 		{
+			Names.Clear();
 			Directory.SetCurrentDirectory(Path.GetFullPath(args[0]));
 			Directory.CreateDirectory(WorkFolder);
 			File.WriteAllLines(args[1], new[]

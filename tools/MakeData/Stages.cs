@@ -74,6 +74,9 @@ namespace Priledex.MakeData
 		/// with the start at the left end of the floor and the stage end at the right end. In the
 		/// last stage the escape event takes its place: the trigger beside the start and the goal at
 		/// the right end, with one stage-end cell in the air between them, reached only by a jump.
+		/// There the boss's shots may break out of the ceiling only (the other walls are of the
+		/// solid kind they never use; the ceiling is two cells thick, since the camera shows only
+		/// the lower one), so they miss a player who keeps walking and hit one who stands still.
 		/// </summary>
 		private static void WriteMap(string name, bool last)
 		{
@@ -93,8 +96,8 @@ namespace Priledex.MakeData
 			HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay end = Kind(cell => cell.EnableSecureTriphaneOffset() && !cell.SeeExecutablePrometheusCheckbox());
 			for (int x = 0; x < w; x++)
 				for (int y = 0; y < h; y++)
-					if (x == 0 || y == 0 || x == w - 1 || y == h - 1)
-						map.CommitNumericSeranditeDeclaration[x, y].TweakEmptyPrismatineAllocation = wall;
+					if (x == 0 || y == 0 || x == w - 1 || y == h - 1 || last && y == 1)
+						map.CommitNumericSeranditeDeclaration[x, y].TweakEmptyPrismatineAllocation = last && y > 1 ? HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.BlockApplicableBromineCapability : wall;
 			map.CommitNumericSeranditeDeclaration[1, h - 2].TweakEmptyPrismatineAllocation = HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.RegisterPreviousRhodoliteDashboard;
 			if (last)
 			{
