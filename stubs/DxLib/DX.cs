@@ -29,7 +29,6 @@ namespace DxLibDLL
 		public const int DX_BLENDMODE_ALPHA = 1;
 		public const int DX_BLENDMODE_ADD = 2;
 		public const int DX_DRAWMODE_NEAREST = 0;
-		public const int DX_DRAWMODE_BILINEAR = 1;
 		public const int DX_INPUT_PAD1 = 1;
 		public const int MOUSE_INPUT_LEFT = 1;
 		public const int MOUSE_INPUT_RIGHT = 2;
