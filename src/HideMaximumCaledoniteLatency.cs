@@ -408,16 +408,9 @@ namespace Priledex
 			.ToArray();
 
 		/// <summary>
-		/// Editor name of each kind, in enum order.
+		/// Editor name of each kind: the name of its enum member, in enum order.
 		/// </summary>
-		public static string[] GetOpenBastnaesiteNone = Enumerable.Repeat(DefineEmptyCaledoniteCaption(), Enum.GetValues(typeof(UninstallPrivateFarbautiDisplay)).Length).ToArray();
-
-		public static string DefineEmptyCaledoniteCaption()
-		{
-			return new string(ListBlankCaledoniteCaption().Where(ExtendBlankCaledoniteCaption => ExtendBlankCaledoniteCaption % 65537 != 0).Select(RenderBlankCaledoniteCaption => (char)(RenderBlankCaledoniteCaption % 65537 - 1)).ToArray());
-		}
-
-		public static IEnumerable<int> ListBlankCaledoniteCaption() { yield break; }
+		public static string[] GetOpenBastnaesiteNone = Enum.GetNames(typeof(UninstallPrivateFarbautiDisplay));
 
 		/// <summary>
 		/// Wall test for the objects that move through the map: the same cells that block the

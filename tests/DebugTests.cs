@@ -33,6 +33,11 @@ namespace Priledex.Tests
 				yield return 0;
 		}
 
+		private static IEnumerable<Control> Controls(Control parent)
+		{
+			return parent.Controls.Cast<Control>().SelectMany(child => Controls(child).Concat(new[] { child }));
+		}
+
 		private static IEnumerable<IEnumerable<int>> Script()
 		{
 			string colours = ParseUniqueThemistoEnvironment.OutputManualZinnwalditeRecord();
@@ -55,9 +60,20 @@ namespace Priledex.Tests
 			yield return Tap(W, Right, Z);
 			yield return Wait(() => File.Exists(colours) && File.ReadAllLines(colours).Length == 10, "colours");
 			yield return Tap(E);
-			yield return Wait(() => palette()?.Visible == true, "palette");
+			var wall = HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.BlockApplicableBromineCapability;
+			Func<ComboBox> tiles = () => Controls(palette()).OfType<ComboBox>().FirstOrDefault(box => box.Items.Contains(wall.ToString()));
+			yield return Wait(() => palette()?.Visible == true && tiles()?.Items.Cast<string>().Distinct().Count() == 47, "palette");
+			tiles().SelectedItem = wall.ToString();
+			var map = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier;
+			var view = UninstallUsefulProteusApplication.JoinBasedHaliteDebugger;
+			StandIn.Click(Application.OpenForms[1], 5 * 32 + 16 - (int)view.LockUnresolvedCordeliaCompatibility, 5 * 32 + 16 - (int)view.MoveFalseStichtiteElement, true);
+			yield return Wait(() => map.CommitNumericSeranditeDeclaration[5, 5].TweakEmptyPrismatineAllocation == wall, "painted");
+			StandIn.Click(Application.OpenForms[1], 0, 0, false);
 			StandIn.CloseBox(palette());
 			yield return Wait(() => palette() == null, "closed");
+			map.Load();
+			if (map.CommitNumericSeranditeDeclaration[5, 5].TweakEmptyPrismatineAllocation == wall)
+				Seen.Add("saved");
 			Application.OpenForms[1].Focus(); // no window manager here
 			yield return Tap(Q);
 			for (int i = 0; i < 60 && game.AgreeTrueCupidImport == 1; i++)
@@ -86,7 +102,7 @@ namespace Priledex.Tests
 			Action overlay = RecommendOpenFerroaxiniteBranch.HandleCompleteAxiniteHandle;
 			RecommendOpenFerroaxiniteBranch.HandleCompleteAxiniteHandle = () => { };
 
-			Assert.Equal(new[] { "title", "unlocked", "scenario", "scenario over", "stage", "slow", "colours", "palette", "closed", "stage 2" }, Seen);
+			Assert.Equal(new[] { "title", "unlocked", "scenario", "scenario over", "stage", "slow", "colours", "palette", "painted", "closed", "saved", "stage 2" }, Seen);
 			Assert.Equal(typeof(CreateUnknownStichtiteAsset), overlay.Method.DeclaringType.DeclaringType);
 		}
 	}

@@ -53,6 +53,21 @@ namespace Priledex.Tests
 			XFlush(Display);
 		}
 
+		/// <summary>Moves the mouse to the point of the form's client area and presses or releases the left button there.</summary>
+		public static void Click(Form form, int x, int y, bool press)
+		{
+			if (Display == IntPtr.Zero)
+				Display = XOpenDisplay(IntPtr.Zero);
+
+			foreach (int type in new[] { 6, press ? 4 : 5 })
+			{
+				long[] xevent = new long[24]; // XMotionEvent, XButtonEvent: type, serial, send_event, display, window, root, subwindow, time, x y, x_root y_root, state button, same_screen
+				new[] { type, 0, 1, (long)Display, (long)form.Handle, 0, 0, 0, (long)y << 32 | (uint)x, 0, type == 6 ? 0 : 1L << 32, 1 }.CopyTo(xevent, 0);
+				XSendEvent(Display, form.Handle, false, IntPtr.Zero, xevent);
+			}
+			XFlush(Display);
+		}
+
 		public static void OpenWindow()
 		{
 			DX.DxLib_Init();
