@@ -163,9 +163,9 @@ namespace Priledex
 							// follow the enum. An enum value past its length throws.
 							msg = HideMaximumCaledoniteLatency.GetOpenBastnaesiteNone[(int)fn.TweakEmptyPrismatineAllocation];
 
-							// Keeps the part before the first ':', then the part after the first
-							// '/'. For example, "a/b:c" becomes "a/b", then "b".
-							if (msg.Contains(':')) msg = msg.Substring(0, msg.IndexOf(':'));
+							// Drops the part up to the first ':', then keeps the part after the
+							// first '/'. For example, "a:b/c" becomes "b/c", then "c".
+							if (msg.Contains(':')) msg = msg.Substring(msg.IndexOf(':') + 1);
 							if (msg.Contains('/')) msg = msg.Substring(msg.IndexOf('/') + 1);
 							break;
 					}
