@@ -1021,10 +1021,11 @@ namespace Priledex
 					if(value == -1)
 						throw new LoadTemporaryAnalciteHost(InvokeInlineSuttungrButton() + suppliedValue);
 
-					// Only the set index changes here and the pose index is left as it was. It
-					// must still be valid in the new set before the next draw; set 0 has only pose
-					// 0.
+					// The pose index is kept when it is valid in the new set and reset to 0
+					// otherwise; set 0 has only pose 0.
 					this.InteractNativeAdrasteaBrace = value;
+					if(this.RepresentNumericNiobiumSpace >= this.RespondCleanCovelliteSyntax[value].Length)
+						this.RepresentNumericNiobiumSpace = 0;
 				});
 				return;
 			}
