@@ -37,8 +37,8 @@ namespace Priledex
 			{
 			case -1:
 			{
-				// Smoothing and a nonzero edge set the same type bits. OR-ing them twice leaves
-				// the value as it was after once.
+				// Smoothing and a nonzero edge each set their own type bits, and the two may
+				// be combined.
 				int num = 0;
 				if (SwitchConstantFluoriteTimeout)
 				{
@@ -46,7 +46,7 @@ namespace Priledex
 				}
 				if (BumpBlankCylleneFile != 0)
 				{
-					num |= 0x22;
+					num |= 0x01;
 				}
 				// Arguments in order are font name, size, thickness, type bits, -1 for the
 				// character set, and edge size.
