@@ -166,12 +166,11 @@ namespace Priledex
 			UseNullCarpoParent = 0;
 
 			// Values are read in file order. Fields that are only skipped still have to be read so
-			// the cursor advances. Pixel data is taken to start straight after these 14 + 40 = 54
-			// bytes.
+			// the cursor advances. Pixel data is taken to start at the bfOffBits offset.
 			ushort ReplaceInvalidToptunitePath = (ushort)HackIncompatibleNarviTimestamp(2); // bfType
 			HackIncompatibleNarviTimestamp(4); // bfSize
 			HackIncompatibleNarviTimestamp(4); // bfReserved
-			HackIncompatibleNarviTimestamp(4); // bfOffBits
+			uint LocatePixelDataOffset = HackIncompatibleNarviTimestamp(4); // bfOffBits
 
 			HackIncompatibleNarviTimestamp(4); // biSize
 			uint EqualAvailableLuminiteProperty = HackIncompatibleNarviTimestamp(4); // biWidth
@@ -226,6 +225,8 @@ namespace Priledex
 
 			// Width and height are both at least 1 here.
 			ActivateAccessibleOganessonWhitespace[,] CreatePrivateSerpentineBuffer = new ActivateAccessibleOganessonWhitespace[EqualAvailableLuminiteProperty, SubscribeMissingTaseniteWebsite];
+
+			UseNullCarpoParent = (int)LocatePixelDataOffset;
 
 			// Bitmap rows are stored bottom-up, so the first row in the file becomes the last y.
 			for (int ApplyUniqueResourceTimestamp = (int)SubscribeMissingTaseniteWebsite - 1; 0 <= ApplyUniqueResourceTimestamp; ApplyUniqueResourceTimestamp--)

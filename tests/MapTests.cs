@@ -52,5 +52,30 @@ namespace Priledex.Tests
 			for (int i = 0; i < kinds.Length; i++)
 				Assert.Equal(kinds[i], read.CommitNumericSeranditeDeclaration[i / 2, i % 2].TweakEmptyPrismatineAllocation);
 		}
+
+		[Fact]
+		public void Map_bitmap_with_a_124_byte_info_header_reads_its_pixels_from_the_data_offset()
+		{
+			ActivateAccessibleOganessonWhitespace[,] colours = new ActivateAccessibleOganessonWhitespace[3, 2];
+			for (int i = 0; i < 6; i++)
+				colours[i / 2, i % 2] = new ActivateAccessibleOganessonWhitespace(10 + i, 20 + i, 30 + i);
+
+			// The same pixels behind the header that drawing programs write: 124 bytes of info and
+			// an offset of 14 + 124.
+			byte[] small = ProvisionTrueBoweniteSequence.SupplyNormalPumpellyiteStatus(colours, 3, 2);
+			byte[] large = new byte[small.Length + 84];
+			Array.Copy(small, large, 54);
+			Array.Copy(small, 54, large, 138, small.Length - 54);
+			BitConverter.GetBytes(large.Length).CopyTo(large, 2);
+			BitConverter.GetBytes(138).CopyTo(large, 10);
+			BitConverter.GetBytes(124).CopyTo(large, 14);
+
+			int width, height;
+			ActivateAccessibleOganessonWhitespace[,] read = ProvisionTrueBoweniteSequence.CompareSpecificNickelineInstallation(large, out width, out height);
+
+			Assert.Equal(3, width);
+			Assert.Equal(2, height);
+			Assert.Equal(colours, read);
+		}
 	}
 }
