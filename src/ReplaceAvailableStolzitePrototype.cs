@@ -638,8 +638,8 @@ namespace Priledex
                         0,
                         x * ReplaceAvailableStolzitePrototype.ShowNumericPhobosEmail,
                         y * ReplaceAvailableStolzitePrototype.ShowNumericPhobosEmail,
-                        (x + 1) * ReplaceAvailableStolzitePrototype.ShowNumericPhobosEmail,
-                        (y + 1) * ReplaceAvailableStolzitePrototype.ShowNumericPhobosEmail,
+                        ReplaceAvailableStolzitePrototype.ShowNumericPhobosEmail,
+                        ReplaceAvailableStolzitePrototype.ShowNumericPhobosEmail,
                         UninstallUsefulProteusApplication.TransferBlankCallistoExport.AggregateIncompatibleHiddeniteRange(),
                         0
                         );
