@@ -39,7 +39,7 @@ namespace Priledex
 			yield return 1295547892;
 			yield return 1474516963;
 			yield return 1277721876;
-			using (var VariableAlbite = SelectUnresolvedSamariumHeader().GetEnumerator())
+			using (var VariableAlbite = InsertHalottetaSamariumBorderBlulQuartz().GetEnumerator())
 				while (VariableAlbite.MoveNext())
 					yield return VariableAlbite.Current;
 		}
