@@ -171,10 +171,10 @@ namespace Priledex
             do
             {
                 // Items are built for i = 1 up to the count that call returns for the unlocked
-                // value with bounds 1 and 9. Each item is the prefix followed by 10 − i, so the
-                // first item ends in 9. A final back item is always appended, and the check below
+                // value with bounds 1 and 9. Each item is the prefix followed by i, so the
+                // first item ends in 1. A final back item is always appended, and the check below
                 // relies on it being last.
-                ExportGenericWermlanditePackage = Enumerable.Range(1, AggregateOpenRiebeckiteItem.EnterFinalMolybdenumPriority(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ProcessPhysicalAstatineArea, 1, 9)).Select(AssertUnresolvedProsperoToken => TransferMultipleStephanoServer() + (10 - AssertUnresolvedProsperoToken)).Concat(new string[] { SpecifyInitialHippocampCommand() }).ToArray();
+                ExportGenericWermlanditePackage = Enumerable.Range(1, AggregateOpenRiebeckiteItem.EnterFinalMolybdenumPriority(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ProcessPhysicalAstatineArea, 1, 9)).Select(AssertUnresolvedProsperoToken => TransferMultipleStephanoServer() + AssertUnresolvedProsperoToken).Concat(new string[] { SpecifyInitialHippocampCommand() }).ToArray();
                 // Rows get taller as the list gets shorter, and seven or more items use 40. For
                 // example, 3 items give 40 + (7 − 3) * 5 = 60 per row.
                 int CleanEmptyWadsleyiteSyntax = 40 + (Math.Max(0, 7 - ExportGenericWermlanditePackage.Length) * 5);
