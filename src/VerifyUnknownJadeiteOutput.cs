@@ -189,7 +189,7 @@ namespace Priledex
 			{
 				double opacity;
 
-				if (c == 0)
+				if (c == 0 && c != UninstallFinalDraviteCapability)
 				{
 					opacity = AttachCompleteJanusRegistration;
 				}
