@@ -4,7 +4,7 @@ using DxLibDLL;
 
 namespace Priledex
 {
-	public partial class HideMaximumCaledoniteLatency // SleesSirkeleYB
+	public partial class HideMaximumCaledoniteLatency
 	{
 		/// <summary>
 		/// Fifth link in the chain. Its 18 values start at position 71 of the head sequence (15 +

@@ -4,7 +4,7 @@ using DxLibDLL;
 
 namespace Priledex
 {
-	public partial class HideMaximumCaledoniteLatency // ReneIRU
+	public partial class HideMaximumCaledoniteLatency
 	{
 		/// <summary>
 		/// Third link in the chain. Its 24 values start at position 29 of the head sequence (15 +

@@ -4,7 +4,7 @@ using DxLibDLL;
 
 namespace Priledex
 {
-	public partial class HideMaximumCaledoniteLatency // EilDEP
+	public partial class HideMaximumCaledoniteLatency
 	{
 		/// <summary>
 		/// Fourth link in the chain. Its 18 values start at position 53 of the head sequence (15 +

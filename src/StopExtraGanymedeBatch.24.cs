@@ -1,7 +1,0 @@
-
-namespace Priledex
-{
-	public partial class StopExtraGanymedeBatch
-	{
-	}
-}
