@@ -172,8 +172,8 @@ namespace Priledex
 						case HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.RevertUnavailableLondoniteSystem: this.CommentCustomAxiniteSecurity.Add(new EnableOptionalPuckCore(comment)); break;
 						case HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.MatchPhysicalNihoniumCommunication: this.CommentCustomAxiniteSecurity.Add(new ResetVirtualBromineConfiguration(comment)); break;
 						// These two tile kinds build the same type and differ only in the flag.
-						case HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.LockInternalNeonParenthesis: this.CommentCustomAxiniteSecurity.Add(new TweakFalseHanksiteField(comment, false)); break;
-						case HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.InsertAbstractChrysocollaLogic: this.CommentCustomAxiniteSecurity.Add(new TweakFalseHanksiteField(comment, true)); break;
+						case HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.LockInternalNeonParenthesis: this.CommentCustomAxiniteSecurity.Add(new FalseSword(comment, false)); break;
+						case HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.InsertAbstractChrysocollaLogic: this.CommentCustomAxiniteSecurity.Add(new FalseSword(comment, true)); break;
 
 						default:
 							// Tile kinds with no case add nothing, and the cell stays empty in the

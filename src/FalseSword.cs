@@ -5,11 +5,11 @@ namespace Priledex
 	/// <summary>
 	/// 自機が触れるとフラグを立てる領域
 	/// </summary>
-	public class TweakFalseHanksiteField : ConvertDecimalAnalcimePopup
+	public class FalseSword : ConvertDecimalAnalcimePopup
 	{
 		/// <param name="pt">配置位置</param>
 		/// <param name="fair">自機が触れたとき、どちらのフラグを立てるか</param>
-		public TweakFalseHanksiteField(FinishExpressTinaksiteSocket pt, bool fair)
+		public FalseSword(FinishExpressTinaksiteSocket pt, bool fair)
 			: base(pt)
 		{
 			this.Fair = fair;
@@ -19,7 +19,7 @@ namespace Priledex
 
 		public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
 		{
-			return new TweakFalseHanksiteField(new FinishExpressTinaksiteSocket(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), this.Fair);
+			return new FalseSword(new FinishExpressTinaksiteSocket(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), this.Fair);
 		}
 
 		public override void MakeNormalMakemakeManager()
