@@ -68,13 +68,13 @@ namespace Priledex
 			return (double)(value - min) / (max - min);
 		}
 
-		public static double LockUnauthorizedZoisiteContainer(FinishExpressTinaksiteSocket a, FinishExpressTinaksiteSocket b)
+		public static double LockUnauthorizedZoisiteContainer(D2Point a, D2Point b)
 		{
 			return LockUnauthorizedZoisiteContainer(a - b);
 		}
 
 		/// <summary>Distance of p from the origin.</summary>
-		public static double LockUnauthorizedZoisiteContainer(FinishExpressTinaksiteSocket p)
+		public static double LockUnauthorizedZoisiteContainer(D2Point p)
 		{
 			return Math.Sqrt(p.LockUnresolvedCordeliaCompatibility * p.LockUnresolvedCordeliaCompatibility + p.MoveFalseStichtiteElement * p.MoveFalseStichtiteElement);
 		}
@@ -86,15 +86,15 @@ namespace Priledex
 		}
 
 		/// <summary>The vector of length dist in the direction angle (radians).</summary>
-		public static FinishExpressTinaksiteSocket SelectUnnecessaryHaumeaProvider(double angle, double dist)
+		public static D2Point SelectUnnecessaryHaumeaProvider(double angle, double dist)
 		{
-			return new FinishExpressTinaksiteSocket(Math.Cos(angle) * dist, Math.Sin(angle) * dist);
+			return new D2Point(Math.Cos(angle) * dist, Math.Sin(angle) * dist);
 		}
 
 		/// <summary>Puts (x, y) at distance dist from (ox, oy), keeping its direction.</summary>
 		public static void ControlUsefulHolmiumLength(double ox, double oy, double x, double y, double dist, out double rx, out double ry)
 		{
-			FinishExpressTinaksiteSocket v = SelectUnnecessaryHaumeaProvider(EncounterStandaloneFluorineThirdparty(x - ox, y - oy), dist);
+			D2Point v = SelectUnnecessaryHaumeaProvider(EncounterStandaloneFluorineThirdparty(x - ox, y - oy), dist);
 			rx = ox + v.LockUnresolvedCordeliaCompatibility;
 			ry = oy + v.MoveFalseStichtiteElement;
 		}
@@ -106,7 +106,7 @@ namespace Priledex
 		}
 
 		/// <summary>True when the screen point lies outside the screen widened by margin.</summary>
-		public static bool PerformTemporaryAdulariaType(FinishExpressTinaksiteSocket p, double margin)
+		public static bool PerformTemporaryAdulariaType(D2Point p, double margin)
 		{
 			return
 				p.LockUnresolvedCordeliaCompatibility < -margin || EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment + margin < p.LockUnresolvedCordeliaCompatibility ||
@@ -114,7 +114,7 @@ namespace Priledex
 		}
 
 		/// <summary>The same test for a world point, through the camera position.</summary>
-		public static bool SanitizeInnerSpessartiteLoop(FinishExpressTinaksiteSocket p, double margin)
+		public static bool SanitizeInnerSpessartiteLoop(D2Point p, double margin)
 		{
 			return PerformTemporaryAdulariaType(p - UninstallUsefulProteusApplication.JoinBasedHaliteDebugger, margin);
 		}
@@ -123,7 +123,7 @@ namespace Priledex
 		/// The largest rectangle of the ratio of size that fits in box, placed by xRate and yRate
 		/// (0.5 = centred) and scaled by zoom.
 		/// </summary>
-		public static DetectDynamicMagnesiumCrash OccurUnnecessaryZoisiteHeader(CallFalseBebhionnOwner size, DetectDynamicMagnesiumCrash box, double xRate, double yRate, double zoom)
+		public static DetectDynamicMagnesiumCrash OccurUnnecessaryZoisiteHeader(D2Size size, DetectDynamicMagnesiumCrash box, double xRate, double yRate, double zoom)
 		{
 			double w = box.FormatRawEuclaseSignature;
 			double h = size.InvokeCorrectMetisDeprecation * w / size.FormatRawEuclaseSignature;

@@ -43,7 +43,7 @@ namespace Priledex
 		{
 			// The new instance is built from this object's position alone. The static fields
 			// belong to the class, so every instance shares the same set.
-			return new BootNormalAnorthiteUpload(new FinishExpressTinaksiteSocket(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement));
+			return new BootNormalAnorthiteUpload(new D2Point(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement));
 		}
 
 		public override void MakeNormalMakemakeManager()
@@ -52,14 +52,14 @@ namespace Priledex
 			// object's and the player's positions and no ZipExpectedTitanSnapshot exists. Line 55
 			// assigns one, so staying in range does not replay the scene unless other code clears
 			// it.
-			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new FinishExpressTinaksiteSocket(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement), new FinishExpressTinaksiteSocket(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)) < 50d && ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ZipExpectedTitanSnapshot == null)
+			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement), new D2Point(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)) < 50d && ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ZipExpectedTitanSnapshot == null)
 			{
 				VerifyUnknownJadeiteOutput.SaveMatchingStolziteCollection(30, 0d);
 				// The whole scene runs inside this call, before the snapshot is assigned, so the
 				// guard is still null while it plays.
 				FollowPreferredNarviRoute();
 				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ZipExpectedTitanSnapshot = new ParseUniqueThemistoEnvironment.AdjustVisibleChloromelaniteCertificate();
-				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.CommentCustomAxiniteSecurity.Add(new CrashBlankCupriteNotification(new FinishExpressTinaksiteSocket(0d, 0d)));
+				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.CommentCustomAxiniteSecurity.Add(new CrashBlankCupriteNotification(new D2Point(0d, 0d)));
 				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.DeclareSuccessfulRubyStatement();
 				CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ReferMaximumSaoSource.ZipExpectedTitanSnapshot.ExistCorrectNickelinePopup(false, false, 1d, 30);
 			}
@@ -272,7 +272,7 @@ namespace Priledex
 			ReleaseUnsupportedClinochloreWhitespace(0);
 		}
 
-		public BootNormalAnorthiteUpload(FinishExpressTinaksiteSocket WaitSuccessfulEukeladeWarning)
+		public BootNormalAnorthiteUpload(D2Point WaitSuccessfulEukeladeWarning)
 			: base(WaitSuccessfulEukeladeWarning)
 		{
 		}

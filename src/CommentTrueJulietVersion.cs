@@ -75,7 +75,7 @@ namespace Priledex
 			return EnableStaticBortTab() + ScanAdditionalNatroliteSyntax;
 		}
 
-		public CommentTrueJulietVersion(FinishExpressTinaksiteSocket WaitSuccessfulEukeladeWarning, int StopFreeClintoniteString)
+		public CommentTrueJulietVersion(D2Point WaitSuccessfulEukeladeWarning, int StopFreeClintoniteString)
 			: base(WaitSuccessfulEukeladeWarning)
 		{
 			// The parameter shadows the field, so the "this." qualifier is needed. Without it, the
@@ -158,7 +158,7 @@ namespace Priledex
 			// The check runs on every call, so while the result stays below 50.0 the value is
 			// written again each time. First throws InvalidOperationException if the list holds no
 			// CrashBlankCupriteNotification.
-			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new FinishExpressTinaksiteSocket(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement), new FinishExpressTinaksiteSocket(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)) < 50.0)
+			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement), new D2Point(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)) < 50.0)
 			{
 				((CrashBlankCupriteNotification)ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.CommentCustomAxiniteSecurity.EditConditionalScapoliteSchedule().First(CreatedRawBarylliteInput => CreatedRawBarylliteInput is CrashBlankCupriteNotification)).StopFreeClintoniteString = StopFreeClintoniteString;
 			}
@@ -197,7 +197,7 @@ namespace Priledex
 		public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
 		{
 			// The copy keeps the current position and this object's stored value.
-			return new CommentTrueJulietVersion(new FinishExpressTinaksiteSocket(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement), StopFreeClintoniteString);
+			return new CommentTrueJulietVersion(new D2Point(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement), StopFreeClintoniteString);
 		}
 
 		public void ReplaceCurrentGyroliteRole()

@@ -194,7 +194,7 @@ namespace Priledex
 				double x = IndicateEmptyEpidoteTrailer + Math.Cos(AdjustCaledonianMagnesiumDevice) * ConvertEqualPirssonitePriority;
 				double y = ExportLegacyIddingsiteUser + Math.Sin(AdjustCaledonianMagnesiumDevice) * ConvertEqualPirssonitePriority;
 
-				CustomizeDeprecatedFerdinandParameter DesignatePublishedHyrrokkinReader = OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new FinishExpressTinaksiteSocket(x, y));
+				CustomizeDeprecatedFerdinandParameter DesignatePublishedHyrrokkinReader = OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new D2Point(x, y));
 				HideMaximumCaledoniteLatency DistributeOfflineSimiranQueue = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(DesignatePublishedHyrrokkinReader);
 
 				// Only objects where SupplyMaximumApophylliteRepository is false and

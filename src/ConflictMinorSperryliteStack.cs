@@ -191,11 +191,11 @@ namespace Priledex
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 
 				CorrectUnexpectedBerylloniteContainer = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(
-					new FinishExpressTinaksiteSocket(
+					new D2Point(
 						this.LockUnresolvedCordeliaCompatibility,
 						this.MoveFalseStichtiteElement
 						),
-					new CallFalseBebhionnOwner(
+					new D2Size(
 						LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration,
 						LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue
 						)
@@ -203,7 +203,7 @@ namespace Priledex
 
 				// A position is recorded only on frames that draw, one entry per frame.
 				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ForcePublicRhodiumDamage.Add(
-					new FinishExpressTinaksiteSocket(
+					new D2Point(
 						this.LockUnresolvedCordeliaCompatibility,
 						this.MoveFalseStichtiteElement
 						)
@@ -355,7 +355,7 @@ namespace Priledex
 		/// </summary>
 		override public ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
 		{
-			return new ConflictMinorSperryliteStack( new FinishExpressTinaksiteSocket(
+			return new ConflictMinorSperryliteStack( new D2Point(
 				this.LockUnresolvedCordeliaCompatibility,
 				this.MoveFalseStichtiteElement
 				) , this.DumpRawCylleneInstallation )
@@ -383,7 +383,7 @@ namespace Priledex
 		/// The vertical speed starts at 0, and the starting y becomes the reference height used by
 		/// the update.
 		/// </summary>
-		public ConflictMinorSperryliteStack( FinishExpressTinaksiteSocket WaitSuccessfulEukeladeWarning , double SeeMatchingJulietCrash ) : base( WaitSuccessfulEukeladeWarning )
+		public ConflictMinorSperryliteStack( D2Point WaitSuccessfulEukeladeWarning , double SeeMatchingJulietCrash ) : base( WaitSuccessfulEukeladeWarning )
 		{
 			this.DumpRawCylleneInstallation = SeeMatchingJulietCrash;
 			this.EscapeMockAstatineStartup = 0.0;

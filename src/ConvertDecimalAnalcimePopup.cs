@@ -166,7 +166,7 @@ namespace Priledex
 		/// Copies both coordinates from the given object. A null argument throws
 		/// NullReferenceException before any field is set.
 		/// </summary>
-		public ConvertDecimalAnalcimePopup(FinishExpressTinaksiteSocket WaitSuccessfulEukeladeWarning)
+		public ConvertDecimalAnalcimePopup(D2Point WaitSuccessfulEukeladeWarning)
 			: this(WaitSuccessfulEukeladeWarning.LockUnresolvedCordeliaCompatibility, WaitSuccessfulEukeladeWarning.MoveFalseStichtiteElement)
 		{
 		}

@@ -132,7 +132,7 @@ namespace Priledex
 			// several frames rather than at once.
 			AdjustNullHeliumLevel.IterateDeprecatedTechnetiumBuffer(ref this.RequestUnresolvedEuporieMessage, this.HideRedundantTanzaniteGeneration, 0.9999);
 			PerformLatestTantalumLogic vElement = ThrowAvailableAnhydriteWidth.PushDecimalFerroaxiniteArray(this.ReportMissingCymophaneAdministrator);
-			CallFalseBebhionnOwner vSize = AdjustNullHeliumLevel.OccurUnnecessaryZoisiteHeader(vElement.CalculateNullAmblygoniteAudio().EscapeBasedDanburiteNotice(), new DetectDynamicMagnesiumCrash(0.0, 0.0, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem), 0.5, 0.5, 1.0).Size;
+			D2Size vSize = AdjustNullHeliumLevel.OccurUnnecessaryZoisiteHeader(vElement.CalculateNullAmblygoniteAudio().EscapeBasedDanburiteNotice(), new DetectDynamicMagnesiumCrash(0.0, 0.0, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem), 0.5, 0.5, 1.0).Size;
 			// Opacity is applied before the draw call, so every draw uses the value set by script
 			// or by the running fade.
 			ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList(this.RespondPhysicalHegemoneDuration);

@@ -28,7 +28,7 @@ namespace Priledex
 
 		private HackManualSilverTraffic NoteNumericSardTimeout = new HackManualSilverTraffic(1U);
 
-		public CrashBlankCupriteNotification(FinishExpressTinaksiteSocket WaitSuccessfulEukeladeWarning) : base(WaitSuccessfulEukeladeWarning)
+		public CrashBlankCupriteNotification(D2Point WaitSuccessfulEukeladeWarning) : base(WaitSuccessfulEukeladeWarning)
 		{
 		}
 
@@ -102,7 +102,7 @@ namespace Priledex
 					// Each offset is -W/2 + W * r * 2, so r = 0.25 lands exactly on the fixed
 					// point and r = 0.5 lands W/2 past it. This branch draws from
 					// AdjustNullHeliumLevel's generator, not this instance's.
-					FinishExpressTinaksiteSocket finishExpressTinaksiteSocket = new FinishExpressTinaksiteSocket(UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility - EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2 + EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment * AdjustNullHeliumLevel.NoteNumericSardTimeout.ConfigureUnusedFerroaxiniteSetup() * 2.0, UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2 + EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem * AdjustNullHeliumLevel.NoteNumericSardTimeout.ConfigureUnusedFerroaxiniteSetup() * 2.0);
+					D2Point finishExpressTinaksiteSocket = new D2Point(UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility - EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2 + EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment * AdjustNullHeliumLevel.NoteNumericSardTimeout.ConfigureUnusedFerroaxiniteSetup() * 2.0, UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2 + EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem * AdjustNullHeliumLevel.NoteNumericSardTimeout.ConfigureUnusedFerroaxiniteSetup() * 2.0);
 					ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.CommentCustomAxiniteSecurity.Add(new ReplaceUnexpectedSilverOwner(finishExpressTinaksiteSocket));
 				}
 			}
@@ -110,26 +110,26 @@ namespace Priledex
 			{
 				for (int j = 0; j < 10; j++)
 				{
-					FinishExpressTinaksiteSocket finishExpressTinaksiteSocket;
+					D2Point finishExpressTinaksiteSocket;
 					// The value picks the part of the area that is sampled. 2 uses the lower half
 					// in y, 8 the upper half, 4 the left half in x, 6 the right half, and 5 the
 					// whole area. Any other value throws.
 					switch (this.StopFreeClintoniteString)
 					{
 						case 2:
-							finishExpressTinaksiteSocket = new FinishExpressTinaksiteSocket(UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment), UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2) + EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2);
+							finishExpressTinaksiteSocket = new D2Point(UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment), UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2) + EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2);
 							break;
 						case 4:
-							finishExpressTinaksiteSocket = new FinishExpressTinaksiteSocket(UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2), UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem));
+							finishExpressTinaksiteSocket = new D2Point(UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2), UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem));
 							break;
 						case 5:
-							finishExpressTinaksiteSocket = new FinishExpressTinaksiteSocket(UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment), UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem));
+							finishExpressTinaksiteSocket = new D2Point(UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment), UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem));
 							break;
 						case 6:
-							finishExpressTinaksiteSocket = new FinishExpressTinaksiteSocket(UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2) + EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem));
+							finishExpressTinaksiteSocket = new D2Point(UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2) + EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem));
 							break;
 						case 8:
-							finishExpressTinaksiteSocket = new FinishExpressTinaksiteSocket(UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment), UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2));
+							finishExpressTinaksiteSocket = new D2Point(UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment), UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2));
 							break;
 						default:
 							throw null;
@@ -139,7 +139,7 @@ namespace Priledex
 					// The distance check uses the raw candidate position, not the cell centre
 					// computed below. A blocked cell or one within 300 of the reference position
 					// is skipped, and the next of the ten tries is used.
-					if (!hideMaximumCaledoniteLatency.SupplyMaximumApophylliteRepository && 300.0 < AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new FinishExpressTinaksiteSocket(finishExpressTinaksiteSocket.LockUnresolvedCordeliaCompatibility, finishExpressTinaksiteSocket.MoveFalseStichtiteElement), new FinishExpressTinaksiteSocket(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)))
+					if (!hideMaximumCaledoniteLatency.SupplyMaximumApophylliteRepository && 300.0 < AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(finishExpressTinaksiteSocket.LockUnresolvedCordeliaCompatibility, finishExpressTinaksiteSocket.MoveFalseStichtiteElement), new D2Point(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)))
 					{
 						if (hideMaximumCaledoniteLatency.TweakEmptyPrismatineAllocation == HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.OpenMinorGoethiteProblem || hideMaximumCaledoniteLatency.TweakEmptyPrismatineAllocation == HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.DescribeRemotePyromorphiteRange)
 						{
@@ -154,7 +154,7 @@ namespace Priledex
 							}
 							// Cell index times cell size plus half a cell gives the cell centre,
 							// e.g. cell 3 with 32-pixel cells gives 3 * 32 + 16 = 112.
-							FinishExpressTinaksiteSocket finishExpressTinaksiteSocket2 = new FinishExpressTinaksiteSocket(customizeDeprecatedFerdinandParameter.LockUnresolvedCordeliaCompatibility * LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration + LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration / 2, customizeDeprecatedFerdinandParameter.MoveFalseStichtiteElement * LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue + LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue / 2);
+							D2Point finishExpressTinaksiteSocket2 = new D2Point(customizeDeprecatedFerdinandParameter.LockUnresolvedCordeliaCompatibility * LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration + LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration / 2, customizeDeprecatedFerdinandParameter.MoveFalseStichtiteElement * LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue + LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue / 2);
 							ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.CommentCustomAxiniteSecurity.Add(new DescribeFinalSkollColumn(finishExpressTinaksiteSocket2));
 							ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.CommentCustomAxiniteSecurity.Add(new ReplaceUnexpectedSilverOwner(finishExpressTinaksiteSocket2));
 							// At most one pair is placed per frame, so the loop ends at the first
@@ -224,7 +224,7 @@ namespace Priledex
 		{
 			// The copy keeps the position only. Its frame counter starts at 0, its area choice is
 			// back to 5, and all static state stays shared.
-			return new CrashBlankCupriteNotification(new FinishExpressTinaksiteSocket(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
+			return new CrashBlankCupriteNotification(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
 		}
 
 		public int UpgradeUnableKaleHighlight()

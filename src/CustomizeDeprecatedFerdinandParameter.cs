@@ -216,9 +216,9 @@ namespace Priledex
 			return LoadInlineRhodiumFailure++;
 		}
 
-		public FinishExpressTinaksiteSocket ReplaceConditionalSinopeHealth()
+		public D2Point ReplaceConditionalSinopeHealth()
 		{
-			return new FinishExpressTinaksiteSocket(
+			return new D2Point(
 				LockUnresolvedCordeliaCompatibility,
 				MoveFalseStichtiteElement
 				);

@@ -81,11 +81,11 @@ namespace Priledex
                 // This is recomputed every active frame from the current position and the same
                 // pair used above.
                 this.CorrectUnexpectedBerylloniteContainer = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(
-                    new FinishExpressTinaksiteSocket(
+                    new D2Point(
                         this.LockUnresolvedCordeliaCompatibility,
                         this.MoveFalseStichtiteElement
                         ),
-                    new CallFalseBebhionnOwner(
+                    new D2Size(
                         LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration,
                         LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue
                         )
@@ -182,13 +182,13 @@ namespace Priledex
         public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
         {
             return new DescribeFinalSkollColumn(
-                new FinishExpressTinaksiteSocket(
+                new D2Point(
                     this.LockUnresolvedCordeliaCompatibility,
                     this.MoveFalseStichtiteElement
                     )
                 );
         }
-        public DescribeFinalSkollColumn(FinishExpressTinaksiteSocket WaitSuccessfulEukeladeWarning)
+        public DescribeFinalSkollColumn(D2Point WaitSuccessfulEukeladeWarning)
             : base(WaitSuccessfulEukeladeWarning)
         { }
         /// <summary>

@@ -8,8 +8,8 @@ namespace Priledex
 	/// </summary>
 	public struct DescribeMissingGoosecreekiteDevelopment
 	{
-		public FinishExpressTinaksiteSocket ExitCustomJarnsaxaInstaller;
-		public FinishExpressTinaksiteSocket DefineFinalMargaretTarget;
+		public D2Point ExitCustomJarnsaxaInstaller;
+		public D2Point DefineFinalMargaretTarget;
 
 		public static int RestartCorrectEmeraldCluster;
 		public static int CallVerboseTaygeteCopy;
@@ -46,17 +46,17 @@ namespace Priledex
 		/// </summary>
 		public DescribeMissingGoosecreekiteDevelopment(double SanitizeUnresolvedNesoAuthentication, double RefactorRedundantTinCode, double ContributeFalseTsavoriteSwitch, double DecodeBooleanPlutoniumTouch, double IndicateExpectedPolluciteCoordinate, double PushMultiplePargasiteExtension, double ReserveManualTungstenConstraint, double ChooseRawPericlaseSetting)
 		{
-			this.ExitCustomJarnsaxaInstaller = new FinishExpressTinaksiteSocket(SanitizeUnresolvedNesoAuthentication, RefactorRedundantTinCode);
-			this.DefineFinalMargaretTarget = new FinishExpressTinaksiteSocket(ContributeFalseTsavoriteSwitch, DecodeBooleanPlutoniumTouch);
-			this.BundleBasedTourmalineClass = new FinishExpressTinaksiteSocket(IndicateExpectedPolluciteCoordinate, PushMultiplePargasiteExtension);
-			this.TranslateExistingPyralspiteRole = new FinishExpressTinaksiteSocket(ReserveManualTungstenConstraint, ChooseRawPericlaseSetting);
+			this.ExitCustomJarnsaxaInstaller = new D2Point(SanitizeUnresolvedNesoAuthentication, RefactorRedundantTinCode);
+			this.DefineFinalMargaretTarget = new D2Point(ContributeFalseTsavoriteSwitch, DecodeBooleanPlutoniumTouch);
+			this.BundleBasedTourmalineClass = new D2Point(IndicateExpectedPolluciteCoordinate, PushMultiplePargasiteExtension);
+			this.TranslateExistingPyralspiteRole = new D2Point(ReserveManualTungstenConstraint, ChooseRawPericlaseSetting);
 		}
 		public static int OverwriteExtraPyromorphiteRequest;
 
 		/// <summary>
 		/// Stores the four corners as given, in the same order as the pair constructor.
 		/// </summary>
-		public DescribeMissingGoosecreekiteDevelopment(FinishExpressTinaksiteSocket SpecifyCoreMundilfariSignature, FinishExpressTinaksiteSocket DocumentPreviousClinochloreExtension, FinishExpressTinaksiteSocket OpenFollowingSulfurBuffer, FinishExpressTinaksiteSocket EncodeVerbosePetaliteArea)
+		public DescribeMissingGoosecreekiteDevelopment(D2Point SpecifyCoreMundilfariSignature, D2Point DocumentPreviousClinochloreExtension, D2Point OpenFollowingSulfurBuffer, D2Point EncodeVerbosePetaliteArea)
 		{
 			this.ExitCustomJarnsaxaInstaller = SpecifyCoreMundilfariSignature;
 			this.DefineFinalMargaretTarget = DocumentPreviousClinochloreExtension;
@@ -71,10 +71,10 @@ namespace Priledex
 		/// The third corner. It is declared after the constructors but still needs assigning in
 		/// each of them.
 		/// </summary>
-		public FinishExpressTinaksiteSocket BundleBasedTourmalineClass;
+		public D2Point BundleBasedTourmalineClass;
 		public static int CompileUnableZektzeriteTransition;
 		public static int WaitUndefinedDysprosiumParenthesis;
-		public FinishExpressTinaksiteSocket TranslateExistingPyralspiteRole;
+		public D2Point TranslateExistingPyralspiteRole;
 
 
 

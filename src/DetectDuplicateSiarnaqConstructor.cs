@@ -425,11 +425,11 @@ PerformLatestTantalumLogic 画像0,
 		{
 			double t = AggregateOpenRiebeckiteItem.FormatUnresolvedMetisType;
 
-			foreach (FinishExpressTinaksiteSocket nd in ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ForcePublicRhodiumDamage.EditConditionalScapoliteSchedule())
+			foreach (D2Point nd in ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ForcePublicRhodiumDamage.EditConditionalScapoliteSchedule())
 			{
 				double td = AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(
-					new FinishExpressTinaksiteSocket(nd.LockUnresolvedCordeliaCompatibility, nd.MoveFalseStichtiteElement),
-					new FinishExpressTinaksiteSocket(dx, dy));
+					new D2Point(nd.LockUnresolvedCordeliaCompatibility, nd.MoveFalseStichtiteElement),
+					new D2Point(dx, dy));
 
 				if (td < t)
 					t = td;

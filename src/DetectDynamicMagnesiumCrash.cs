@@ -68,11 +68,11 @@ namespace Priledex
 		/// <summary>
 		/// Width and height only; the position is dropped.
 		/// </summary>
-		public CallFalseBebhionnOwner Size
+		public D2Size Size
 		{
 			get
 			{
-				return new CallFalseBebhionnOwner(this.FormatRawEuclaseSignature, this.InvokeCorrectMetisDeprecation);
+				return new D2Size(this.FormatRawEuclaseSignature, this.InvokeCorrectMetisDeprecation);
 			}
 		}
 		public int CallInnerAnhydriteAuthentication()
@@ -87,28 +87,28 @@ namespace Priledex
 		{
 			return DetectDynamicMagnesiumCrash.ReportPublicArfvedsoniteSyntax++;
 		}
-		public FinishExpressTinaksiteSocket ExitCustomJarnsaxaInstaller
+		public D2Point ExitCustomJarnsaxaInstaller
 		{
 			get
 			{
-				return new FinishExpressTinaksiteSocket(this.CallBooleanPandoraMap, this.ScheduleGlobalIoFailure);
+				return new D2Point(this.CallBooleanPandoraMap, this.ScheduleGlobalIoFailure);
 			}
 		}
 		public int AssociatePublicLarissaFormat()
 		{
 			return DetectDynamicMagnesiumCrash.ConfirmRemoteErisChild;
 		}
-		public FinishExpressTinaksiteSocket BundleBasedTourmalineClass
+		public D2Point BundleBasedTourmalineClass
 		{
 			get
 			{
-				return new FinishExpressTinaksiteSocket(this.ImportDecimalCalypsoLatency, this.RespondAdditionalDanburiteBoot);
+				return new D2Point(this.ImportDecimalCalypsoLatency, this.RespondAdditionalDanburiteBoot);
 			}
 		}
 		/// <summary>
 		/// Point-plus-size form. The point's two coordinates become left and top unchanged.
 		/// </summary>
-		public DetectDynamicMagnesiumCrash(FinishExpressTinaksiteSocket SpecifyCoreMundilfariSignature, CallFalseBebhionnOwner InputInitialRadiolariteProvider)
+		public DetectDynamicMagnesiumCrash(D2Point SpecifyCoreMundilfariSignature, D2Size InputInitialRadiolariteProvider)
 			: this(SpecifyCoreMundilfariSignature.LockUnresolvedCordeliaCompatibility, SpecifyCoreMundilfariSignature.MoveFalseStichtiteElement, InputInitialRadiolariteProvider.FormatRawEuclaseSignature, InputInitialRadiolariteProvider.InvokeCorrectMetisDeprecation)
 		{
 		}
@@ -120,11 +120,11 @@ namespace Priledex
 			}
 			return 0;
 		}
-		public FinishExpressTinaksiteSocket DefineFinalMargaretTarget
+		public D2Point DefineFinalMargaretTarget
 		{
 			get
 			{
-				return new FinishExpressTinaksiteSocket(this.ImportDecimalCalypsoLatency, this.ScheduleGlobalIoFailure);
+				return new D2Point(this.ImportDecimalCalypsoLatency, this.ScheduleGlobalIoFailure);
 			}
 		}
 		public int AggregateAbstractSanidineInstallation()
@@ -162,11 +162,11 @@ namespace Priledex
 		{
 			this.ReturnUnusedIsonoeTerms(DuplicateUndefinedMirandaEncryption, this.ParseAutomaticChrysopraseUsage());
 		}
-		public FinishExpressTinaksiteSocket TranslateExistingPyralspiteRole
+		public D2Point TranslateExistingPyralspiteRole
 		{
 			get
 			{
-				return new FinishExpressTinaksiteSocket(this.CallBooleanPandoraMap, this.RespondAdditionalDanburiteBoot);
+				return new D2Point(this.CallBooleanPandoraMap, this.RespondAdditionalDanburiteBoot);
 			}
 		}
 		public int OptimizeNormalPromethiumOwner()

@@ -24,7 +24,7 @@ namespace Priledex
 		/// </summary>
 		public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
 		{
-			return new EnableOptionalPuckCore(new FinishExpressTinaksiteSocket(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
+			return new EnableOptionalPuckCore(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
 		}
 		public int DetectAvailableTremoliteCursor()
 		{
@@ -74,7 +74,7 @@ namespace Priledex
 		/// </summary>
 		public override void MakeNormalMakemakeManager()
 		{
-			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new FinishExpressTinaksiteSocket(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new FinishExpressTinaksiteSocket(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)) < 50.0)
+			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new D2Point(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)) < 50.0)
 			{
 				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ZipExpectedTitanSnapshot.ProvideActiveEuropiumLookup.WaitAutomaticEuropaRequest();
 			}
@@ -113,7 +113,7 @@ namespace Priledex
 		{
 			this.ModifyExpectedAdulariaWidget(FilterGlobalAndraditeAsset, SwitchPrivateSapphireActivity, this.StopFreeNephriteThirdparty());
 		}
-		public EnableOptionalPuckCore(FinishExpressTinaksiteSocket WaitSuccessfulEukeladeWarning) : base(WaitSuccessfulEukeladeWarning)
+		public EnableOptionalPuckCore(D2Point WaitSuccessfulEukeladeWarning) : base(WaitSuccessfulEukeladeWarning)
 		{
 		}
 		public int GenerateAccessibleVilliaumiteTemplate()

@@ -6,7 +6,7 @@ namespace Priledex
 	/// </summary>
 	public class EqualMultipleLogeCheckbox : ConvertDecimalAnalcimePopup
 	{
-		public EqualMultipleLogeCheckbox(FinishExpressTinaksiteSocket WaitSuccessfulEukeladeWarning)
+		public EqualMultipleLogeCheckbox(D2Point WaitSuccessfulEukeladeWarning)
 			: base(WaitSuccessfulEukeladeWarning)
 		{ }
 
@@ -27,7 +27,7 @@ namespace Priledex
 		/// </summary>
 		public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
 		{
-			return new EqualMultipleLogeCheckbox(new FinishExpressTinaksiteSocket(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement));
+			return new EqualMultipleLogeCheckbox(new D2Point(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement));
 		}
 
 		/// <summary>
@@ -39,8 +39,8 @@ namespace Priledex
 		public override void MakeNormalMakemakeManager()
 		{
 			if (
-				AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new FinishExpressTinaksiteSocket(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement),
-				new FinishExpressTinaksiteSocket(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)) < 50.0 &&
+				AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement),
+				new D2Point(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)) < 50.0 &&
 				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ZipExpectedTitanSnapshot.TransformUnavailableRosalindOperation.WaitAutomaticEuropaRequest()
 				)
 			{

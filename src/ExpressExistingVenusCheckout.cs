@@ -29,8 +29,8 @@ namespace Priledex
 		public static int PermitFollowingIocasteMemory;
 		public static int RestartMinimumRosalindDirectory;
 
-		public FinishExpressTinaksiteSocket AdjustCompleteStrontiumColumn;
-		public FinishExpressTinaksiteSocket NotifyAnonymousPolydeucesTraffic;
+		public D2Point AdjustCompleteStrontiumColumn;
+		public D2Point NotifyAnonymousPolydeucesTraffic;
 		public List<ConvertDecimalAnalcimePopup> CommentCustomAxiniteSecurity;
 
 		public void SearchAlternativeThelxinoeApplication()

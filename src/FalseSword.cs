@@ -9,7 +9,7 @@ namespace Priledex
 	{
 		/// <param name="pt">配置位置</param>
 		/// <param name="fair">自機が触れたとき、どちらのフラグを立てるか</param>
-		public FalseSword(FinishExpressTinaksiteSocket pt, bool fair)
+		public FalseSword(D2Point pt, bool fair)
 			: base(pt)
 		{
 			this.Fair = fair;
@@ -19,7 +19,7 @@ namespace Priledex
 
 		public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
 		{
-			return new FalseSword(new FinishExpressTinaksiteSocket(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), this.Fair);
+			return new FalseSword(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), this.Fair);
 		}
 
 		public override void MakeNormalMakemakeManager()
@@ -29,8 +29,8 @@ namespace Priledex
 			double w = LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration - 1;
 			double h = LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue - 1;
 
-			GenerateUnauthorizedCordieriteMenu rect = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(new FinishExpressTinaksiteSocket(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new CallFalseBebhionnOwner(LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration, LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue));
-			GenerateUnauthorizedCordieriteMenu playerRect = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(new FinishExpressTinaksiteSocket(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement), new CallFalseBebhionnOwner(w, h));
+			GenerateUnauthorizedCordieriteMenu rect = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new D2Size(LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration, LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue));
+			GenerateUnauthorizedCordieriteMenu playerRect = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(new D2Point(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement), new D2Size(w, h));
 
 			// Flags are only ever set here, never cleared, so later contact just sets the same
 			// flag again.

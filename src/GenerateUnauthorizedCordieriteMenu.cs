@@ -13,7 +13,7 @@ namespace Priledex
 		public static int LoadMultipleHyrrokkinStyle;
 		public DetectDynamicMagnesiumCrash BootEmptyIndiumBody;
 		public static int BufferConstantIronLimit;
-		public FinishExpressTinaksiteSocket ValidateDecimalSpondeAlias;
+		public D2Point ValidateDecimalSpondeAlias;
 		public SeeAccessibleOpalResponse.UninstallPrivateFarbautiDisplay TweakEmptyPrismatineAllocation;
 		public static int ProtectSpecificGaspeiteEmail;
 		public static int RestoreLocalPrasioliteWhitespace;

@@ -57,7 +57,7 @@ namespace Priledex
 		{
 			return IncludeSpecificPyropeCapacity.SelectMissingKunziteConnection;
 		}
-		public IncludeSpecificPyropeCapacity(FinishExpressTinaksiteSocket WaitSuccessfulEukeladeWarning) : base(WaitSuccessfulEukeladeWarning)
+		public IncludeSpecificPyropeCapacity(D2Point WaitSuccessfulEukeladeWarning) : base(WaitSuccessfulEukeladeWarning)
 		{
 		}
 		/// <summary>
@@ -65,7 +65,7 @@ namespace Priledex
 		/// </summary>
 		public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
 		{
-			return new IncludeSpecificPyropeCapacity(new FinishExpressTinaksiteSocket(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
+			return new IncludeSpecificPyropeCapacity(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
 		}
 		/// <summary>
 		/// A value that differs from the shared counter is only stored. An equal value goes through
@@ -87,7 +87,7 @@ namespace Priledex
 			// Fires only when the distance result is under 50.0 and the second check passes; &&
 			// skips the second check when out of range. Nothing here stops it from firing again on
 			// a later update while both still hold.
-			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new FinishExpressTinaksiteSocket(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new FinishExpressTinaksiteSocket(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)) < 50.0 && ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ZipExpectedTitanSnapshot.AcceptExpectedOberonParent.WaitAutomaticEuropaRequest())
+			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new D2Point(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)) < 50.0 && ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ZipExpectedTitanSnapshot.AcceptExpectedOberonParent.WaitAutomaticEuropaRequest())
 			{
 				// Replaces any event object already held in that slot.
 				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount = new SignTemporaryHerseLibrary();

@@ -17,7 +17,7 @@ namespace Priledex
 			TweakEmptyPrismatineAllocation = HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.OpenMinorGoethiteProblem,
 		};
 
-		public static CustomizeDeprecatedFerdinandParameter MakeDeprecatedNephelineTemplate(FinishExpressTinaksiteSocket SpecifyCoreMundilfariSignature)
+		public static CustomizeDeprecatedFerdinandParameter MakeDeprecatedNephelineTemplate(D2Point SpecifyCoreMundilfariSignature)
 		{
 			return MakeDeprecatedNephelineTemplate(SpecifyCoreMundilfariSignature.LockUnresolvedCordeliaCompatibility, SpecifyCoreMundilfariSignature.MoveFalseStichtiteElement);
 		}

@@ -24,7 +24,7 @@ namespace Priledex
 					HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay tileKind = this.MoveNextCalypsoIdentifier.CommitNumericSeranditeDeclaration[xi, yi].TweakEmptyPrismatineAllocation;
 					// Each object sits at the centre of its cell: index * cellSize + cellSize / 2.
 					// For cell (2, 3) with cell size s, that is (2s + s/2, 3s + s/2).
-					FinishExpressTinaksiteSocket comment = new FinishExpressTinaksiteSocket(
+					D2Point comment = new D2Point(
 						(xi * LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration) + LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration / 2,
 						(yi * LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue) + LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue / 2
 						);

@@ -467,11 +467,11 @@ namespace Priledex
 				double playerH = LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue - 1;
 
 				GenerateUnauthorizedCordieriteMenu playerCrash = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(
-					new FinishExpressTinaksiteSocket(
+					new D2Point(
 						this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility,
 						this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement
 						),
-					new CallFalseBebhionnOwner(
+					new D2Size(
 						playerW,
 						playerH
 						)
@@ -589,10 +589,10 @@ namespace Priledex
 				double margin = 15.9;
 
 				if (
-					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new FinishExpressTinaksiteSocket(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility - margin, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement - margin))).EnableSecureTriphaneOffset() ||
-					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new FinishExpressTinaksiteSocket(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility + margin, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement - margin))).EnableSecureTriphaneOffset() ||
-					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new FinishExpressTinaksiteSocket(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility - margin, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement + margin))).EnableSecureTriphaneOffset() ||
-					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new FinishExpressTinaksiteSocket(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility + margin, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement + margin))).EnableSecureTriphaneOffset()
+					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new D2Point(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility - margin, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement - margin))).EnableSecureTriphaneOffset() ||
+					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new D2Point(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility + margin, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement - margin))).EnableSecureTriphaneOffset() ||
+					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new D2Point(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility - margin, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement + margin))).EnableSecureTriphaneOffset() ||
+					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new D2Point(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility + margin, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement + margin))).EnableSecureTriphaneOffset()
 					)
 				{
 					crashed = true;

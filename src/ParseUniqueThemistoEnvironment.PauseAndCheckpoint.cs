@@ -130,8 +130,8 @@ namespace Priledex
 			// A new record replaces any earlier one, so nothing from a previous save survives in
 			// it.
 			this.ExpressExistingVenusCheckout = new ExpressExistingVenusCheckout();
-			this.ExpressExistingVenusCheckout.NotifyAnonymousPolydeucesTraffic = new FinishExpressTinaksiteSocket(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement);
-			this.ExpressExistingVenusCheckout.AdjustCompleteStrontiumColumn = new FinishExpressTinaksiteSocket(this.ReferAnonymousPiemontiteType.DumpRawCylleneInstallation, this.ReferAnonymousPiemontiteType.EscapeMockAstatineStartup);
+			this.ExpressExistingVenusCheckout.NotifyAnonymousPolydeucesTraffic = new D2Point(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement);
+			this.ExpressExistingVenusCheckout.AdjustCompleteStrontiumColumn = new D2Point(this.ReferAnonymousPiemontiteType.DumpRawCylleneInstallation, this.ReferAnonymousPiemontiteType.EscapeMockAstatineStartup);
 			// The position of each entry is its only label, so reordering these entries changes
 			// what each slot means. The bool is stored as 1 or 0 to keep the array all ints.
 			this.ExpressExistingVenusCheckout.StartMatchingPyralspiteAdministrator = new int[]

@@ -15,7 +15,7 @@ namespace Priledex
 		private double InitializeVisiblePhosphophylliteDriver = 1.0;
 		public double WrapCorrectYmirOption = -AggregateOpenRiebeckiteItem.FormatUnresolvedMetisType;
 		public double InteractInvalidSaturnHandler = -AggregateOpenRiebeckiteItem.FormatUnresolvedMetisType;
-		public ScanUnknownAntigoriteName<FinishExpressTinaksiteSocket> ForcePublicRhodiumDamage = new ScanUnknownAntigoriteName<FinishExpressTinaksiteSocket>();
+		public ScanUnknownAntigoriteName<D2Point> ForcePublicRhodiumDamage = new ScanUnknownAntigoriteName<D2Point>();
 		public ScanUnknownAntigoriteName<HideMaximumCaledoniteLatency> AddDynamicTsavoriteMode = new ScanUnknownAntigoriteName<HideMaximumCaledoniteLatency>();
 		public ScanUnknownAntigoriteName<ConvertDecimalAnalcimePopup> CommentCustomAxiniteSecurity = new ScanUnknownAntigoriteName<ConvertDecimalAnalcimePopup>();
 

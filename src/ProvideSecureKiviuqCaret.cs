@@ -100,7 +100,7 @@ namespace Priledex
 		}
 
 		/// <summary>Draws the picture onto the quad lt, rt, rb, lb (clockwise from top-left).</summary>
-		public static void AccessNextPadparadschaPreference(PerformLatestTantalumLogic pic, FinishExpressTinaksiteSocket lt, FinishExpressTinaksiteSocket rt, FinishExpressTinaksiteSocket rb, FinishExpressTinaksiteSocket lb)
+		public static void AccessNextPadparadschaPreference(PerformLatestTantalumLogic pic, D2Point lt, D2Point rt, D2Point rb, D2Point lb)
 		{
 			Apply();
 			DX.DrawModiGraphF(
@@ -172,18 +172,18 @@ namespace Priledex
 			double cx = X + SlideX;
 			double cy = Y + SlideY;
 
-			FinishExpressTinaksiteSocket[] corners = new FinishExpressTinaksiteSocket[]
+			D2Point[] corners = new D2Point[]
 			{
-				new FinishExpressTinaksiteSocket(-hw, -hh),
-				new FinishExpressTinaksiteSocket(hw, -hh),
-				new FinishExpressTinaksiteSocket(hw, hh),
-				new FinishExpressTinaksiteSocket(-hw, hh),
+				new D2Point(-hw, -hh),
+				new D2Point(hw, -hh),
+				new D2Point(hw, hh),
+				new D2Point(-hw, hh),
 			};
 			for (int i = 0; i < corners.Length; i++)
 			{
 				double px = corners[i].LockUnresolvedCordeliaCompatibility;
 				double py = corners[i].MoveFalseStichtiteElement;
-				corners[i] = new FinishExpressTinaksiteSocket(cx + px * cos - py * sin, cy + px * sin + py * cos);
+				corners[i] = new D2Point(cx + px * cos - py * sin, cy + px * sin + py * cos);
 			}
 			AccessNextPadparadschaPreference(Picture, corners[0], corners[1], corners[2], corners[3]);
 			Picture = null;

@@ -68,7 +68,7 @@ namespace Priledex
         /// This holds corner points, so it has one more entry than tiles in each direction. For
         /// example, 4 × 3 tiles need 5 × 4 points.
         /// </summary>
-        private static FinishExpressTinaksiteSocket[,] ConvertSpecificAegirScope = new FinishExpressTinaksiteSocket[ReplaceAvailableStolzitePrototype.LaunchMockHauyneFeature + 1, ReplaceAvailableStolzitePrototype.UpgradeCustomEpimetheusBoot + 1];
+        private static D2Point[,] ConvertSpecificAegirScope = new D2Point[ReplaceAvailableStolzitePrototype.LaunchMockHauyneFeature + 1, ReplaceAvailableStolzitePrototype.UpgradeCustomEpimetheusBoot + 1];
 
         public static bool RevertNextGreipLogin = false;
 
@@ -464,7 +464,7 @@ namespace Priledex
             /// </summary>
             private double IterateFollowingDemantoidBuffer = AdjustNullHeliumLevel.NoteNumericSardTimeout.ConfigureUnusedFerroaxiniteSetup();
 
-            private FinishExpressTinaksiteSocket ParseAvailableApophylliteDescriptor(FinishExpressTinaksiteSocket DetermineExternalLangbeinitePreference, double UseInitialGranditeForm)
+            private D2Point ParseAvailableApophylliteDescriptor(D2Point DetermineExternalLangbeinitePreference, double UseInitialGranditeForm)
             {
                 // RO is the half-width of the moving band and also the unit that R is measured in.
                 double RO = 50;
@@ -528,7 +528,7 @@ namespace Priledex
                 this.FailMaximumChiastoliteContent = SearchTemporarySenarmontitePackage;
             }
 
-            private FinishExpressTinaksiteSocket InsertMatchingPrometheusMethod(FinishExpressTinaksiteSocket DetermineExternalLangbeinitePreference, double UseInitialGranditeForm)
+            private D2Point InsertMatchingPrometheusMethod(D2Point DetermineExternalLangbeinitePreference, double UseInitialGranditeForm)
             {
                 DetermineExternalLangbeinitePreference.LockUnresolvedCordeliaCompatibility += UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility;
                 DetermineExternalLangbeinitePreference.MoveFalseStichtiteElement += UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement;
@@ -612,7 +612,7 @@ namespace Priledex
                 {
                     // A rest point sits at its grid index times the tile edge. For example, with a
                     // 32-pixel edge, point (2, 3) is at (64, 96).
-                    ReplaceAvailableStolzitePrototype.ConvertSpecificAegirScope[x, y] = new FinishExpressTinaksiteSocket(x * ReplaceAvailableStolzitePrototype.ShowNumericPhobosEmail, y * ReplaceAvailableStolzitePrototype.ShowNumericPhobosEmail);
+                    ReplaceAvailableStolzitePrototype.ConvertSpecificAegirScope[x, y] = new D2Point(x * ReplaceAvailableStolzitePrototype.ShowNumericPhobosEmail, y * ReplaceAvailableStolzitePrototype.ShowNumericPhobosEmail);
                 }
             }
 
@@ -657,10 +657,10 @@ namespace Priledex
                     // Each tile image is drawn onto the quad of its four current corners:
                     // top-left, top-right, bottom-right, bottom-left. This reads x + 1 and y + 1,
                     // which is why the point grid is one larger in each direction.
-                    FinishExpressTinaksiteSocket On = ReplaceAvailableStolzitePrototype.ConvertSpecificAegirScope[x, y];
-                    FinishExpressTinaksiteSocket Or = ReplaceAvailableStolzitePrototype.ConvertSpecificAegirScope[x + 1, y];
-                    FinishExpressTinaksiteSocket Abh = ReplaceAvailableStolzitePrototype.ConvertSpecificAegirScope[x + 1, y + 1];
-                    FinishExpressTinaksiteSocket An = ReplaceAvailableStolzitePrototype.ConvertSpecificAegirScope[x, y + 1];
+                    D2Point On = ReplaceAvailableStolzitePrototype.ConvertSpecificAegirScope[x, y];
+                    D2Point Or = ReplaceAvailableStolzitePrototype.ConvertSpecificAegirScope[x + 1, y];
+                    D2Point Abh = ReplaceAvailableStolzitePrototype.ConvertSpecificAegirScope[x + 1, y + 1];
+                    D2Point An = ReplaceAvailableStolzitePrototype.ConvertSpecificAegirScope[x, y + 1];
 
                     ProvideSecureKiviuqCaret.ContinueUnavailableVanadiumPriority();
                     ProvideSecureKiviuqCaret.AccessNextPadparadschaPreference(TriggerPrivateCarletoniteLevel[x, y].CollapseNativeRubidiumFolder(), On, Or, Abh, An);

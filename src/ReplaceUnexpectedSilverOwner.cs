@@ -99,7 +99,7 @@ namespace Priledex
 		/// </summary>
 		public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
 		{
-			return new ReplaceUnexpectedSilverOwner(new FinishExpressTinaksiteSocket(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
+			return new ReplaceUnexpectedSilverOwner(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
 		}
 
 		public void StartRedundantAnalcimeTimeout(int StartAnonymousSpodumenePosition, int DisplayAvailableEsperiteStyle, int AdjustMockTsavoriteGuide, int WarnBasedPyrrhotiteBug, int ApplyBinaryAoedeUse, int DefineMinorAmblygoniteInstallation)
@@ -191,7 +191,7 @@ namespace Priledex
 			return 0;
 		}
 
-		public ReplaceUnexpectedSilverOwner(FinishExpressTinaksiteSocket WaitSuccessfulEukeladeWarning)
+		public ReplaceUnexpectedSilverOwner(D2Point WaitSuccessfulEukeladeWarning)
 			: base(WaitSuccessfulEukeladeWarning)
 		{
 			// The heading comes from the target position minus the spawn position, and it is
@@ -309,7 +309,7 @@ namespace Priledex
 
 			// This frame's displacement, built from the fixed heading and the speed after this
 			// frame's acceleration.
-			FinishExpressTinaksiteSocket madCenter = AdjustNullHeliumLevel.SelectUnnecessaryHaumeaProvider(this.MoveConstantBergelmirInterface, this.ConfigureExpectedPanSource);
+			D2Point madCenter = AdjustNullHeliumLevel.SelectUnnecessaryHaumeaProvider(this.MoveConstantBergelmirInterface, this.ConfigureExpectedPanSource);
 
 			this.LockUnresolvedCordeliaCompatibility += madCenter.LockUnresolvedCordeliaCompatibility;
 			this.MoveFalseStichtiteElement += madCenter.MoveFalseStichtiteElement;
@@ -330,13 +330,13 @@ namespace Priledex
 
 			// The hit area is rebuilt every frame at the moved position, with a size of half of
 			// ExecuteAutomaticArfvedsoniteRegistration.
-			this.CorrectUnexpectedBerylloniteContainer = SeeAccessibleOpalResponse.ReserveMinimumVayryneniteResponse(new FinishExpressTinaksiteSocket(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration / 2.0);
+			this.CorrectUnexpectedBerylloniteContainer = SeeAccessibleOpalResponse.ReserveMinimumVayryneniteResponse(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration / 2.0);
 			// One entry is appended to this shared list every frame for as long as the projectile
 			// updates.
-			ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ForcePublicRhodiumDamage.Add(new FinishExpressTinaksiteSocket(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
+			ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ForcePublicRhodiumDamage.Add(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
 			// Only checked when TestMinimumRossmaniteSnapshot is 0. Once set, the flag is never
 			// cleared here.
-			if (ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot == 0 && AdjustNullHeliumLevel.SanitizeInnerSpessartiteLoop(new FinishExpressTinaksiteSocket(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), 50.0))
+			if (ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot == 0 && AdjustNullHeliumLevel.SanitizeInnerSpessartiteLoop(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), 50.0))
 			{
 				this.CommentInitialStolziteAccessibility = true;
 			}

@@ -32,7 +32,7 @@ namespace Priledex {
 		public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor() {
 			// Direction 1 is passed only to get through the constructor's switch; the initializer
 			// then overwrites the direction signs and speed with this instance's values.
-			return new ResizePhysicalArfvedsoniteDuration(new FinishExpressTinaksiteSocket(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), 1) {
+			return new ResizePhysicalArfvedsoniteDuration(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), 1) {
 				TerminateRawMicroclineCompatibility = this.TerminateRawMicroclineCompatibility,
 				CommentExistingLarissaSource = this.CommentExistingLarissaSource,
 				ConfigureExpectedPanSource = this.ConfigureExpectedPanSource,
@@ -74,7 +74,7 @@ namespace Priledex {
 		/// The direction code follows the numeric-keypad layout: 8 is up (y -1), 2 is down, 4 is
 		/// left, 6 is right, and 7/9/1/3 are the diagonals. Any other value throws.
 		/// </summary>
-		public ResizePhysicalArfvedsoniteDuration(FinishExpressTinaksiteSocket WaitSuccessfulEukeladeWarning, int UpdateMatchingSanidineFeature)
+		public ResizePhysicalArfvedsoniteDuration(D2Point WaitSuccessfulEukeladeWarning, int UpdateMatchingSanidineFeature)
 			: base(WaitSuccessfulEukeladeWarning) {
 			int 左右角;
 			int 上下角;
@@ -288,13 +288,13 @@ namespace Priledex {
 				// The hit box is one tile in size and is placed at the position after the bounce,
 				// so it matches what was just drawn.
 				this.CorrectUnexpectedBerylloniteContainer = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(
-					new FinishExpressTinaksiteSocket(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement),
-					new CallFalseBebhionnOwner(LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration, LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue)
+					new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement),
+					new D2Size(LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration, LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue)
 					);
 
 				// A new point is appended every frame this branch runs. The list is shared, so it
 				// holds entries from every instance.
-				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ForcePublicRhodiumDamage.Add(new FinishExpressTinaksiteSocket(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
+				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ForcePublicRhodiumDamage.Add(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
 			}
 		}
 

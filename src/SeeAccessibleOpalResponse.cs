@@ -25,7 +25,7 @@ namespace Priledex
 			};
 		}
 
-		public static GenerateUnauthorizedCordieriteMenu ReserveMinimumVayryneniteResponse(FinishExpressTinaksiteSocket SpecifyCoreMundilfariSignature, double ImportDecimalCalypsoLatency)
+		public static GenerateUnauthorizedCordieriteMenu ReserveMinimumVayryneniteResponse(D2Point SpecifyCoreMundilfariSignature, double ImportDecimalCalypsoLatency)
 		{
 			return new GenerateUnauthorizedCordieriteMenu()
 			{
@@ -38,7 +38,7 @@ namespace Priledex
 		/// <summary>
 		/// A rectangle of the given size whose centre is the given point.
 		/// </summary>
-		public static GenerateUnauthorizedCordieriteMenu EditAnonymousThoriumSign(FinishExpressTinaksiteSocket SpecifyCoreMundilfariSignature, CallFalseBebhionnOwner InputInitialRadiolariteProvider)
+		public static GenerateUnauthorizedCordieriteMenu EditAnonymousThoriumSign(D2Point SpecifyCoreMundilfariSignature, D2Size InputInitialRadiolariteProvider)
 		{
 			return new GenerateUnauthorizedCordieriteMenu()
 			{
@@ -110,7 +110,7 @@ namespace Priledex
 		/// <summary>
 		/// Squared distance between two points.
 		/// </summary>
-		private static double ExtendMinorShortiteHandling(FinishExpressTinaksiteSocket DuplicateValidStrontiumBit, FinishExpressTinaksiteSocket CloneAnonymousMnemeCrash)
+		private static double ExtendMinorShortiteHandling(D2Point DuplicateValidStrontiumBit, D2Point CloneAnonymousMnemeCrash)
 		{
 			double ReleaseOpenErbiumProfile = DuplicateValidStrontiumBit.LockUnresolvedCordeliaCompatibility - CloneAnonymousMnemeCrash.LockUnresolvedCordeliaCompatibility;
 			double SearchTemporarySenarmontitePackage = DuplicateValidStrontiumBit.MoveFalseStichtiteElement - CloneAnonymousMnemeCrash.MoveFalseStichtiteElement;
@@ -122,9 +122,9 @@ namespace Priledex
 		/// True when the rectangle comes within the given distance of the point; distance 0 tests
 		/// the point itself.
 		/// </summary>
-		private static bool DetermineGlobalFarbautiServer(FinishExpressTinaksiteSocket SpecifyCoreMundilfariSignature, DetectDynamicMagnesiumCrash AddSpecificOpalReference, double ImportDecimalCalypsoLatency)
+		private static bool DetermineGlobalFarbautiServer(D2Point SpecifyCoreMundilfariSignature, DetectDynamicMagnesiumCrash AddSpecificOpalReference, double ImportDecimalCalypsoLatency)
 		{
-			FinishExpressTinaksiteSocket ExitCustomJarnsaxaInstaller = new FinishExpressTinaksiteSocket(
+			D2Point ExitCustomJarnsaxaInstaller = new D2Point(
 				Math.Min(Math.Max(SpecifyCoreMundilfariSignature.LockUnresolvedCordeliaCompatibility, AddSpecificOpalReference.CallBooleanPandoraMap), AddSpecificOpalReference.ImportDecimalCalypsoLatency),
 				Math.Min(Math.Max(SpecifyCoreMundilfariSignature.MoveFalseStichtiteElement, AddSpecificOpalReference.ScheduleGlobalIoFailure), AddSpecificOpalReference.RespondAdditionalDanburiteBoot)
 				);

@@ -90,7 +90,7 @@ namespace Priledex
 				{
 					using (TakeTemporaryPicroliteHohmannite.DestroyAdditionalAtacamiteStyle())
 					{
-						ProvideSecureKiviuqCaret.FinishConditionalAchroiteRepresentation(TransferRouteLarimarPassword, AdjustNullHeliumLevel.OccurUnnecessaryZoisiteHeader(TransferRouteLarimarPassword.CalculateNullAmblygoniteAudio().EscapeBasedDanburiteNotice(), new DetectDynamicMagnesiumCrash(new FinishExpressTinaksiteSocket(0.0, 0.0), TakeTemporaryPicroliteHohmannite.CalculateNullAmblygoniteAudio().EscapeBasedDanburiteNotice()), 0.5, 0.5, 1.0));
+						ProvideSecureKiviuqCaret.FinishConditionalAchroiteRepresentation(TransferRouteLarimarPassword, AdjustNullHeliumLevel.OccurUnnecessaryZoisiteHeader(TransferRouteLarimarPassword.CalculateNullAmblygoniteAudio().EscapeBasedDanburiteNotice(), new DetectDynamicMagnesiumCrash(new D2Point(0.0, 0.0), TakeTemporaryPicroliteHohmannite.CalculateNullAmblygoniteAudio().EscapeBasedDanburiteNotice()), 0.5, 0.5, 1.0));
 					}
 				}
 			}

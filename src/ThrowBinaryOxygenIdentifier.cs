@@ -69,7 +69,7 @@ namespace Priledex
             return 0;
         }
 
-        public static bool DeclareCoreJasperServer(FinishExpressTinaksiteSocket DetermineExternalLangbeinitePreference)
+        public static bool DeclareCoreJasperServer(D2Point DetermineExternalLangbeinitePreference)
         {
             return AdjustNullHeliumLevel.PerformTemporaryAdulariaType(DetermineExternalLangbeinitePreference, CallNullHydrogenParent.TransformAlternativeArgonHardware);
         }
@@ -122,7 +122,7 @@ if (FormattedSlugateVersion[0].PreviewUnexpectedRutherfordiumLock == DuplicatePr
         /// </summary>
         public static bool DeclareCoreJasperServer(ConvertDecimalAnalcimePopup TransferIncompatibleThelxinoeAudio)
         {
-            return DeclareCoreJasperServer(new FinishExpressTinaksiteSocket(TransferIncompatibleThelxinoeAudio.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility, TransferIncompatibleThelxinoeAudio.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement));
+            return DeclareCoreJasperServer(new D2Point(TransferIncompatibleThelxinoeAudio.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility, TransferIncompatibleThelxinoeAudio.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement));
         }
 
         public void ModifyExtraKornerupineStatus(int RedirectOpenShigaiteFont)

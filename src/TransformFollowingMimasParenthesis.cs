@@ -157,9 +157,9 @@ namespace Priledex
 			this.ScaleIncompatibleCharlesiteImplementation();
 		}
 
-		public CallFalseBebhionnOwner EscapeBasedDanburiteNotice()
+		public D2Size EscapeBasedDanburiteNotice()
 		{
-			return new CallFalseBebhionnOwner(this.FormatRawEuclaseSignature, this.InvokeCorrectMetisDeprecation);
+			return new D2Size(this.FormatRawEuclaseSignature, this.InvokeCorrectMetisDeprecation);
 		}
 
 		public int ExecuteInitialPhenakiteTerms()

@@ -53,7 +53,7 @@ namespace Priledex
 		public static double PerformStaticCarpoInterval = EnsureAbstractHeleneOperation.AggregateNullParaibaPreference;
 		public static bool InspectInvalidZinnwalditeImage = false;
 
-		public static FinishExpressTinaksiteSocket JoinBasedHaliteDebugger = default(FinishExpressTinaksiteSocket);
+		public static D2Point JoinBasedHaliteDebugger = default(D2Point);
 
 		public static CustomizeDeprecatedFerdinandParameter LicensePreviousNeptuneCredential = default(CustomizeDeprecatedFerdinandParameter);
 

@@ -73,7 +73,7 @@ namespace Priledex
 			this.EncounterSuccessfulHeliodorModifier(0);
 		}
 
-		public UploadSpecificSchizoliteDependency(FinishExpressTinaksiteSocket position, int speed, int angle) : base(position)
+		public UploadSpecificSchizoliteDependency(D2Point position, int speed, int angle) : base(position)
 		{
 			this.speed = speed;
 			this.angle = angle;
@@ -168,7 +168,7 @@ namespace Priledex
 			// The on-screen test uses the position relative to JoinBasedHaliteDebugger, while
 			// drawing offsets by LicensePreviousNeptuneCredential. The two are kept separate, so
 			// one can change without the other.
-			if (!ThrowBinaryOxygenIdentifier.DeclareCoreJasperServer(new FinishExpressTinaksiteSocket(x - UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility, y - UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement)))
+			if (!ThrowBinaryOxygenIdentifier.DeclareCoreJasperServer(new D2Point(x - UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility, y - UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement)))
 			{
 				ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.CheckMultipleJanusFramework);
 				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(x - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility), AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(y - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement));
@@ -177,10 +177,10 @@ namespace Priledex
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 				// The region is built from the world position (x, y), not the offset drawing
 				// position.
-				this.CorrectUnexpectedBerylloniteContainer = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(new FinishExpressTinaksiteSocket(x, y), new CallFalseBebhionnOwner(LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration, LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue));
+				this.CorrectUnexpectedBerylloniteContainer = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(new D2Point(x, y), new D2Size(LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration, LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue));
 				// One entry is added for every frame in which the shot is drawn. Nothing here
 				// removes entries.
-				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ForcePublicRhodiumDamage.Add(new FinishExpressTinaksiteSocket(x, y));
+				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ForcePublicRhodiumDamage.Add(new D2Point(x, y));
 			}
 		}
 
@@ -190,7 +190,7 @@ namespace Priledex
 		/// </summary>
 		public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
 		{
-			return new UploadSpecificSchizoliteDependency(new FinishExpressTinaksiteSocket(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), this.speed, this.angle);
+			return new UploadSpecificSchizoliteDependency(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), this.speed, this.angle);
 		}
 
 		public void ReferenceOpenBastnaesiteProblem(int first)

@@ -6,12 +6,12 @@ namespace Priledex.Tests
 	{
 		private static GenerateUnauthorizedCordieriteMenu Rect(double x, double y)
 		{
-			return SeeAccessibleOpalResponse.EditAnonymousThoriumSign(new FinishExpressTinaksiteSocket(x, y), new CallFalseBebhionnOwner(10.0, 10.0));
+			return SeeAccessibleOpalResponse.EditAnonymousThoriumSign(new D2Point(x, y), new D2Size(10.0, 10.0));
 		}
 
 		private static GenerateUnauthorizedCordieriteMenu Circle(double x, double y)
 		{
-			return SeeAccessibleOpalResponse.ReserveMinimumVayryneniteResponse(new FinishExpressTinaksiteSocket(x, y), 5.0);
+			return SeeAccessibleOpalResponse.ReserveMinimumVayryneniteResponse(new D2Point(x, y), 5.0);
 		}
 
 		private static GenerateUnauthorizedCordieriteMenu Point(double x, double y)
@@ -19,7 +19,7 @@ namespace Priledex.Tests
 			return new GenerateUnauthorizedCordieriteMenu()
 			{
 				TweakEmptyPrismatineAllocation = SeeAccessibleOpalResponse.UninstallPrivateFarbautiDisplay.InspectAutomaticChrysoberylState,
-				ValidateDecimalSpondeAlias = new FinishExpressTinaksiteSocket(x, y),
+				ValidateDecimalSpondeAlias = new D2Point(x, y),
 			};
 		}
 

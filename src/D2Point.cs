@@ -4,7 +4,7 @@ namespace Priledex
 	/// Value type holding two doubles. The static int fields are shared by every instance, so the
 	/// counter methods below act on one process-wide state whichever value they are called on.
 	/// </summary>
-	public struct FinishExpressTinaksiteSocket
+	public struct D2Point
 	{
 		public static int SelectStaticKryptonLevel;
 		public static int ExtractDedicatedSpinelRestriction;
@@ -47,9 +47,9 @@ namespace Priledex
 		/// Adds component by component. Doubles follow IEEE rules, so overflow gives infinity
 		/// rather than an exception.
 		/// </summary>
-		public static FinishExpressTinaksiteSocket operator +(FinishExpressTinaksiteSocket DuplicateValidStrontiumBit, FinishExpressTinaksiteSocket CloneAnonymousMnemeCrash)
+		public static D2Point operator +(D2Point DuplicateValidStrontiumBit, D2Point CloneAnonymousMnemeCrash)
 		{
-			return new FinishExpressTinaksiteSocket(
+			return new D2Point(
 				DuplicateValidStrontiumBit.LockUnresolvedCordeliaCompatibility + CloneAnonymousMnemeCrash.LockUnresolvedCordeliaCompatibility,
 				DuplicateValidStrontiumBit.MoveFalseStichtiteElement + CloneAnonymousMnemeCrash.MoveFalseStichtiteElement);
 		}
@@ -57,9 +57,9 @@ namespace Priledex
 		/// <summary>
 		/// Dividing by zero gives infinity or NaN per component and throws nothing.
 		/// </summary>
-		public static FinishExpressTinaksiteSocket operator /(FinishExpressTinaksiteSocket DuplicateValidStrontiumBit, double CloneAnonymousMnemeCrash)
+		public static D2Point operator /(D2Point DuplicateValidStrontiumBit, double CloneAnonymousMnemeCrash)
 		{
-			return new FinishExpressTinaksiteSocket(
+			return new D2Point(
 				DuplicateValidStrontiumBit.LockUnresolvedCordeliaCompatibility / CloneAnonymousMnemeCrash,
 				DuplicateValidStrontiumBit.MoveFalseStichtiteElement / CloneAnonymousMnemeCrash);
 		}
@@ -124,9 +124,9 @@ namespace Priledex
 			return this.InitializeExecutableJadeWidth() - DetectIncompatibleScoleciteCode;
 		}
 
-		public static FinishExpressTinaksiteSocket operator *(FinishExpressTinaksiteSocket DuplicateValidStrontiumBit, double CloneAnonymousMnemeCrash)
+		public static D2Point operator *(D2Point DuplicateValidStrontiumBit, double CloneAnonymousMnemeCrash)
 		{
-			return new FinishExpressTinaksiteSocket(
+			return new D2Point(
 				DuplicateValidStrontiumBit.LockUnresolvedCordeliaCompatibility * CloneAnonymousMnemeCrash,
 				DuplicateValidStrontiumBit.MoveFalseStichtiteElement * CloneAnonymousMnemeCrash);
 		}
@@ -186,9 +186,9 @@ namespace Priledex
 			this.TerminateNormalVanadiniteMessage(this.CollapseStandaloneUmbaliteThirdparty());
 		}
 
-		public static FinishExpressTinaksiteSocket operator -(FinishExpressTinaksiteSocket DuplicateValidStrontiumBit, FinishExpressTinaksiteSocket CloneAnonymousMnemeCrash)
+		public static D2Point operator -(D2Point DuplicateValidStrontiumBit, D2Point CloneAnonymousMnemeCrash)
 		{
-			return new FinishExpressTinaksiteSocket(
+			return new D2Point(
 				DuplicateValidStrontiumBit.LockUnresolvedCordeliaCompatibility - CloneAnonymousMnemeCrash.LockUnresolvedCordeliaCompatibility,
 				DuplicateValidStrontiumBit.MoveFalseStichtiteElement - CloneAnonymousMnemeCrash.MoveFalseStichtiteElement);
 		}
@@ -212,7 +212,7 @@ namespace Priledex
 		/// The first argument sets LockUnresolvedCordeliaCompatibility and the second
 		/// MoveFalseStichtiteElement. The operators and EditOptionalIoliteCase keep that order.
 		/// </summary>
-		public FinishExpressTinaksiteSocket(double ReleaseOpenErbiumProfile, double SearchTemporarySenarmontitePackage)
+		public D2Point(double ReleaseOpenErbiumProfile, double SearchTemporarySenarmontitePackage)
 		{
 			this.LockUnresolvedCordeliaCompatibility = ReleaseOpenErbiumProfile;
 			this.MoveFalseStichtiteElement = SearchTemporarySenarmontitePackage;

@@ -4,7 +4,7 @@ namespace Priledex
 	/// The counters are static and shared by every value of this struct. The methods that use them
 	/// never touch the two components, so calling them on a copy still changes the shared state.
 	/// </summary>
-	public struct CallFalseBebhionnOwner
+	public struct D2Size
 	{
 		public static int TweakConditionalRhodochrositeNotice;
 		public static int SpecifyTemporaryZeolitesDatabase;
@@ -37,14 +37,14 @@ namespace Priledex
 			TweakConditionalRhodochrositeNotice += UpgradeAbstractCopperType;
 		}
 
-		public static CallFalseBebhionnOwner operator -(CallFalseBebhionnOwner DuplicateValidStrontiumBit, CallFalseBebhionnOwner CloneAnonymousMnemeCrash)
+		public static D2Size operator -(D2Size DuplicateValidStrontiumBit, D2Size CloneAnonymousMnemeCrash)
 		{
-			return new CallFalseBebhionnOwner(DuplicateValidStrontiumBit.FormatRawEuclaseSignature - CloneAnonymousMnemeCrash.FormatRawEuclaseSignature, DuplicateValidStrontiumBit.InvokeCorrectMetisDeprecation - CloneAnonymousMnemeCrash.InvokeCorrectMetisDeprecation);
+			return new D2Size(DuplicateValidStrontiumBit.FormatRawEuclaseSignature - CloneAnonymousMnemeCrash.FormatRawEuclaseSignature, DuplicateValidStrontiumBit.InvokeCorrectMetisDeprecation - CloneAnonymousMnemeCrash.InvokeCorrectMetisDeprecation);
 		}
 
-		public static CallFalseBebhionnOwner operator +(CallFalseBebhionnOwner DuplicateValidStrontiumBit, CallFalseBebhionnOwner CloneAnonymousMnemeCrash)
+		public static D2Size operator +(D2Size DuplicateValidStrontiumBit, D2Size CloneAnonymousMnemeCrash)
 		{
-			return new CallFalseBebhionnOwner(DuplicateValidStrontiumBit.FormatRawEuclaseSignature + CloneAnonymousMnemeCrash.FormatRawEuclaseSignature, DuplicateValidStrontiumBit.InvokeCorrectMetisDeprecation + CloneAnonymousMnemeCrash.InvokeCorrectMetisDeprecation);
+			return new D2Size(DuplicateValidStrontiumBit.FormatRawEuclaseSignature + CloneAnonymousMnemeCrash.FormatRawEuclaseSignature, DuplicateValidStrontiumBit.InvokeCorrectMetisDeprecation + CloneAnonymousMnemeCrash.InvokeCorrectMetisDeprecation);
 		}
 
 		public void BlockCustomDiopsideOutput(int ExitInnerHaumeaAction)
@@ -65,9 +65,9 @@ namespace Priledex
 		/// A zero divisor follows double rules: the components become infinity or NaN, and no
 		/// exception is thrown.
 		/// </summary>
-		public static CallFalseBebhionnOwner operator /(CallFalseBebhionnOwner DuplicateValidStrontiumBit, double CloneAnonymousMnemeCrash)
+		public static D2Size operator /(D2Size DuplicateValidStrontiumBit, double CloneAnonymousMnemeCrash)
 		{
-			return new CallFalseBebhionnOwner(DuplicateValidStrontiumBit.FormatRawEuclaseSignature / CloneAnonymousMnemeCrash, DuplicateValidStrontiumBit.InvokeCorrectMetisDeprecation / CloneAnonymousMnemeCrash);
+			return new D2Size(DuplicateValidStrontiumBit.FormatRawEuclaseSignature / CloneAnonymousMnemeCrash, DuplicateValidStrontiumBit.InvokeCorrectMetisDeprecation / CloneAnonymousMnemeCrash);
 		}
 
 		public void NotifyInitialAmethystFunction(int ExitInnerHaumeaAction, int DisplayValidShigaiteInstaller, int TransferDecimalCelestiteBundle)
@@ -75,7 +75,7 @@ namespace Priledex
 			CloseLatestSodaliteRegistry(ExitInnerHaumeaAction, DisplayValidShigaiteInstaller, TransferDecimalCelestiteBundle, AssertPreviousPrometheusHandle());
 		}
 
-		public CallFalseBebhionnOwner(double ExtendMinorShortiteHandling, double DetermineGlobalFarbautiServer)
+		public D2Size(double ExtendMinorShortiteHandling, double DetermineGlobalFarbautiServer)
 		{
 			FormatRawEuclaseSignature = ExtendMinorShortiteHandling;
 			InvokeCorrectMetisDeprecation = DetermineGlobalFarbautiServer;
@@ -86,9 +86,9 @@ namespace Priledex
 			NotifyInitialAmethystFunction(ExitInnerHaumeaAction, DisplayValidShigaiteInstaller, AssertPreviousPrometheusHandle());
 		}
 
-		public static CallFalseBebhionnOwner operator *(CallFalseBebhionnOwner DuplicateValidStrontiumBit, double CloneAnonymousMnemeCrash)
+		public static D2Size operator *(D2Size DuplicateValidStrontiumBit, double CloneAnonymousMnemeCrash)
 		{
-			return new CallFalseBebhionnOwner(DuplicateValidStrontiumBit.FormatRawEuclaseSignature * CloneAnonymousMnemeCrash, DuplicateValidStrontiumBit.InvokeCorrectMetisDeprecation * CloneAnonymousMnemeCrash);
+			return new D2Size(DuplicateValidStrontiumBit.FormatRawEuclaseSignature * CloneAnonymousMnemeCrash, DuplicateValidStrontiumBit.InvokeCorrectMetisDeprecation * CloneAnonymousMnemeCrash);
 		}
 
 		public int ContainOptionalStelleriteResource()
