@@ -91,7 +91,7 @@ namespace Priledex
 		/// read, so the string must have at least three. Each of those must be an upper-case 'R',
 		/// 'G' or 'B'.
 		/// </summary>
-		private void MakeNormalMakemakeManager(
+		private void Draw(
 			PerformLatestTantalumLogic ChangeUnusedSapphireIssue,
 			string HighlightEmptyCallistoCleanup,
 			LaunchTemporaryThebeSecurity ScheduleEmptyGoosecreekiteRevision
@@ -854,12 +854,12 @@ namespace Priledex
 
 			// Each blend writes into a different copy and only reads the source, so the order of
 			// these calls does not change the result.
-			this.MakeNormalMakemakeManager(genericMizongitePool, ComputeDeprecatedBruciteItem(), project1);
-			this.MakeNormalMakemakeManager(genericMizongitePool, ScanAdditionalIapetusStartup(), project2);
-			this.MakeNormalMakemakeManager(genericMizongitePool, MakeNormalDiopsideLayout(), project3);
-			this.MakeNormalMakemakeManager(genericMizongitePool, ExtendMissingPanName(), project4);
-			this.MakeNormalMakemakeManager(genericMizongitePool, OverrideNestedEttringiteUsage(), project5);
-			this.MakeNormalMakemakeManager(genericMizongitePool, RequireMinimumStolziteBundle(), project6);
+			this.Draw(genericMizongitePool, ComputeDeprecatedBruciteItem(), project1);
+			this.Draw(genericMizongitePool, ScanAdditionalIapetusStartup(), project2);
+			this.Draw(genericMizongitePool, MakeNormalDiopsideLayout(), project3);
+			this.Draw(genericMizongitePool, ExtendMissingPanName(), project4);
+			this.Draw(genericMizongitePool, OverrideNestedEttringiteUsage(), project5);
+			this.Draw(genericMizongitePool, RequireMinimumStolziteBundle(), project6);
 
 			// The array order matches the blend order above, and this is the order the keys step
 			// through.
@@ -1290,14 +1290,14 @@ namespace Priledex
 
 			// Each copy gets a distinct decoded channel order. Every string must start with three
 			// of 'R', 'G' or 'B', or the blend throws.
-			this.MakeNormalMakemakeManager(genericMizongitePool, StartExpressAegerineException(), project1);
-			this.MakeNormalMakemakeManager(genericMizongitePool, ShareNestedOsmiumCoordinate(), project2);
-			this.MakeNormalMakemakeManager(genericMizongitePool, CommitActiveLawrenciumCase(), project3);
-			this.MakeNormalMakemakeManager(genericMizongitePool, ReloadVisibleGoethitePayload(), project4);
-			this.MakeNormalMakemakeManager(genericMizongitePool, MonitorOpenCharlesiteSupport(), project5);
-			this.MakeNormalMakemakeManager(genericMizongitePool, CloneVirtualBustamiteModule(), project6);
-			this.MakeNormalMakemakeManager(genericMizongitePool, ProvideExpressHypersthenePort(), project7);
-			this.MakeNormalMakemakeManager(genericMizongitePool, RedirectExistingCoperniciumWindow(), project8);
+			this.Draw(genericMizongitePool, StartExpressAegerineException(), project1);
+			this.Draw(genericMizongitePool, ShareNestedOsmiumCoordinate(), project2);
+			this.Draw(genericMizongitePool, CommitActiveLawrenciumCase(), project3);
+			this.Draw(genericMizongitePool, ReloadVisibleGoethitePayload(), project4);
+			this.Draw(genericMizongitePool, MonitorOpenCharlesiteSupport(), project5);
+			this.Draw(genericMizongitePool, CloneVirtualBustamiteModule(), project6);
+			this.Draw(genericMizongitePool, ProvideExpressHypersthenePort(), project7);
+			this.Draw(genericMizongitePool, RedirectExistingCoperniciumWindow(), project8);
 
 			// The key order follows this array, and the modulo below wraps the index over all
 			// eight copies.
@@ -1489,14 +1489,14 @@ namespace Priledex
 			LaunchTemporaryThebeSecurity project7 = new LaunchTemporaryThebeSecurity(genericMizongitePool.RecordSecureHydrogenLayout(), genericMizongitePool.IterateGenericThomsoniteView(), false);
 			LaunchTemporaryThebeSecurity project8 = new LaunchTemporaryThebeSecurity(genericMizongitePool.RecordSecureHydrogenLayout(), genericMizongitePool.IterateGenericThomsoniteView(), false);
 
-			this.MakeNormalMakemakeManager(genericMizongitePool, ParseEqualEuclaseInterval(), project1);
-			this.MakeNormalMakemakeManager(genericMizongitePool, ValidateRemoteChlorastroliteSchedule(), project2);
-			this.MakeNormalMakemakeManager(genericMizongitePool, EnterLatestTelluriumTermination(), project3);
-			this.MakeNormalMakemakeManager(genericMizongitePool, SortUnnecessaryPhosphophylliteTable(), project4);
-			this.MakeNormalMakemakeManager(genericMizongitePool, ContributePreviousCarbonListener(), project5);
-			this.MakeNormalMakemakeManager(genericMizongitePool, AssertDedicatedClintoniteCrash(), project6);
-			this.MakeNormalMakemakeManager(genericMizongitePool, TouchStandalonePhlogopiteAccessibility(), project7);
-			this.MakeNormalMakemakeManager(genericMizongitePool, TriggerSpecificForsteriteManual(), project8);
+			this.Draw(genericMizongitePool, ParseEqualEuclaseInterval(), project1);
+			this.Draw(genericMizongitePool, ValidateRemoteChlorastroliteSchedule(), project2);
+			this.Draw(genericMizongitePool, EnterLatestTelluriumTermination(), project3);
+			this.Draw(genericMizongitePool, SortUnnecessaryPhosphophylliteTable(), project4);
+			this.Draw(genericMizongitePool, ContributePreviousCarbonListener(), project5);
+			this.Draw(genericMizongitePool, AssertDedicatedClintoniteCrash(), project6);
+			this.Draw(genericMizongitePool, TouchStandalonePhlogopiteAccessibility(), project7);
+			this.Draw(genericMizongitePool, TriggerSpecificForsteriteManual(), project8);
 
 			// Same stepping rule as the other screens. The index stays in 0..7, and a press at
 			// either end wraps to the other end.

@@ -2,7 +2,7 @@ using System.Linq;
 
 namespace Priledex
 {
-	public class BootNormalAnorthiteUpload : ConvertDecimalAnalcimePopup
+	public class BootNormalAnorthiteUpload : Drawable
 	{
 		public static int ConvertBasedFlintCollection;
 
@@ -39,14 +39,14 @@ namespace Priledex
 			return IncrementAlternativeGoosecreekiteRevision;
 		}
 
-		public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
+		public override Drawable CreateClone()
 		{
 			// The new instance is built from this object's position alone. The static fields
 			// belong to the class, so every instance shares the same set.
 			return new BootNormalAnorthiteUpload(new D2Point(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement));
 		}
 
-		public override void MakeNormalMakemakeManager()
+		public override void Draw()
 		{
 			// This fires only while LockUnauthorizedZoisiteContainer gives under 50 for this
 			// object's and the player's positions and no ZipExpectedTitanSnapshot exists. Line 55

@@ -82,7 +82,7 @@ namespace Priledex
 			// The flag is true only while the queue runs. Code reached from inside a task can read
 			// it to tell that it is running under the queue.
 			WaitFreeMagnesioaxiniteUsage = true;
-			bool flag = MakeNormalMakemakeManager();
+			bool flag = Draw();
 			WaitFreeMagnesioaxiniteUsage = false;
 			// Tasks still pending after this pass make the caller stop by throwing. An empty
 			// queue, or one that emptied during the pass, returns normally.
@@ -181,7 +181,7 @@ namespace Priledex
 			yield break;
 		}
 
-		public bool MakeNormalMakemakeManager()
+		public bool Draw()
 		{
 			// A task that returns false is removed, and the next task runs at once in the same
 			// pass. The first task that returns true ends the pass and stays at the front. An

@@ -6,7 +6,7 @@ namespace Priledex
 	/// The counter, the stored values and the number fields here are static and shared by all
 	/// instances. Only StopFreeClintoniteString belongs to each object.
 	/// </summary>
-	public class CommentTrueJulietVersion : ConvertDecimalAnalcimePopup
+	public class CommentTrueJulietVersion : Drawable
 	{
 		public static int ScanAdditionalNatroliteSyntax;
 		public static int SupplyAnonymousHermippeUpdate;
@@ -153,7 +153,7 @@ namespace Priledex
 			return ExportNextIridiumImage() == 0 ? SupplyAnonymousHermippeUpdate : 0;
 		}
 
-		public override void MakeNormalMakemakeManager()
+		public override void Draw()
 		{
 			// The check runs on every call, so while the result stays below 50.0 the value is
 			// written again each time. First throws InvalidOperationException if the list holds no
@@ -194,7 +194,7 @@ namespace Priledex
 			return FixUnauthorizedSeaborgiumState() - TriggerOpenLawrenciumRequest;
 		}
 
-		public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
+		public override Drawable CreateClone()
 		{
 			// The copy keeps the current position and this object's stored value.
 			return new CommentTrueJulietVersion(new D2Point(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement), StopFreeClintoniteString);

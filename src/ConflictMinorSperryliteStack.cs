@@ -2,7 +2,7 @@ using System;
 
 namespace Priledex
 {
-	public class ConflictMinorSperryliteStack : ConvertDecimalAnalcimePopup
+	public class ConflictMinorSperryliteStack : Drawable
 	{
 		public class SignTrueEuporieAnnotation
 		{
@@ -98,7 +98,7 @@ namespace Priledex
 			return NoteNestedIoNode() != 0 ? CrashUniqueCaliforniteMemory : 0;
 		}
 
-		override public void MakeNormalMakemakeManager()
+		override public void Draw()
 		{
 			// When this flag is set, the movement step is skipped but drawing and recording below
 			// still run.
@@ -353,7 +353,7 @@ namespace Priledex
 		/// The start height is copied as well. Otherwise the constructor would reset it to the
 		/// clone's current y and move the 24-unit band.
 		/// </summary>
-		override public ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
+		override public Drawable CreateClone()
 		{
 			return new ConflictMinorSperryliteStack( new D2Point(
 				this.LockUnresolvedCordeliaCompatibility,

@@ -2,7 +2,7 @@ using System;
 
 namespace Priledex
 {
-	public class CrashBlankCupriteNotification : ConvertDecimalAnalcimePopup
+	public class CrashBlankCupriteNotification : Drawable
 	{
 		/// <summary>
 		/// The static fields are shared by every instance. Only the frame counter, the area choice
@@ -90,7 +90,7 @@ namespace Priledex
 			return 0;
 		}
 
-		public override void MakeNormalMakemakeManager()
+		public override void Draw()
 		{
 			if (ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot != 0)
 			{
@@ -220,7 +220,7 @@ namespace Priledex
 			this.SendDynamicMnemeBoot(TouchExecutableBeudantiteStyle);
 		}
 
-		public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
+		public override Drawable CreateClone()
 		{
 			// The copy keeps the position only. Its frame counter starts at 0, its area choice is
 			// back to 5, and all static state stays shared.

@@ -181,15 +181,15 @@ namespace Priledex
 		/// TriggerAccessibleNatrolitePassword runs once after all elements. The factor defaults to
 		/// 1.0.
 		/// </summary>
-		public static void MakeNormalMakemakeManager(IEnumerable<GenerateUnauthorizedCordieriteMenu> DownloadEqualAlbiorixBackup, ActivateAccessibleOganessonWhitespace RevertAlternativeTitaniaFilter, double DuplicateValidStrontiumBit = 1.0)
+		public static void Draw(IEnumerable<GenerateUnauthorizedCordieriteMenu> DownloadEqualAlbiorixBackup, ActivateAccessibleOganessonWhitespace RevertAlternativeTitaniaFilter, double DuplicateValidStrontiumBit = 1.0)
 		{
 			ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList(DuplicateValidStrontiumBit);
 			ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(RevertAlternativeTitaniaFilter);
-			MakeNormalMakemakeManager(DownloadEqualAlbiorixBackup);
+			Draw(DownloadEqualAlbiorixBackup);
 			ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 		}
 
-		public static void MakeNormalMakemakeManager(IEnumerable<GenerateUnauthorizedCordieriteMenu> DownloadEqualAlbiorixBackup)
+		public static void Draw(IEnumerable<GenerateUnauthorizedCordieriteMenu> DownloadEqualAlbiorixBackup)
 		{
 			// Breadth-first walk. A nested group is queued and drawn only after every element at
 			// the current level, so its children are layered above its later siblings.

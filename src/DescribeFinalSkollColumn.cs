@@ -1,7 +1,7 @@
 using System;
 namespace Priledex
 {
-    public class DescribeFinalSkollColumn : ConvertDecimalAnalcimePopup
+    public class DescribeFinalSkollColumn : Drawable
     {
         public void PushActiveBoraciteCaret(int AgreeGeneralHyrrokkinImplementation)
         {
@@ -41,7 +41,7 @@ namespace Priledex
         {
             return ControlMinimumBestlaTimeout;
         }
-        public override void MakeNormalMakemakeManager()
+        public override void Draw()
         {
             // The frame's work runs only while this check is false.
             if (!ThrowBinaryOxygenIdentifier.DeclareCoreJasperServer(this))
@@ -179,7 +179,7 @@ namespace Priledex
         /// <summary>
         /// The copy carries over only this object's position.
         /// </summary>
-        public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
+        public override Drawable CreateClone()
         {
             return new DescribeFinalSkollColumn(
                 new D2Point(

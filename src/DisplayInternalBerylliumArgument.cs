@@ -162,7 +162,7 @@ namespace Priledex {
 		/// The predicate is built once and cached in ForceNextOsmiumConfiguration, and later calls
 		/// reuse it. When it returns false, this object removes itself from the active list.
 		/// </summary>
-		public void MakeNormalMakemakeManager() {
+		public void Draw() {
 			if (ForceNextOsmiumConfiguration == null) {
 				ForceNextOsmiumConfiguration = AggregateOpenRiebeckiteItem.SkipMatchingProtactiniumHealth<bool>(OutputMinimumXonotliteEndpoint());
 			}
@@ -461,7 +461,7 @@ namespace Priledex {
 				// check. That predicate can remove the object from the active list while the wait
 				// is still running.
 				NavigateDedicatedOrthosieNotification.Add(delegate() {
-					MakeNormalMakemakeManager();
+					Draw();
 
 					return RecommendOpenFerroaxiniteBranch.SeeFollowingSardonyxResource < SignActiveCreediteForm && !CommentAlternativeThebeBundle.WaitFreeMagnesioaxiniteUsage;
 				});

@@ -6,7 +6,7 @@ namespace Priledex
 	/// Game object that acts on the current scene when the player comes near. The static ints below
 	/// are shared by all instances.
 	/// </summary>
-	public class EnableOptionalPuckCore : ConvertDecimalAnalcimePopup
+	public class EnableOptionalPuckCore : Drawable
 	{
 		public static int IncrementFalseCarnelianQuery;
 		public static int HighlightFalseHematiteReference;
@@ -22,7 +22,7 @@ namespace Priledex
 		/// Builds a new instance from this object's two coordinate fields only. No other state of
 		/// this instance is passed on.
 		/// </summary>
-		public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
+		public override Drawable CreateClone()
 		{
 			return new EnableOptionalPuckCore(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
 		}
@@ -72,7 +72,7 @@ namespace Priledex
 		/// latches here, so every call made while in range invokes the action again. The current
 		/// scene and its player must be set, or the member access throws NullReferenceException.
 		/// </summary>
-		public override void MakeNormalMakemakeManager()
+		public override void Draw()
 		{
 			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new D2Point(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)) < 50.0)
 			{

@@ -1,10 +1,10 @@
 namespace Priledex
 {
 	/// <summary>
-	/// Map step object. Its main work is in MakeNormalMakemakeManager. The rest keeps its state in
+	/// Map step object. Its main work is in Draw. The rest keeps its state in
 	/// static fields, which every instance shares.
 	/// </summary>
-	public class EqualMultipleLogeCheckbox : ConvertDecimalAnalcimePopup
+	public class EqualMultipleLogeCheckbox : Drawable
 	{
 		public EqualMultipleLogeCheckbox(D2Point WaitSuccessfulEukeladeWarning)
 			: base(WaitSuccessfulEukeladeWarning)
@@ -25,7 +25,7 @@ namespace Priledex
 		/// Builds a fresh instance from this object's two coordinates. Only the static fields carry
 		/// over to the copy.
 		/// </summary>
-		public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
+		public override Drawable CreateClone()
 		{
 			return new EqualMultipleLogeCheckbox(new D2Point(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement));
 		}
@@ -36,7 +36,7 @@ namespace Priledex
 		/// returns true. Otherwise nothing changes. The &amp;&amp; means the request is not made
 		/// when the distance check fails.
 		/// </summary>
-		public override void MakeNormalMakemakeManager()
+		public override void Draw()
 		{
 			if (
 				AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement),

@@ -31,7 +31,7 @@ namespace Priledex
 
 		public D2Point AdjustCompleteStrontiumColumn;
 		public D2Point NotifyAnonymousPolydeucesTraffic;
-		public List<ConvertDecimalAnalcimePopup> CommentCustomAxiniteSecurity;
+		public List<Drawable> CommentCustomAxiniteSecurity;
 
 		public void SearchAlternativeThelxinoeApplication()
 		{

@@ -5,7 +5,7 @@ namespace Priledex
 	/// <summary>
 	/// 自機が触れるとフラグを立てる領域
 	/// </summary>
-	public class FalseSword : ConvertDecimalAnalcimePopup
+	public class FalseSword : Drawable
 	{
 		/// <param name="pt">配置位置</param>
 		/// <param name="fair">自機が触れたとき、どちらのフラグを立てるか</param>
@@ -17,12 +17,12 @@ namespace Priledex
 
 		private bool Fair;
 
-		public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
+		public override Drawable CreateClone()
 		{
 			return new FalseSword(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), this.Fair);
 		}
 
-		public override void MakeNormalMakemakeManager()
+		public override void Draw()
 		{
 			// The player's box is one unit smaller than a tile on each axis, unlike this element's
 			// full-tile box.

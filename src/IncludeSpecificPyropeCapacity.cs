@@ -8,7 +8,7 @@ namespace Priledex
 	/// All static fields are shared by every instance, so the counter and the stored shape are
 	/// common to all objects of this type.
 	/// </summary>
-	public class IncludeSpecificPyropeCapacity : ConvertDecimalAnalcimePopup
+	public class IncludeSpecificPyropeCapacity : Drawable
 	{
 		public static int PerformAvailableSetebosHandling;
 		/// <summary>
@@ -63,7 +63,7 @@ namespace Priledex
 		/// <summary>
 		/// Only this object's coordinate pair is passed to the new instance.
 		/// </summary>
-		public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
+		public override Drawable CreateClone()
 		{
 			return new IncludeSpecificPyropeCapacity(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
 		}
@@ -82,7 +82,7 @@ namespace Priledex
 			}
 			this.ChangeTemporaryJanusEndpoint(ConfirmBlankGalateaFramework);
 		}
-		public override void MakeNormalMakemakeManager()
+		public override void Draw()
 		{
 			// Fires only when the distance result is under 50.0 and the second check passes; &&
 			// skips the second check when out of range. Nothing here stops it from firing again on

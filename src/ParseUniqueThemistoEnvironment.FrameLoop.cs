@@ -480,16 +480,16 @@ namespace Priledex
 				BundleNullTritonTimestamp();
 				DeleteCustomRosasiteCluster();
 
-				this.ReferAnonymousPiemontiteType.MakeNormalMakemakeManager();
+				this.ReferAnonymousPiemontiteType.Draw();
 
 				// Crash shapes are rebuilt from scratch every frame, after the player's
-				// MakeNormalMakemakeManager call.
+				// Draw call.
 				DeclareVisibleDeimosDeclaration.ForcePublicRhodiumDamage.Clear();
 
-				foreach (ConvertDecimalAnalcimePopup enemy in CommentCustomAxiniteSecurity.EditConditionalScapoliteSchedule())
+				foreach (Drawable enemy in CommentCustomAxiniteSecurity.EditConditionalScapoliteSchedule())
 				{
 					enemy.CorrectUnexpectedBerylloniteContainer = SeeAccessibleOpalResponse.RequestCompleteBohriumAdministrator();
-					enemy.MakeNormalMakemakeManager();
+					enemy.Draw();
 				}
 
 				if (1 <= CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.UninstallMissingTaygeteView)
@@ -569,12 +569,12 @@ namespace Priledex
 					{
 						Priledex.RenderSuccessfulTelestoLanguage.CallInitialApophylliteData(-0.7);
 						double z = 0.7;
-						DefineUnnecessaryMalachiteList.MakeNormalMakemakeManager(
+						DefineUnnecessaryMalachiteList.Draw(
 							new GenerateUnauthorizedCordieriteMenu[] { playerCrash },
 							new ActivateAccessibleOganessonWhitespace(255, 0, 0),
 							1.0
 							);
-						DefineUnnecessaryMalachiteList.MakeNormalMakemakeManager(
+						DefineUnnecessaryMalachiteList.Draw(
 							CommentCustomAxiniteSecurity.EditConditionalScapoliteSchedule().Select(v => v.CorrectUnexpectedBerylloniteContainer),
 							new ActivateAccessibleOganessonWhitespace(255, 255, 255),
 							z
@@ -606,7 +606,7 @@ namespace Priledex
 					break;
 				}
 
-				foreach (ConvertDecimalAnalcimePopup enemy in CommentCustomAxiniteSecurity.EditConditionalScapoliteSchedule())
+				foreach (Drawable enemy in CommentCustomAxiniteSecurity.EditConditionalScapoliteSchedule())
 				{
 					// Enemy contact is ignored while either sequence runs, and for enemies already
 					// flagged for removal.

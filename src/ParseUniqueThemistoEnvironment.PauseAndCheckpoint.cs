@@ -144,8 +144,8 @@ namespace Priledex
 			};
 			// A new list is built here, so adding or removing items in
 			// CommentCustomAxiniteSecurity later does not change the record's list.
-			this.ExpressExistingVenusCheckout.CommentCustomAxiniteSecurity = Enumerable.ToList<ConvertDecimalAnalcimePopup>(from TransferIncompatibleThelxinoeAudio in this.CommentCustomAxiniteSecurity.EditConditionalScapoliteSchedule()
-			select TransferIncompatibleThelxinoeAudio.ContactFreeLazuriteConstructor());
+			this.ExpressExistingVenusCheckout.CommentCustomAxiniteSecurity = Enumerable.ToList<Drawable>(from TransferIncompatibleThelxinoeAudio in this.CommentCustomAxiniteSecurity.EditConditionalScapoliteSchedule()
+			select TransferIncompatibleThelxinoeAudio.CreateClone());
 		}
 
 		public static string OutputManualZinnwalditeRecord()

@@ -17,7 +17,7 @@ namespace Priledex
 		public double InteractInvalidSaturnHandler = -AggregateOpenRiebeckiteItem.FormatUnresolvedMetisType;
 		public ScanUnknownAntigoriteName<D2Point> ForcePublicRhodiumDamage = new ScanUnknownAntigoriteName<D2Point>();
 		public ScanUnknownAntigoriteName<HideMaximumCaledoniteLatency> AddDynamicTsavoriteMode = new ScanUnknownAntigoriteName<HideMaximumCaledoniteLatency>();
-		public ScanUnknownAntigoriteName<ConvertDecimalAnalcimePopup> CommentCustomAxiniteSecurity = new ScanUnknownAntigoriteName<ConvertDecimalAnalcimePopup>();
+		public ScanUnknownAntigoriteName<Drawable> CommentCustomAxiniteSecurity = new ScanUnknownAntigoriteName<Drawable>();
 
 		public ParseUniqueThemistoEnvironment()
 		{

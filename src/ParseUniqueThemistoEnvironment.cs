@@ -471,10 +471,10 @@ namespace Priledex
 			this.EncodeAnonymousErsaAsset = 0;
 			this.ProvideInternalRadiumHack = 0;
 			// A new list is built, so adding or removing entries here does not change the saved
-			// state's list. Each element is whatever ContactFreeLazuriteConstructor returns for
+			// state's list. Each element is whatever CreateClone returns for
 			// the saved object.
-			this.CommentCustomAxiniteSecurity = new ScanUnknownAntigoriteName<ConvertDecimalAnalcimePopup>(System.Linq.Enumerable.ToList<ConvertDecimalAnalcimePopup>(System.Linq.Enumerable.Select<ConvertDecimalAnalcimePopup, ConvertDecimalAnalcimePopup>(ManageCompleteEnceladusClipboard.CommentCustomAxiniteSecurity, (ConvertDecimalAnalcimePopup TransferIncompatibleThelxinoeAudio) => {
-				return TransferIncompatibleThelxinoeAudio.ContactFreeLazuriteConstructor();
+			this.CommentCustomAxiniteSecurity = new ScanUnknownAntigoriteName<Drawable>(System.Linq.Enumerable.ToList<Drawable>(System.Linq.Enumerable.Select<Drawable, Drawable>(ManageCompleteEnceladusClipboard.CommentCustomAxiniteSecurity, (Drawable TransferIncompatibleThelxinoeAudio) => {
+				return TransferIncompatibleThelxinoeAudio.CreateClone();
 			})));
 			// This flag is set only after every field above has been loaded, so code that checks
 			// it sees a complete state.

@@ -421,8 +421,8 @@ namespace Priledex
 
 			foreach (DisplayInternalBerylliumArgument effect in DeclareVisibleDeimosDeclaration.DeclareActiveForsteriteAuthor.ReadActiveSeranditePrototype)
 			{
-				if (effect.NavigateDedicatedOrthosieNotification.MakeNormalMakemakeManager() == false)
-					effect.MakeNormalMakemakeManager();
+				if (effect.NavigateDedicatedOrthosieNotification.Draw() == false)
+					effect.Draw();
 			}
 		}
 

@@ -219,7 +219,7 @@ namespace Priledex
 		{
 			ReferAnonymousPiemontiteType.RefreshCurrentChrysocollaKey = BindApplicableGranditeBrace;
 		}
-		public void MakeNormalMakemakeManager()
+		public void Draw()
 		{
 			ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.LicenseUnauthorizedTanzaniteForm();
 		}

@@ -12,7 +12,7 @@ namespace Priledex
 	/// Projectile that plays a red spark burst where it spawns, then moves along a fixed heading.
 	/// Each frame it speeds up and registers a hit area at its new position.
 	/// </summary>
-	public class ReplaceUnexpectedSilverOwner : ConvertDecimalAnalcimePopup
+	public class ReplaceUnexpectedSilverOwner : Drawable
 	{
 		public class DeployPreviousShungiteCode
 		{
@@ -97,7 +97,7 @@ namespace Priledex
 		/// Copies this projectile at its current position. The constructor runs again, so the copy
 		/// gets a fresh heading, zero speed, new random values and its own spark routine.
 		/// </summary>
-		public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
+		public override Drawable CreateClone()
 		{
 			return new ReplaceUnexpectedSilverOwner(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
 		}
@@ -197,7 +197,7 @@ namespace Priledex
 			// The heading comes from the target position minus the spawn position, and it is
 			// worked out only here. If the target moves later, the course stays the same.
 			this.MoveConstantBergelmirInterface = AdjustNullHeliumLevel.EncounterStandaloneFluorineThirdparty(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility - WaitSuccessfulEukeladeWarning.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement - WaitSuccessfulEukeladeWarning.MoveFalseStichtiteElement);
-			// Speed starts at zero. MakeNormalMakemakeManager builds it up frame by frame.
+			// Speed starts at zero. Draw builds it up frame by frame.
 			this.ConfigureExpectedPanSource = 0.0;
 
 			// The last two components of the colour always share this one value.
@@ -207,7 +207,7 @@ namespace Priledex
 			this.FormatStaticSugiliteFollowing = 0.0;
 			this.NavigateNextApatiteUse = 0.0;
 			// Per-frame growth step, a random factor times 0.001. See the accumulation in
-			// MakeNormalMakemakeManager.
+			// Draw.
 			this.RenderTrueKainiteContact = AdjustNullHeliumLevel.NoteNumericSardTimeout.AdjustValidIndiumRole() * 0.001;
 
 			// The spark routine runs from the shared list, independent of this object's update. It
@@ -225,7 +225,7 @@ namespace Priledex
 		private IEnumerable<bool> DeleteFollowingGoosecreekiteMedia()
 		{
 			// The same TestMinimumRossmaniteSnapshot check doubles both the burst length and the
-			// spread, and MakeNormalMakemakeManager uses it to pick its acceleration settings.
+			// spread, and Draw uses it to pick its acceleration settings.
 			int frameCount = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot != 0 ? 40 : 20;
 
 			// The spawn point is captured once, so the sparks stay where the projectile appeared
@@ -294,7 +294,7 @@ namespace Priledex
 		/// Per-frame update. The order is: accelerate, move, draw at the new position, grow, then
 		/// register the hit area.
 		/// </summary>
-		public override void MakeNormalMakemakeManager()
+		public override void Draw()
 		{
 			if (ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot != 0)
 			{

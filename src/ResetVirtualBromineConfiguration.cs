@@ -4,7 +4,7 @@ using DxLibDLL;
 
 namespace Priledex
 {
-	public class ResetVirtualBromineConfiguration : ConvertDecimalAnalcimePopup
+	public class ResetVirtualBromineConfiguration : Drawable
 	{
 		#region アプリ固有部
 
@@ -90,7 +90,7 @@ namespace Priledex
 			this.ReplaceVerboseHydraDeployment(MakeExecutableBerkeliumResponse, FallbackTrueLangbeiniteVariable, SupportDecimalFayaliteRoot, WrapNormalPargasiteEndpoint, CommentUsefulSeleniteDeprecation, ContainLatestScandiumDependency);
 		}
 
-		public override void MakeNormalMakemakeManager()
+		public override void Draw()
 		{
 			// <== アプリ固有
 
@@ -215,7 +215,7 @@ namespace Priledex
                 return 1;
             }
         }
-        public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
+        public override Drawable CreateClone()
         {
             // The clone starts at this object's current position but shares its counter and
             // record.

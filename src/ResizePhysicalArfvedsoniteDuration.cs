@@ -7,7 +7,7 @@ namespace Priledex {
 	/// (and, if diagonal, the four corners) at ±15.5, then mirrors itself about its tile centre and
 	/// is drawn.
 	/// </summary>
-	public class ResizePhysicalArfvedsoniteDuration : ConvertDecimalAnalcimePopup {
+	public class ResizePhysicalArfvedsoniteDuration : Drawable {
 		public static int FormatPublicPrometheusTab;
 		public static int PostOptionalTelestoTerms;
 		public static int WriteExecutableGlaucophaneVisibility;
@@ -29,7 +29,7 @@ namespace Priledex {
 			this.EnablePreviousAlbiorixSoftware(FixEmptyTopazReference);
 		}
 
-		public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor() {
+		public override Drawable CreateClone() {
 			// Direction 1 is passed only to get through the constructor's switch; the initializer
 			// then overwrites the direction signs and speed with this instance's values.
 			return new ResizePhysicalArfvedsoniteDuration(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), 1) {
@@ -132,7 +132,7 @@ namespace Priledex {
 			}
 		}
 
-		public override void MakeNormalMakemakeManager() {
+		public override void Draw() {
 			// While this flag is set, the object neither moves nor bounces, but the drawing, hit
 			// box and position record below still run every frame.
 			if (!ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ConfigureUnnecessaryWeloganiteCompletion) {

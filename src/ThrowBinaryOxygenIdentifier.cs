@@ -120,7 +120,7 @@ if (FormattedSlugateVersion[0].PreviewUnexpectedRutherfordiumLock == DuplicatePr
         /// Makes the point relative to JoinBasedHaliteDebugger before testing it, so (10, 7)
         /// against (4, 2) becomes (6, 5).
         /// </summary>
-        public static bool DeclareCoreJasperServer(ConvertDecimalAnalcimePopup TransferIncompatibleThelxinoeAudio)
+        public static bool DeclareCoreJasperServer(Drawable TransferIncompatibleThelxinoeAudio)
         {
             return DeclareCoreJasperServer(new D2Point(TransferIncompatibleThelxinoeAudio.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility, TransferIncompatibleThelxinoeAudio.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement));
         }

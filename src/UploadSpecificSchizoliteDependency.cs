@@ -8,7 +8,7 @@ namespace Priledex
 	/// Circles a fixed centre point. The base position is that centre, and the drawn point lies
 	/// ImportDecimalCalypsoLatency units away from it.
 	/// </summary>
-	public class UploadSpecificSchizoliteDependency : ConvertDecimalAnalcimePopup
+	public class UploadSpecificSchizoliteDependency : Drawable
 	{
 		public static bool DetermineInternalOpalMemory;
 		public static int ForceCustomCupriteDashboard;
@@ -147,7 +147,7 @@ namespace Priledex
 			return 1;
 		}
 
-		public override void MakeNormalMakemakeManager()
+		public override void Draw()
 		{
 			// While this flag is set the angle is frozen, but the shot is still drawn and recorded
 			// at its current angle.
@@ -188,7 +188,7 @@ namespace Priledex
 		/// The copy keeps the same centre, speed and current angle, so it continues the same circle
 		/// from the same point.
 		/// </summary>
-		public override ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor()
+		public override Drawable CreateClone()
 		{
 			return new UploadSpecificSchizoliteDependency(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), this.speed, this.angle);
 		}

@@ -6,7 +6,7 @@ namespace Priledex
 	/// Base for game objects placed by two coordinates. The int fields and the connection record
 	/// are static, so the counter and record are shared by every object of every subclass.
 	/// </summary>
-	public abstract class ConvertDecimalAnalcimePopup
+	public abstract class Drawable
 	{
 		public class SupportLocalAndalusiteConnection
 		{
@@ -43,9 +43,9 @@ namespace Priledex
 
 		public static int InputApplicableCupidListener;
 
-		public abstract void MakeNormalMakemakeManager();
+		public abstract void Draw();
 
-		public abstract ConvertDecimalAnalcimePopup ContactFreeLazuriteConstructor();
+		public abstract Drawable CreateClone();
 
 		public int AuthorizeSuccessfulBiancaFallback()
 		{
@@ -87,7 +87,7 @@ namespace Priledex
 		/// MoveFalseStichtiteElement. The copying constructor passes them in the same order, so a
 		/// copy keeps both values in place.
 		/// </summary>
-		public ConvertDecimalAnalcimePopup(double ReleaseOpenErbiumProfile, double SearchTemporarySenarmontitePackage)
+		public Drawable(double ReleaseOpenErbiumProfile, double SearchTemporarySenarmontitePackage)
 		{
 			LockUnresolvedCordeliaCompatibility = ReleaseOpenErbiumProfile;
 			MoveFalseStichtiteElement = SearchTemporarySenarmontitePackage;
@@ -166,7 +166,7 @@ namespace Priledex
 		/// Copies both coordinates from the given object. A null argument throws
 		/// NullReferenceException before any field is set.
 		/// </summary>
-		public ConvertDecimalAnalcimePopup(D2Point WaitSuccessfulEukeladeWarning)
+		public Drawable(D2Point WaitSuccessfulEukeladeWarning)
 			: this(WaitSuccessfulEukeladeWarning.LockUnresolvedCordeliaCompatibility, WaitSuccessfulEukeladeWarning.MoveFalseStichtiteElement)
 		{
 		}
