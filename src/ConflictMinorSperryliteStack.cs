@@ -183,8 +183,8 @@ namespace Priledex
 					);
 
 				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(
-					LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration,
-					LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue
+					GameConsts.TILE_W,
+					GameConsts.TILE_H
 					);
 
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
@@ -196,8 +196,8 @@ namespace Priledex
 						this.MoveFalseStichtiteElement
 						),
 					new D2Size(
-						LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration,
-						LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue
+						GameConsts.TILE_W,
+						GameConsts.TILE_H
 						)
 					);
 

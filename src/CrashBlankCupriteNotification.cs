@@ -96,7 +96,7 @@ namespace Priledex
 			{
 				// Integer division, e.g. a value of 10 with a divisor of 50 gives 1 + 50 / 50 = 2
 				// objects. At least one object is always spawned while the value is nonzero.
-				int num = 1 + ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot * 5 / LicenseLocalHerseTask.DeclareOptionalPietersiteExtension;
+				int num = 1 + ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot * 5 / GameConsts.DeclareOptionalPietersiteExtension;
 				for (int i = 0; i < num; i++)
 				{
 					// Each offset is -W/2 + W * r * 2, so r = 0.25 lands exactly on the fixed
@@ -154,7 +154,7 @@ namespace Priledex
 							}
 							// Cell index times cell size plus half a cell gives the cell centre,
 							// e.g. cell 3 with 32-pixel cells gives 3 * 32 + 16 = 112.
-							D2Point finishExpressTinaksiteSocket2 = new D2Point(customizeDeprecatedFerdinandParameter.LockUnresolvedCordeliaCompatibility * LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration + LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration / 2, customizeDeprecatedFerdinandParameter.MoveFalseStichtiteElement * LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue + LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue / 2);
+							D2Point finishExpressTinaksiteSocket2 = new D2Point(customizeDeprecatedFerdinandParameter.LockUnresolvedCordeliaCompatibility * GameConsts.TILE_W + GameConsts.TILE_W / 2, customizeDeprecatedFerdinandParameter.MoveFalseStichtiteElement * GameConsts.TILE_H + GameConsts.TILE_H / 2);
 							ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.CommentCustomAxiniteSecurity.Add(new DescribeFinalSkollColumn(finishExpressTinaksiteSocket2));
 							ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.CommentCustomAxiniteSecurity.Add(new ReplaceUnexpectedSilverOwner(finishExpressTinaksiteSocket2));
 							// At most one pair is placed per frame, so the loop ends at the first

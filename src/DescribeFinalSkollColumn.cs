@@ -73,7 +73,7 @@ namespace Priledex
                     AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility),
                     AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement));
 
-                ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration, LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue);
+                ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
                 ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 
                 ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
@@ -86,8 +86,8 @@ namespace Priledex
                         this.MoveFalseStichtiteElement
                         ),
                     new D2Size(
-                        LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration,
-                        LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue
+                        GameConsts.TILE_W,
+                        GameConsts.TILE_H
                         )
                     );
 

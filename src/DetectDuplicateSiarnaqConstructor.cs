@@ -118,18 +118,18 @@ namespace Priledex
 				);
 
 				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, 幅, 高さ);
-				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration, LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue);
+				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 
 				// Special pieces get a second pass in the fixed (200, 230, 255) colour, drawn
-				// after the base so it sits on top, with both values from LicenseLocalHerseTask
+				// after the base so it sits on top, with both values from GameConsts
 				// halved.
 				if (値.ForceMissingTitaniteProperty())
 				{
 					ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(this.ProvisionInternalTinSection);
 					ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, 幅, 高さ);
-					ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration / 2, LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue / 2);
+					ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W / 2, GameConsts.TILE_H / 2);
 					ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 					ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 				}
@@ -147,7 +147,7 @@ namespace Priledex
 				);
 
 				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, 幅, 高さ);
-				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration, LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue);
+				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 			}

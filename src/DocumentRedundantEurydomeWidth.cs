@@ -172,16 +172,16 @@ namespace Priledex
 
 					// Cell to pixel position. With a cell width of 16, nX = 3 gives 48. A camera x
 					// of 40 then puts the cell at screen x 8.
-					int x = nX * LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration;
-					int y = nY * LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue;
+					int x = nX * GameConsts.TILE_W;
+					int y = nY * GameConsts.TILE_H;
 
 					ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(color);
 					ProvideSecureKiviuqCaret.FinishConditionalAchroiteRepresentation(
 						CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload,
 						(double)(x - BreakBasedPietersiteParent),
 						(double)(y - RecordEmptyLarimarAddress),
-						LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration,
-						LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue
+						GameConsts.TILE_W,
+						GameConsts.TILE_H
 						);
 					ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 					// The darker strips are drawn after the full fill, so they sit on top of it.
@@ -192,8 +192,8 @@ namespace Priledex
 						CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload,
 						(double)(x - BreakBasedPietersiteParent),
 						(double)(y - RecordEmptyLarimarAddress),
-						LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration,
-						LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue / 2
+						GameConsts.TILE_W,
+						GameConsts.TILE_H / 2
 						);
 					ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 					ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList(0.2);
@@ -203,8 +203,8 @@ namespace Priledex
 						CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload,
 						(double)(x - BreakBasedPietersiteParent),
 						(double)(y - RecordEmptyLarimarAddress),
-						LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration / 2,
-						LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue
+						GameConsts.TILE_W / 2,
+						GameConsts.TILE_H
 						);
 					ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 

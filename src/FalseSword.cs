@@ -26,10 +26,10 @@ namespace Priledex
 		{
 			// The player's box is one unit smaller than a tile on each axis, unlike this element's
 			// full-tile box.
-			double w = LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration - 1;
-			double h = LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue - 1;
+			double w = GameConsts.TILE_W - 1;
+			double h = GameConsts.TILE_H - 1;
 
-			GenerateUnauthorizedCordieriteMenu rect = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new D2Size(LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration, LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue));
+			GenerateUnauthorizedCordieriteMenu rect = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new D2Size(GameConsts.TILE_W, GameConsts.TILE_H));
 			GenerateUnauthorizedCordieriteMenu playerRect = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(new D2Point(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement), new D2Size(w, h));
 
 			// Flags are only ever set here, never cleared, so later contact just sets the same

@@ -233,8 +233,8 @@ namespace Priledex
 
 			// This moves the point from the block centre to the top-left cell's edge. With Size 5
 			// and a cell width of 32, x drops by 4 * 32 / 2 = 64, two cells.
-			ReleaseOpenErbiumProfile -= (InputInitialRadiolariteProvider - 1) * LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration / 2;
-			SearchTemporarySenarmontitePackage -= (InputInitialRadiolariteProvider - 1) * LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue / 2;
+			ReleaseOpenErbiumProfile -= (InputInitialRadiolariteProvider - 1) * GameConsts.TILE_W / 2;
+			SearchTemporarySenarmontitePackage -= (InputInitialRadiolariteProvider - 1) * GameConsts.TILE_H / 2;
 
 			// The offset keeps the coordinate positive before the division. C# integer division
 			// rounds toward zero, so without it negative positions would land in the wrong cell.
@@ -243,13 +243,13 @@ namespace Priledex
 			// cells.
 			int Offset = 1000;
 
-			ReleaseOpenErbiumProfile += LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration * Offset;
-			SearchTemporarySenarmontitePackage += LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration * Offset;
+			ReleaseOpenErbiumProfile += GameConsts.TILE_W * Offset;
+			SearchTemporarySenarmontitePackage += GameConsts.TILE_W * Offset;
 
 			// After the earlier shift, these are top-left cell indices of the block, still raised
 			// by Offset. Offset must be subtracted only after this division.
-			ReleaseOpenErbiumProfile /= LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration;
-			SearchTemporarySenarmontitePackage /= LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue;
+			ReleaseOpenErbiumProfile /= GameConsts.TILE_W;
+			SearchTemporarySenarmontitePackage /= GameConsts.TILE_H;
 
 			ReleaseOpenErbiumProfile -= Offset;
 			SearchTemporarySenarmontitePackage -= Offset;
@@ -266,16 +266,16 @@ namespace Priledex
 			ReleaseOpenErbiumProfile += Offset;
 			SearchTemporarySenarmontitePackage += Offset;
 
-			ReleaseOpenErbiumProfile *= LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration;
-			SearchTemporarySenarmontitePackage *= LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue;
+			ReleaseOpenErbiumProfile *= GameConsts.TILE_W;
+			SearchTemporarySenarmontitePackage *= GameConsts.TILE_H;
 
-			ReleaseOpenErbiumProfile -= LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration * Offset;
-			SearchTemporarySenarmontitePackage -= LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration * Offset;
+			ReleaseOpenErbiumProfile -= GameConsts.TILE_W * Offset;
+			SearchTemporarySenarmontitePackage -= GameConsts.TILE_W * Offset;
 
 			// This adds half the block's full extent, giving the centre of the block in pixels.
 			// With Size 5 and a cell width of 32 that is +80, the middle of the third cell.
-			ReleaseOpenErbiumProfile += InputInitialRadiolariteProvider * LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration / 2;
-			SearchTemporarySenarmontitePackage += InputInitialRadiolariteProvider * LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue / 2;
+			ReleaseOpenErbiumProfile += InputInitialRadiolariteProvider * GameConsts.TILE_W / 2;
+			SearchTemporarySenarmontitePackage += InputInitialRadiolariteProvider * GameConsts.TILE_H / 2;
 
 			this.OptimizeFinalThuliumFeature = new CustomizeDeprecatedFerdinandParameter(ReleaseOpenErbiumProfile, SearchTemporarySenarmontitePackage);
 			// This stores the requested point minus the snapped block centre. The parameters were

@@ -281,7 +281,7 @@ namespace Priledex
 
 			ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, physicalDefaultErwiniteX, physicalDefaultErwiniteY);
 
-			ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration, LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue);
+			ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 
 			ProvideSecureKiviuqCaret.ScrollPreferredNaiadEntity(AdjustNullHeliumLevel.NoteNumericSardTimeout.AdjustValidIndiumRole() * displayServiceMemoryMax_Timer, AdjustNullHeliumLevel.NoteNumericSardTimeout.AdjustValidIndiumRole() * debugSupportTimeoutLevel);
 

@@ -28,8 +28,8 @@ namespace Priledex
 		public static CustomizeDeprecatedFerdinandParameter MakeDeprecatedNephelineTemplate(double ReleaseOpenErbiumProfile, double SearchTemporarySenarmontitePackage)
 		{
 			return new CustomizeDeprecatedFerdinandParameter(
-				(int)Math.Floor(ReleaseOpenErbiumProfile / LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration),
-				(int)Math.Floor(SearchTemporarySenarmontitePackage / LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue)
+				(int)Math.Floor(ReleaseOpenErbiumProfile / GameConsts.TILE_W),
+				(int)Math.Floor(SearchTemporarySenarmontitePackage / GameConsts.TILE_H)
 				);
 		}
 	}

@@ -1845,12 +1845,12 @@ namespace Priledex
 			yield return 15791;
 
 			// These two entries are shifted by
-			// LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue when they are enumerated. The
+			// GameConsts.TILE_H when they are enumerated. The
 			// characters they decode to therefore depend on that value at that moment, not only on
 			// the constants.
-			yield return 16186 + LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue;
+			yield return 16186 + GameConsts.TILE_H;
 
-			yield return 19218 + LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue;
+			yield return 19218 + GameConsts.TILE_H;
 		}
 
 		public static string HandleUsefulRubidiumResponse()
@@ -1875,17 +1875,17 @@ namespace Priledex
 			double DelineateLatestThuliteShortage = ReferAnonymousPiemontiteType.MoveFalseStichtiteElement - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2 + ProvideInternalRadiumHack * EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 3;
 			// Clamps the target to 0..(map columns * tile width - screen width). The view then
 			// never shows past either edge of the map.
-			AdjustNullHeliumLevel.EnterFinalMolybdenumPriority(ref ReadTruncatedHiddeniteBinding, 0.0, MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration - EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment);
+			AdjustNullHeliumLevel.EnterFinalMolybdenumPriority(ref ReadTruncatedHiddeniteBinding, 0.0, MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * GameConsts.TILE_W - EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment);
 			// Clamps vertically to 0..(map rows * tile height - screen height).
-			AdjustNullHeliumLevel.EnterFinalMolybdenumPriority(ref DelineateLatestThuliteShortage, 0.0, MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem);
+			AdjustNullHeliumLevel.EnterFinalMolybdenumPriority(ref DelineateLatestThuliteShortage, 0.0, MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem);
 
 			// When the map is less than one tile taller than the screen, or shorter than it, the
 			// clamp range is too narrow to use. The target is then fixed at half the spare height,
 			// which is negative for a short map. Either way the same vertical position is used
 			// every frame, whatever the player does.
-			if (MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem < LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue)
+			if (MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem < GameConsts.TILE_H)
 			{
-				DelineateLatestThuliteShortage = (MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem) / 2;
+				DelineateLatestThuliteShortage = (MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem) / 2;
 			}
 
 

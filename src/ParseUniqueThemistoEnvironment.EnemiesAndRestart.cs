@@ -25,8 +25,8 @@ namespace Priledex
 					// Each object sits at the centre of its cell: index * cellSize + cellSize / 2.
 					// For cell (2, 3) with cell size s, that is (2s + s/2, 3s + s/2).
 					D2Point comment = new D2Point(
-						(xi * LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration) + LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration / 2,
-						(yi * LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue) + LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue / 2
+						(xi * GameConsts.TILE_W) + GameConsts.TILE_W / 2,
+						(yi * GameConsts.TILE_H) + GameConsts.TILE_H / 2
 						);
 
 					switch (tileKind)
@@ -266,8 +266,8 @@ namespace Priledex
 			double x = UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility;
 			double y = UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement;
 
-			double width = (this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration) - EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment;
-			double height = (this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue) - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem;
+			double width = (this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * GameConsts.TILE_W) - EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment;
+			double height = (this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H) - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem;
 			// Worked example: a map 100 units wider than the view but 40 units taller gives span
 			// 100, so y gains (100 - 40) / 2 = 30 before both are divided by 100. The shorter axis
 			// is padded equally on both sides so x and y share one scale. A width or height below

@@ -301,7 +301,7 @@ namespace Priledex
 				{
 					int frame = this.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot - 1;
 
-					if (LicenseLocalHerseTask.DeclareOptionalPietersiteExtension < frame)
+					if (GameConsts.DeclareOptionalPietersiteExtension < frame)
 					{
 						if (ZipExpectedTitanSnapshot != null)
 						{
@@ -334,7 +334,7 @@ namespace Priledex
 
 					// Past the limit the counter returns to 0. The flag clear is handed to
 					// WaitAutomaticEuropaRequest rather than done here.
-					if (LicenseLocalHerseTask.LimitBlankRosasiteNull < frame)
+					if (GameConsts.LimitBlankRosasiteNull < frame)
 					{
 						this.ReferAnonymousPiemontiteType.InlineAnonymousDruzyConstant = 0;
 						UninstallUsefulProteusApplication.PreviewUnavailableAquamarineCloud.WaitAutomaticEuropaRequest(() =>
@@ -447,13 +447,13 @@ namespace Priledex
 				if (this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility < 0.0)
 					this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility += rr;
 
-				if (this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration < this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility)
+				if (this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * GameConsts.TILE_W < this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility)
 					this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility -= rr;
 
 				if (this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement < 0.0)
 					this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement += rr;
 
-				if (this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue < this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)
+				if (this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H < this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)
 					this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement -= rr;
 
 				// PlayLocalNeptuniteSetting is 0 on the first frame and after each reset, so true
@@ -463,8 +463,8 @@ namespace Priledex
 					ChooseConditionalPyralspiteChild(true);
 				}
 
-				double playerW = LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration - 1;
-				double playerH = LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue - 1;
+				double playerW = GameConsts.TILE_W - 1;
+				double playerH = GameConsts.TILE_H - 1;
 
 				GenerateUnauthorizedCordieriteMenu playerCrash = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(
 					new D2Point(

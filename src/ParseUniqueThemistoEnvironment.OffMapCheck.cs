@@ -20,9 +20,9 @@ namespace Priledex
 
 			return
 				ReleaseOpenErbiumProfile < -EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment * 羽 ||
-				this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration + EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment * 羽 < ReleaseOpenErbiumProfile ||
+				this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * GameConsts.TILE_W + EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment * 羽 < ReleaseOpenErbiumProfile ||
 				SearchTemporarySenarmontitePackage < -EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem * 羽 ||
-				this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue + EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem * 羽 < SearchTemporarySenarmontitePackage;
+				this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H + EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem * 羽 < SearchTemporarySenarmontitePackage;
 		}
 
 		public void ExpressMinimumCarmeBlock()

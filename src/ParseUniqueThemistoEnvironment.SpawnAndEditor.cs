@@ -224,16 +224,16 @@ namespace Priledex
 			this.CompleteEmptyHeliodorRevision();
 			// If no cell matches the start kind, the player begins at the centre of the whole map.
 			// For example, 20 tiles of 32 pixels give 320.
-			this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility = (this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration / 2.0);
-			this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement = (this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue / 2.0);
+			this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility = (this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * GameConsts.TILE_W / 2.0);
+			this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement = (this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H / 2.0);
 			int cellX;
 			int cellY;
 			if (this.MoveNextCalypsoIdentifier.ObtainPhysicalXenonToken(out cellX, out cellY, (TouchAlternativeBromineAccount) => TouchAlternativeBromineAccount.TweakEmptyPrismatineAllocation == HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.RegisterPreviousRhodoliteDashboard))
 			{
 				// The start point is the centre of the found cell: cellX * tile width + half a
 				// tile. With cellX 3 and 32-pixel tiles that is 96 + 16 = 112.
-				this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility = (cellX * LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration + LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration / 2);
-				this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement = (cellY * LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue + LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue / 2);
+				this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility = (cellX * GameConsts.TILE_W + GameConsts.TILE_W / 2);
+				this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement = (cellY * GameConsts.TILE_H + GameConsts.TILE_H / 2);
 			}
 			// Every cell's value is reset to 0.0 so nothing carries over from an earlier run on
 			// the same map.
@@ -322,8 +322,8 @@ namespace Priledex
 							UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement -= ScrollAutomaticCarnelianDescriptor.MoveFalseStichtiteElement - lastMouseY;
 							// Clamps the view to 0..(map width in pixels - screen width). With 40
 							// tiles of 32 pixels and a 640-pixel screen, X stays within 0..640.
-							AdjustNullHeliumLevel.EnterFinalMolybdenumPriority(ref UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility, 0.0, this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration - EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment);
-							AdjustNullHeliumLevel.EnterFinalMolybdenumPriority(ref UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement, 0.0, this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem);
+							AdjustNullHeliumLevel.EnterFinalMolybdenumPriority(ref UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility, 0.0, this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * GameConsts.TILE_W - EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment);
+							AdjustNullHeliumLevel.EnterFinalMolybdenumPriority(ref UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement, 0.0, this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem);
 							UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility = AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility);
 							UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement = AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement);
 						}
@@ -349,8 +349,8 @@ namespace Priledex
 						{
 							// The start point is set to the centre of the cell under the mouse,
 							// and an effect is added at its screen position.
-							this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility = (mouseCell.LockUnresolvedCordeliaCompatibility * LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration + LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration / 2);
-							this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement = (mouseCell.MoveFalseStichtiteElement * LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue + LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue / 2);
+							this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility = (mouseCell.LockUnresolvedCordeliaCompatibility * GameConsts.TILE_W + GameConsts.TILE_W / 2);
+							this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement = (mouseCell.MoveFalseStichtiteElement * GameConsts.TILE_H + GameConsts.TILE_H / 2);
 							UninstallUsefulProteusApplication.DetectCompleteAxiniteStatement.Add(AggregateOpenRiebeckiteItem.SkipMatchingProtactiniumHealth(CommitApplicableDolomiteDuration.FireExpressStyxWizard(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)));
 						}
 						else if (1 <= ScrollAutomaticCarnelianDescriptor.ImportDecimalCalypsoLatency.MatchSecurePrasioliteProduct())

@@ -122,12 +122,12 @@ namespace Priledex
 			{
 				// Strength rises with the count. The casts keep the division fractional, so 15 of
 				// 30 gives 0.5 instead of 0.
-				WarnCleanCerussiteScope((double)this.TestMinimumRossmaniteSnapshot / (double)LicenseLocalHerseTask.DeclareOptionalPietersiteExtension);
+				WarnCleanCerussiteScope((double)this.TestMinimumRossmaniteSnapshot / (double)GameConsts.DeclareOptionalPietersiteExtension);
 			}
 			else if (1 <= this.InlineAnonymousDruzyConstant)
 			{
 				// Strength falls as this count grows, so 10 of 40 gives 0.75.
-				WarnCleanCerussiteScope(1.0 - (double)this.InlineAnonymousDruzyConstant / (double)LicenseLocalHerseTask.LimitBlankRosasiteNull);
+				WarnCleanCerussiteScope(1.0 - (double)this.InlineAnonymousDruzyConstant / (double)GameConsts.LimitBlankRosasiteNull);
 			}
 			else
 			{
@@ -136,7 +136,7 @@ namespace Priledex
 					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility),
 					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement)
 					);
-				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration, LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue);
+				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 			}
 		}
@@ -165,7 +165,7 @@ namespace Priledex
 					this.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility,
 					this.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement
 					);
-				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration, LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue);
+				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 
 				// The inverse is taken before by is raised to the fourth power. With a value of
 				// 0.5 and strength 1, by is 2.5, @do is 0.4, and by then becomes 39.0625.

@@ -246,7 +246,7 @@ namespace Priledex
 				for (int c = 0; c < 5; c++)
 				{
 					ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, bx - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility, by - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement);
-					ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration, LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue);
+					ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 					ProvideSecureKiviuqCaret.IntroduceMinorAlbiorixPool(1.0 + AdjustNullHeliumLevel.NoteNumericSardTimeout.ConfigureUnusedFerroaxiniteSetup() * wave);
 					ProvideSecureKiviuqCaret.ReceiveTemporaryProtactiniumSpace(1.0 + AdjustNullHeliumLevel.NoteNumericSardTimeout.ConfigureUnusedFerroaxiniteSetup() * wave);
 					ProvideSecureKiviuqCaret.ScrollPreferredNaiadEntity(AdjustNullHeliumLevel.NoteNumericSardTimeout.AdjustValidIndiumRole() * 10.0 * wave, AdjustNullHeliumLevel.NoteNumericSardTimeout.AdjustValidIndiumRole() * 10.0 * wave);
@@ -316,7 +316,7 @@ namespace Priledex
 
 			ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(this.Color);
 			ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility), AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement));
-			ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration, LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue);
+			ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 			// Draws with the value from before this frame's growth step. So frame k draws
 			// r*k*(k-1)/2 for growth step r; with r = 0.0004, frame 11 draws 0.0004*55 = 0.022.
 			ProvideSecureKiviuqCaret.EnableFinalSideriteShutdown(this.FormatStaticSugiliteFollowing);
@@ -329,8 +329,8 @@ namespace Priledex
 			this.FormatStaticSugiliteFollowing += this.NavigateNextApatiteUse;
 
 			// The hit area is rebuilt every frame at the moved position, with a size of half of
-			// ExecuteAutomaticArfvedsoniteRegistration.
-			this.CorrectUnexpectedBerylloniteContainer = SeeAccessibleOpalResponse.ReserveMinimumVayryneniteResponse(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration / 2.0);
+			// TILE_W.
+			this.CorrectUnexpectedBerylloniteContainer = SeeAccessibleOpalResponse.ReserveMinimumVayryneniteResponse(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), GameConsts.TILE_W / 2.0);
 			// One entry is appended to this shared list every frame for as long as the projectile
 			// updates.
 			ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ForcePublicRhodiumDamage.Add(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));

@@ -254,11 +254,11 @@ namespace Priledex {
 					if (修正行った_) {
 						// The (int) cast truncates toward zero, which gives the tile index when
 						// the coordinate is non-negative.
-						double LX = (int)(this.LockUnresolvedCordeliaCompatibility / LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration)
-							* LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration + LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration / 2;
+						double LX = (int)(this.LockUnresolvedCordeliaCompatibility / GameConsts.TILE_W)
+							* GameConsts.TILE_W + GameConsts.TILE_W / 2;
 
-						double LY = (int)(this.MoveFalseStichtiteElement / LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue)
-							* LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue + LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue / 2;
+						double LY = (int)(this.MoveFalseStichtiteElement / GameConsts.TILE_H)
+							* GameConsts.TILE_H + GameConsts.TILE_H / 2;
 
 						double LXAna = Math.Abs(this.LockUnresolvedCordeliaCompatibility - LX);
 						double LYAna = Math.Abs(this.MoveFalseStichtiteElement - LY);
@@ -281,7 +281,7 @@ namespace Priledex {
 					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility),
 					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement)
 					);
-				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration, LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue);
+				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 
@@ -289,7 +289,7 @@ namespace Priledex {
 				// so it matches what was just drawn.
 				this.CorrectUnexpectedBerylloniteContainer = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(
 					new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement),
-					new D2Size(LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration, LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue)
+					new D2Size(GameConsts.TILE_W, GameConsts.TILE_H)
 					);
 
 				// A new point is appended every frame this branch runs. The list is shared, so it

@@ -128,7 +128,7 @@ namespace Priledex
 			// The vertical offset is scaled, shifted by 70 and another term, divided by 300 and
 			// made absolute. For example, 400 - 70 - 30 = 300 gives 1.0, so the call below is
 			// skipped.
-			double TransformReversedXenotimeImplementation = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue;
+			double TransformReversedXenotimeImplementation = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H;
 			double ImplementCompleteMalawiteFlag = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement;
 			double WithdrawIncompatibleJadeSchema = TransformReversedXenotimeImplementation - 70.0 - ImplementCompleteMalawiteFlag;
 			WithdrawIncompatibleJadeSchema /= 300.0;
@@ -140,7 +140,7 @@ namespace Priledex
 				ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList(WithdrawIncompatibleJadeSchema);
 			}
 			ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility), AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(ImplementCompleteMalawiteFlag - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement));
-			ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration, LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue);
+			ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 			ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 			ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 		}
@@ -158,7 +158,7 @@ namespace Priledex
 				ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList(0.7);
 				ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(new ActivateAccessibleOganessonWhitespace(255, 255, 255));
 				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, RefactorInitialGreipItem, VerifyStandalonePhosphorusDebugger);
-				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration, LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue);
+				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 				ProvideSecureKiviuqCaret.ScrollPreferredNaiadEntity(AdjustNullHeliumLevel.NoteNumericSardTimeout.AdjustValidIndiumRole() * VerifySingleScacchiteMaintenance, AdjustNullHeliumLevel.NoteNumericSardTimeout.AdjustValidIndiumRole() * PatchNoReagentHolmquistiteSubstructure);
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
@@ -185,7 +185,7 @@ namespace Priledex
 			// A new delegate is added on every call to this method. It always returns false.
 			UninstallUsefulProteusApplication.DetectCompleteAxiniteStatement.Add(delegate
 			{
-				double ReplaceOutdatedZirconiumModule = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue;
+				double ReplaceOutdatedZirconiumModule = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H;
 				double DublinBritanniaBritainEngland = UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement + EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem;
 				double DestroyUselessPhosphorusString = ReplaceOutdatedZirconiumModule - DublinBritanniaBritainEngland;
 				DestroyUselessPhosphorusString *= 0.5;

@@ -125,7 +125,7 @@ namespace Priledex
 			public static bool SupportExtraDarmstadtiumCaret = false;
 			public static int BindPrivateHumitePriority;
 
-			public static int ExecuteAutomaticArfvedsoniteRegistration // ブロック幅
+			public static int TILE_W // ブロック幅
 			{
 				get
 				{
@@ -145,7 +145,7 @@ namespace Priledex
 			public static bool AssociateRemotePuckFailure = false;
 			public static int CrashFreeBrookiteWrapper;
 
-			public static int PermitUnavailableThomsoniteIssue // ブロック高さ
+			public static int TILE_H // ブロック高さ
 			{
 				get
 				{
@@ -183,18 +183,18 @@ namespace Priledex
 						if (AdjustNullHeliumLevel.NoteNumericSardTimeout.ListFreeAmaltheaExample(2) == 0)
 						{
 							a0 = AdjustNullHeliumLevel.NoteNumericSardTimeout.ConfigureUnusedFerroaxiniteSetup() * EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment;
-							b0 = AdjustNullHeliumLevel.NoteNumericSardTimeout.ExistStaticAntigoriteLocation(new int[] { -PermitUnavailableThomsoniteIssue, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem + PermitUnavailableThomsoniteIssue });
+							b0 = AdjustNullHeliumLevel.NoteNumericSardTimeout.ExistStaticAntigoriteLocation(new int[] { -TILE_H, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem + TILE_H });
 						}
 						else
 						{
-							a0 = AdjustNullHeliumLevel.NoteNumericSardTimeout.ExistStaticAntigoriteLocation(new int[] { -ExecuteAutomaticArfvedsoniteRegistration, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment + ExecuteAutomaticArfvedsoniteRegistration });
+							a0 = AdjustNullHeliumLevel.NoteNumericSardTimeout.ExistStaticAntigoriteLocation(new int[] { -TILE_W, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment + TILE_W });
 							b0 = AdjustNullHeliumLevel.NoteNumericSardTimeout.ConfigureUnusedFerroaxiniteSetup() * EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem;
 						}
 
 						// This is the cell centre, and the half size uses integer division. With
 						// left 100, width 25 and j0 2, this gives 100 + 50 + 12 = 162.
-						double x0 = SetCoreGermaniumFormat + j0 * ExecuteAutomaticArfvedsoniteRegistration + (ExecuteAutomaticArfvedsoniteRegistration / 2);
-						double y0 = LinkLatestScoleciteHierarchy + i0 * PermitUnavailableThomsoniteIssue + (PermitUnavailableThomsoniteIssue / 2);
+						double x0 = SetCoreGermaniumFormat + j0 * TILE_W + (TILE_W / 2);
+						double y0 = LinkLatestScoleciteHierarchy + i0 * TILE_H + (TILE_H / 2);
 
 						this.ToggleEqualLeucophaniteQuery.Add(new ContactCompleteIjiraqExecution(a0, b0, x0, y0).FilterUnknownGahniteEncoding);
 					}
@@ -288,7 +288,7 @@ namespace Priledex
 						{
 							ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(this.PassBlankLivermoriumStack);
 							ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, this.CloseExecutableLeucophaniteDeclaration, this.TestFreeMakemakeOccurrence);
-							ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(ExecuteAutomaticArfvedsoniteRegistration, PermitUnavailableThomsoniteIssue);
+							ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(TILE_W, TILE_H);
 							ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 							ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 						}
@@ -317,7 +317,7 @@ namespace Priledex
 					{
 						ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(this.PassBlankLivermoriumStack);
 						ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, AdjustNullHeliumLevel.ExpandCompleteAntigoriteConstant(CompileUnexpectedChaldeneAccount, BundleFalsePasiphaeSpace, AdjustNullHeliumLevel.SwitchMissingNephelineOccurrence(e.ModifyDeprecatedPyromorphitePersistence)), AdjustNullHeliumLevel.ExpandCompleteAntigoriteConstant(GetUnnecessaryDiaUser, NormalizeEqualNeodymiumModel, AdjustNullHeliumLevel.SwitchMissingNephelineOccurrence(e.ModifyDeprecatedPyromorphitePersistence)));
-						ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(ExecuteAutomaticArfvedsoniteRegistration, PermitUnavailableThomsoniteIssue);
+						ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(TILE_W, TILE_H);
 						ProvideSecureKiviuqCaret.EnableFinalSideriteShutdown(AdjustNullHeliumLevel.ExpandCompleteAntigoriteConstant(AppendMinimumScheeliteDigit, ReportAutomaticEuphemeServer, AdjustNullHeliumLevel.SwitchMissingNephelineOccurrence(e.ModifyDeprecatedPyromorphitePersistence)));
 						ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 						ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();

@@ -80,8 +80,8 @@ namespace Priledex.MakeData
 		/// </summary>
 		private static void WriteMap(string name, bool last)
 		{
-			int w = (EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment + LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration - 1) / LicenseLocalHerseTask.ExecuteAutomaticArfvedsoniteRegistration + 1;
-			int h = (EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem + LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue - 1) / LicenseLocalHerseTask.PermitUnavailableThomsoniteIssue + 1;
+			int w = (EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment + GameConsts.TILE_W - 1) / GameConsts.TILE_W + 1;
+			int h = (EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem + GameConsts.TILE_H - 1) / GameConsts.TILE_H + 1;
 
 			// A blank map of that size is written and read back, then edited and saved, as the map
 			// editor does.

@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace Priledex
 {
-	public class LicenseLocalHerseTask
+	public class GameConsts
 	{
 		public class InvokeUnauthorizedCorundumNetwork
 		{
@@ -59,9 +59,9 @@ namespace Priledex
 			return ImproveActiveBerylloniteFailure;
 		}
 
-		public static LicenseLocalHerseTask.InvokeUnauthorizedCorundumNetwork CancelAbstractErythriteActivity;
+		public static GameConsts.InvokeUnauthorizedCorundumNetwork CancelAbstractErythriteActivity;
 
-		public LicenseLocalHerseTask.InvokeUnauthorizedCorundumNetwork UpdateVerboseMolybdenumTree()
+		public GameConsts.InvokeUnauthorizedCorundumNetwork UpdateVerboseMolybdenumTree()
 		{
 			return CancelAbstractErythriteActivity;
 		}
@@ -101,7 +101,7 @@ namespace Priledex
 			yield return 1479759974;
 		}
 
-		public void RevertInitialWavelliteImage(LicenseLocalHerseTask.InvokeUnauthorizedCorundumNetwork AddUniqueHegemoneMethod)
+		public void RevertInitialWavelliteImage(GameConsts.InvokeUnauthorizedCorundumNetwork AddUniqueHegemoneMethod)
 		{
 			CancelAbstractErythriteActivity = AddUniqueHegemoneMethod;
 		}
@@ -138,7 +138,7 @@ namespace Priledex
 			yield return 1711695417;
 		}
 
-		public static int ExecuteAutomaticArfvedsoniteRegistration
+		public static int TILE_W
 		{
 			get
 			{
@@ -173,7 +173,7 @@ namespace Priledex
 				new ca<int, int>(UpgradeVirtualNarsarsukiteApplication, ChangeMinimumHermippeNote),
 			};
 
-			RevertInitialWavelliteImage(new LicenseLocalHerseTask.InvokeUnauthorizedCorundumNetwork
+			RevertInitialWavelliteImage(new GameConsts.InvokeUnauthorizedCorundumNetwork
 			{
 				NormalizeUndefinedCreediteCount = InitializeMissingDumortieriteAlias,
 				FindManualMakemakeValidation = ExistFalseEnceladusFollowing,
@@ -231,7 +231,7 @@ namespace Priledex
 
 			// The trailing value is appended after the eight inline ones, so the decoded text
 			// depends on this order.
-			foreach (int VarOrthogonalOsmiridiumMedian in LicenseLocalHerseTask.CountExistingHyperionStorage())
+			foreach (int VarOrthogonalOsmiridiumMedian in GameConsts.CountExistingHyperionStorage())
 			{
 				yield return VarOrthogonalOsmiridiumMedian;
 			}
@@ -258,17 +258,17 @@ namespace Priledex
 			yield return 2011592678;
 
 			// These three values follow the three inline ones and keep that order.
-			foreach (int VarWinkelsiliteRefuge in LicenseLocalHerseTask.FireIncompatibleAstatineResponse())
+			foreach (int VarWinkelsiliteRefuge in GameConsts.FireIncompatibleAstatineResponse())
 			{
 				yield return VarWinkelsiliteRefuge;
 			}
 		}
 
-		public static int PermitUnavailableThomsoniteIssue
+		public static int TILE_H
 		{
 			get
 			{
-				// Same flag-before-parse order as ExecuteAutomaticArfvedsoniteRegistration.
+				// Same flag-before-parse order as TILE_W.
 				if (!LicenseUnknownSideritePost)
 				{
 					LicenseUnknownSideritePost = true;
