@@ -332,7 +332,7 @@ namespace Priledex
 				ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList(this.RespondPhysicalHegemoneDuration);
 				// The image depends on the mode flag. The offsets are added to the resting
 				// position here and again for the text, so both move together.
-				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(this.CompileUnavailableDruzyModifier ? CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.EmailDynamicEudialyteHeight : CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.PrepareBasedXenonContact, this.LockUnresolvedCordeliaCompatibility + this.CommitCompleteBustamiteEntry, this.MoveFalseStichtiteElement + this.RequireMinorGadoliniumState);
+				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(this.CompileUnavailableDruzyModifier ? CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.EmailDynamicEudialyteHeight : CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.PrepareBasedXenonContact, this.LockUnresolvedCordeliaCompatibility + this.CommitCompleteBustamiteEntry, this.MoveFalseStichtiteElement + this.RequireMinorGadoliniumState);
 				ProvideSecureKiviuqCaret.IntroduceMinorAlbiorixPool(1.2);
 				// This second call gets -1 while the flag set by its command is on, and 1
 				// otherwise.
@@ -344,8 +344,8 @@ namespace Priledex
 				{
 					// The count is clamped to the text length so Substring cannot run past the
 					// end. A negative count would still throw.
-					int length = Math.Min(PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.DetermineFollowingJarnsaxaImport, PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.RetrieveAutomaticSeranditeScope.Text.Length);
-					string[] tokens = PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.RetrieveAutomaticSeranditeScope.Text.Substring(0, length).Split(new char[] { '\n' });
+					int length = Math.Min(PublishCurrentHegemoneHash.I.DetermineFollowingJarnsaxaImport, PublishCurrentHegemoneHash.I.RetrieveAutomaticSeranditeScope.Text.Length);
+					string[] tokens = PublishCurrentHegemoneHash.I.RetrieveAutomaticSeranditeScope.Text.Substring(0, length).Split(new char[] { '\n' });
 
 					for (int index = 0; index < tokens.Length; index++)
 					{

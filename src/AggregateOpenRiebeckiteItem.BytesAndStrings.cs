@@ -155,7 +155,7 @@ namespace Priledex
                                 break;
                             }
 
-                            if (BlockBooleanEukeladeConfiguration.DeclareVisibleDeimosDeclaration.Contains(ConvertExternalMirandaPattern, ChangeUnusedSapphireIssue[CalculateInitialFergusoniteNumber]) == false)
+                            if (BlockBooleanEukeladeConfiguration.I.Contains(ConvertExternalMirandaPattern, ChangeUnusedSapphireIssue[CalculateInitialFergusoniteNumber]) == false)
                             {
                                 continue;
                             }

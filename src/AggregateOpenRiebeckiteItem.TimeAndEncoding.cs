@@ -240,7 +240,7 @@ namespace Priledex
 			public static bool StartGeneralPetaliteEnvironment = false;
 			public static char IntroducePreferredPainiteTag = '\0';
 
-			public static NavigateRemoteJasperCaret DeclareVisibleDeimosDeclaration
+			public static NavigateRemoteJasperCaret I
 			{
 				get
 				{
@@ -795,7 +795,7 @@ namespace Priledex
 
 		public class RunUnusedFranciumHardware
 		{
-			public static RunUnusedFranciumHardware DeclareVisibleDeimosDeclaration = new RunUnusedFranciumHardware();
+			public static RunUnusedFranciumHardware I = new RunUnusedFranciumHardware();
 
 			public static bool ContinueFinalCeyloniteTable = false;
 			public static char SanitizeTemporaryPyrrhotiteExecution = '\0';
@@ -839,12 +839,12 @@ namespace Priledex
 
 			private string CopyExpressEpidoteReference(string RefactorInternalSulfurGuide)
 			{
-				return AggregateOpenRiebeckiteItem.NavigateRemoteJasperCaret.DeclareVisibleDeimosDeclaration.CopyExpressEpidoteReference(Encoding.UTF8.GetBytes(RefactorInternalSulfurGuide));
+				return AggregateOpenRiebeckiteItem.NavigateRemoteJasperCaret.I.CopyExpressEpidoteReference(Encoding.UTF8.GetBytes(RefactorInternalSulfurGuide));
 			}
 
 			private string JoinCurrentKurnakoviteScreen(string ReferRedundantCelsianParameter)
 			{
-				return Encoding.UTF8.GetString(AggregateOpenRiebeckiteItem.NavigateRemoteJasperCaret.DeclareVisibleDeimosDeclaration.JoinCurrentKurnakoviteScreen(ReferRedundantCelsianParameter));
+				return Encoding.UTF8.GetString(AggregateOpenRiebeckiteItem.NavigateRemoteJasperCaret.I.JoinCurrentKurnakoviteScreen(ReferRedundantCelsianParameter));
 			}
 		}
 

@@ -16,21 +16,21 @@ namespace Priledex
 			{
 				// This is set before the stage setup and run, so everything below sees the current
 				// index.
-				CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.AgreeTrueCupidImport = LabelOpenerGeoduckSystem;
+				CustomizeCustomHexagoniteHeader.I.AgreeTrueCupidImport = LabelOpenerGeoduckSystem;
 				ClickVirtualCarnelianInput.ReservePrivateOberonEndpoint(LabelOpenerGeoduckSystem, IterateIncompatibleKunziteRoot[LabelOpenerGeoduckSystem], AvoidPreferredGoethiteTerms[LabelOpenerGeoduckSystem]);
 				AvoidPreferredGoethiteTerms[LabelOpenerGeoduckSystem].ExistCorrectNickelinePopup(false, false, 1.0, 30);
-				ParseUniqueThemistoEnvironment.StoreEqualMeitneriumLink DescribeNextTanzaniteAbstraction;
+				Game.StoreEqualMeitneriumLink DescribeNextTanzaniteAbstraction;
 				// The stage scope is disposed before progress is recorded and before any follow-up
 				// screen, including on the early break.
-				using (new ParseUniqueThemistoEnvironment())
+				using (new Game())
 				{
-					ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier = CheckDedicatedGrandidieriteMessage[LabelOpenerGeoduckSystem]();
-					ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReservePrivateOberonEndpoint();
-					DescribeNextTanzaniteAbstraction = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MatchPreferredTerbiumInstance;
+					Game.I.MoveNextCalypsoIdentifier = CheckDedicatedGrandidieriteMessage[LabelOpenerGeoduckSystem]();
+					Game.I.ReservePrivateOberonEndpoint();
+					DescribeNextTanzaniteAbstraction = Game.I.MatchPreferredTerbiumInstance;
 					// This break leaves the stage loop before the furthest-stage check and outside
 					// the try, so for this result no progress is recorded and the finally cleanup
 					// below does not run.
-					if (DescribeNextTanzaniteAbstraction == ParseUniqueThemistoEnvironment.StoreEqualMeitneriumLink.ExtractAbstractRubyCopy)
+					if (DescribeNextTanzaniteAbstraction == Game.StoreEqualMeitneriumLink.ExtractAbstractRubyCopy)
 					{
 						break;
 					}
@@ -41,18 +41,18 @@ namespace Priledex
 				// false.
 				int IncrementSecondarySelenopedeLength = LabelOpenerGeoduckSystem + 1;
 				bool OpenMaximumScandiumException = false;
-				if (CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ProcessPhysicalAstatineArea < IncrementSecondarySelenopedeLength)
+				if (CustomizeCustomHexagoniteHeader.I.ProcessPhysicalAstatineArea < IncrementSecondarySelenopedeLength)
 				{
-					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ProcessPhysicalAstatineArea = IncrementSecondarySelenopedeLength;
+					CustomizeCustomHexagoniteHeader.I.ProcessPhysicalAstatineArea = IncrementSecondarySelenopedeLength;
 					OpenMaximumScandiumException = true;
 				}
-				CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.PrintUndefinedAxiniteLogic = OpenMaximumScandiumException;
+				CustomizeCustomHexagoniteHeader.I.PrintUndefinedAxiniteLogic = OpenMaximumScandiumException;
 				// Only SendExpectedTelluriumTimestamp is caught, and it is dropped. The rest of
 				// the branch is skipped and the loop goes on to the next stage.
 				try
 				{
 					PublishCurrentHegemoneHash LatestNephriditeVersion;
-					if (DescribeNextTanzaniteAbstraction == ParseUniqueThemistoEnvironment.StoreEqualMeitneriumLink.DumpGeneralRossmaniteTerms)
+					if (DescribeNextTanzaniteAbstraction == Game.StoreEqualMeitneriumLink.DumpGeneralRossmaniteTerms)
 					{
 						UpdateUnavailableBustamiteRestriction.ReservePrivateOberonEndpoint();
 						using (LatestNephriditeVersion = new PublishCurrentHegemoneHash())
@@ -60,11 +60,11 @@ namespace Priledex
 							// This branch does not break, so after the finally the loop moves on
 							// to index + 1. OpenUnresolvedAchroiteNode needs an entry for each
 							// stage that can advance.
-							PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.DeclareActiveForsteriteAuthor.ClearNestedBustamitePayload = OpenUnresolvedAchroiteNode[LabelOpenerGeoduckSystem]();
-							PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.ReservePrivateOberonEndpoint();
+							PublishCurrentHegemoneHash.I.DeclareActiveForsteriteAuthor.ClearNestedBustamitePayload = OpenUnresolvedAchroiteNode[LabelOpenerGeoduckSystem]();
+							PublishCurrentHegemoneHash.I.ReservePrivateOberonEndpoint();
 						}
 					}
-					else if (DescribeNextTanzaniteAbstraction == ParseUniqueThemistoEnvironment.StoreEqualMeitneriumLink.ClickBlankDioneExecution)
+					else if (DescribeNextTanzaniteAbstraction == Game.StoreEqualMeitneriumLink.ClickBlankDioneExecution)
 					{
 						// The body runs once per item that Create(180) yields. The next branch
 						// uses 300.
@@ -77,14 +77,14 @@ namespace Priledex
 						// BlockVerboseUranusIndentation is still false, and that is set only after
 						// the screen returns. This replaces the new-furthest-stage value set
 						// above.
-						CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.PrintUndefinedAxiniteLogic = !CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.BlockVerboseUranusIndentation;
+						CustomizeCustomHexagoniteHeader.I.PrintUndefinedAxiniteLogic = !CustomizeCustomHexagoniteHeader.I.BlockVerboseUranusIndentation;
 						new ConflictGlobalNereidLink().ReservePrivateOberonEndpoint();
-						CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.BlockVerboseUranusIndentation = true;
+						CustomizeCustomHexagoniteHeader.I.BlockVerboseUranusIndentation = true;
 						break;
 					}
 					else
 					{
-						if (DescribeNextTanzaniteAbstraction == ParseUniqueThemistoEnvironment.StoreEqualMeitneriumLink.FilterInternalZirconiumAccessibility)
+						if (DescribeNextTanzaniteAbstraction == Game.StoreEqualMeitneriumLink.FilterInternalZirconiumAccessibility)
 						{
 							foreach (CancelUnnecessaryHarpalykeBug ContainMissingSorastroSource in TouchValidHegemoneEmail.Create(300))
 							{
@@ -93,14 +93,14 @@ namespace Priledex
 							}
 							// Same first-time rule as the branch above, keyed on
 							// CorrectBinarySardIssue.
-							CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.PrintUndefinedAxiniteLogic = !CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CorrectBinarySardIssue;
+							CustomizeCustomHexagoniteHeader.I.PrintUndefinedAxiniteLogic = !CustomizeCustomHexagoniteHeader.I.CorrectBinarySardIssue;
 							new TranslateCurrentHyrrokkinConstraint().ReservePrivateOberonEndpoint();
-							CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CorrectBinarySardIssue = true;
+							CustomizeCustomHexagoniteHeader.I.CorrectBinarySardIssue = true;
 							break;
 						}
 						else
 						{
-							if (DescribeNextTanzaniteAbstraction == ParseUniqueThemistoEnvironment.StoreEqualMeitneriumLink.OccurExpectedAlbiteLocation)
+							if (DescribeNextTanzaniteAbstraction == Game.StoreEqualMeitneriumLink.OccurExpectedAlbiteLocation)
 							{
 								foreach (CancelUnnecessaryHarpalykeBug PostUnusedCervantiteRate in TouchValidHegemoneEmail.Create(180))
 								{
@@ -109,22 +109,22 @@ namespace Priledex
 								}
 								// Same first-time rule, keyed on LabelAdditionalHiddeniteEvent,
 								// which is set only if the screen below is reached.
-								CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.PrintUndefinedAxiniteLogic = !CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.LabelAdditionalHiddeniteEvent;
+								CustomizeCustomHexagoniteHeader.I.PrintUndefinedAxiniteLogic = !CustomizeCustomHexagoniteHeader.I.LabelAdditionalHiddeniteEvent;
 								using (LatestNephriditeVersion = new PublishCurrentHegemoneHash())
 								{
-									PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.DeclareActiveForsteriteAuthor.ClearNestedBustamitePayload = new ClearNestedBustamitePayload(PublishExternalChromeMedia());
-									PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.ReservePrivateOberonEndpoint();
+									PublishCurrentHegemoneHash.I.DeclareActiveForsteriteAuthor.ClearNestedBustamitePayload = new ClearNestedBustamitePayload(PublishExternalChromeMedia());
+									PublishCurrentHegemoneHash.I.ReservePrivateOberonEndpoint();
 									// This break leaves the whole stage loop. The screen below is
 									// skipped and LabelAdditionalHiddeniteEvent stays unset, but
 									// the using still disposes its scope and the finally still
 									// runs.
-									if (PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.UploadExpectedWillemiteRestriction)
+									if (PublishCurrentHegemoneHash.I.UploadExpectedWillemiteRestriction)
 									{
 										break;
 									}
 								}
 								new WriteAutomaticOxygenPopup().ReservePrivateOberonEndpoint();
-								CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.LabelAdditionalHiddeniteEvent = true;
+								CustomizeCustomHexagoniteHeader.I.LabelAdditionalHiddeniteEvent = true;
 								break;
 							}
 							else
@@ -145,7 +145,7 @@ namespace Priledex
 					// This runs on every exit from the try, including the breaks and the swallowed
 					// exception, so the flag never carries into the next stage or past the loop.
 					AdjustNullHeliumLevel.TouchRedundantHolmiumDetail(false);
-					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.PrintUndefinedAxiniteLogic = false;
+					CustomizeCustomHexagoniteHeader.I.PrintUndefinedAxiniteLogic = false;
 				}
 			}
 		}
@@ -404,11 +404,11 @@ namespace Priledex
 		}
 
 		/// <summary>
-		/// This only clears DeclareVisibleDeimosDeclaration; nothing else is released.
+		/// This only clears I; nothing else is released.
 		/// </summary>
 		public void Dispose()
 		{
-			DeclareVisibleDeimosDeclaration = null;
+			I = null;
 		}
 
 		public static string ResolveUnexpectedDiopsideRepresentation()

@@ -9,7 +9,7 @@ namespace Priledex
 	/// </summary>
 	public class BlockBooleanEukeladeConfiguration
 	{
-		public static BlockBooleanEukeladeConfiguration DeclareVisibleDeimosDeclaration = new BlockBooleanEukeladeConfiguration();
+		public static BlockBooleanEukeladeConfiguration I = new BlockBooleanEukeladeConfiguration();
 
 		private HashSet<int> ValidateDoubleBytePairs = new HashSet<int>();
 

@@ -52,16 +52,16 @@ namespace Priledex
 			// object's and the player's positions and no ZipExpectedTitanSnapshot exists. Line 55
 			// assigns one, so staying in range does not replay the scene unless other code clears
 			// it.
-			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement), new D2Point(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)) < 50d && ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ZipExpectedTitanSnapshot == null)
+			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement), new D2Point(Game.I.Player.LockUnresolvedCordeliaCompatibility, Game.I.Player.MoveFalseStichtiteElement)) < 50d && Game.I.ZipExpectedTitanSnapshot == null)
 			{
 				VerifyUnknownJadeiteOutput.SaveMatchingStolziteCollection(30, 0d);
 				// The whole scene runs inside this call, before the snapshot is assigned, so the
 				// guard is still null while it plays.
 				FollowPreferredNarviRoute();
-				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ZipExpectedTitanSnapshot = new ParseUniqueThemistoEnvironment.AdjustVisibleChloromelaniteCertificate();
-				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.CommentCustomAxiniteSecurity.Add(new CrashBlankCupriteNotification(new D2Point(0d, 0d)));
-				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.DeclareSuccessfulRubyStatement();
-				CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ReferMaximumSaoSource.ZipExpectedTitanSnapshot.ExistCorrectNickelinePopup(false, false, 1d, 30);
+				Game.I.ZipExpectedTitanSnapshot = new Game.AdjustVisibleChloromelaniteCertificate();
+				Game.I.CommentCustomAxiniteSecurity.Add(new CrashBlankCupriteNotification(new D2Point(0d, 0d)));
+				Game.I.DeclareSuccessfulRubyStatement();
+				CustomizeCustomHexagoniteHeader.I.ReferMaximumSaoSource.ZipExpectedTitanSnapshot.ExistCorrectNickelinePopup(false, false, 1d, 30);
 			}
 		}
 
@@ -197,16 +197,16 @@ namespace Priledex
 				// The first flag is true for this block only while the second is still false. Line
 				// 189 sets the second flag to true, so a later run shows the block with the first
 				// flag false unless other code resets it.
-				CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.PrintUndefinedAxiniteLogic = !CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.PressExistingIjiraqTimestamp;
+				CustomizeCustomHexagoniteHeader.I.PrintUndefinedAxiniteLogic = !CustomizeCustomHexagoniteHeader.I.PressExistingIjiraqTimestamp;
 				using (new PublishCurrentHegemoneHash())
 				{
-					PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.DeclareActiveForsteriteAuthor.ClearNestedBustamitePayload = AppendVirtualChrysocollaInformation.DeclareVisibleDeimosDeclaration.InputCurrentWeloganiteEmail();
-					PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.ReservePrivateOberonEndpoint();
+					PublishCurrentHegemoneHash.I.DeclareActiveForsteriteAuthor.ClearNestedBustamitePayload = AppendVirtualChrysocollaInformation.I.InputCurrentWeloganiteEmail();
+					PublishCurrentHegemoneHash.I.ReservePrivateOberonEndpoint();
 				}
 				// Both flags are set after the block, so the first is false whenever the scene
 				// leaves the block.
-				CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.PrintUndefinedAxiniteLogic = false;
-				CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.PressExistingIjiraqTimestamp = true;
+				CustomizeCustomHexagoniteHeader.I.PrintUndefinedAxiniteLogic = false;
+				CustomizeCustomHexagoniteHeader.I.PressExistingIjiraqTimestamp = true;
 				RenderSuccessfulTelestoLanguage.SupportExistingOpalCollection(0, -1.0);
 				RenderSuccessfulTelestoLanguage.SupportExistingOpalCollection(30, 0.0);
 				CancelUnnecessaryHarpalykeBug[] array2 = TouchValidHegemoneEmail.Create(40).ToArray();

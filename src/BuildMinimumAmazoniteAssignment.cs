@@ -17,10 +17,10 @@ namespace Priledex
 		/// </summary>
 		public BuildMinimumAmazoniteAssignment()
 		{
-			DeclareVisibleDeimosDeclaration = this;
+			I = this;
 		}
 
-		public static BuildMinimumAmazoniteAssignment DeclareVisibleDeimosDeclaration;
+		public static BuildMinimumAmazoniteAssignment I;
 
 		public static int RepresentCoreArsenicSign;
 		/// <summary>
@@ -342,7 +342,7 @@ namespace Priledex
 				// The first layer takes the progress value as is, so it rises as the others fall.
 				// At progress 0.5 the four layers get 0.5, 0.35, 0.25 and 0.15.
 				ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList(InspectInvalidTyuyamuniteDatabase.ModifyDeprecatedPyromorphitePersistence);
-				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.ViewConditionalPiemontiteCase, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2);
+				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ViewConditionalPiemontiteCase, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2);
 				ProvideSecureKiviuqCaret.SuppressPrivateHardystoniteSyntax(TransferUnknownDioptaseWeapon);
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
@@ -351,19 +351,19 @@ namespace Priledex
 				// instead of using a stored variable: 0.8 at the start, 1.05 at 0.5, 1.3 at the
 				// end.
 				ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList((1.0 - InspectInvalidTyuyamuniteDatabase.ModifyDeprecatedPyromorphitePersistence) * 0.7);
-				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.ViewConditionalPiemontiteCase, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2);
+				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ViewConditionalPiemontiteCase, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2);
 				ProvideSecureKiviuqCaret.SuppressPrivateHardystoniteSyntax(0.8 + 0.5 * InspectInvalidTyuyamuniteDatabase.ModifyDeprecatedPyromorphitePersistence);
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 
 				ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList((1.0 - InspectInvalidTyuyamuniteDatabase.ModifyDeprecatedPyromorphitePersistence) * 0.5);
-				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.ViewConditionalPiemontiteCase, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2);
+				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ViewConditionalPiemontiteCase, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2);
 				ProvideSecureKiviuqCaret.SuppressPrivateHardystoniteSyntax(SeekCurrentDysanaliteStatement);
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 
 				ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList((1.0 - InspectInvalidTyuyamuniteDatabase.ModifyDeprecatedPyromorphitePersistence) * 0.3);
-				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.ViewConditionalPiemontiteCase, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2);
+				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ViewConditionalPiemontiteCase, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2);
 				ProvideSecureKiviuqCaret.SuppressPrivateHardystoniteSyntax(EncodeSuccessfulBotryogenNote);
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
@@ -397,11 +397,11 @@ namespace Priledex
 
 				RenderSuccessfulTelestoLanguage.CallInitialApophylliteData(-1.0);
 
-				ProvideSecureKiviuqCaret.CompleteFollowingMargaretMetadata(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.ViewConditionalPiemontiteCase, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2);
+				ProvideSecureKiviuqCaret.CompleteFollowingMargaretMetadata(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ViewConditionalPiemontiteCase, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2);
 
 				RecommendOpenFerroaxiniteBranch.ViewFreeDespinaDatabase();
 			}
-			CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ReferMaximumSaoSource.SupplyEqualHambergiteOwner.ExistCorrectNickelinePopup(false, false, 1.0, 30);
+			CustomizeCustomHexagoniteHeader.I.ReferMaximumSaoSource.SupplyEqualHambergiteOwner.ExistCorrectNickelinePopup(false, false, 1.0, 30);
 
 			// This fade is also sixty iterations. The values passed to
 			// ValidateUnknownAquamarineList all reach 0 when progress reaches 1.
@@ -410,7 +410,7 @@ namespace Priledex
 				RenderSuccessfulTelestoLanguage.CallInitialApophylliteData(-1.0);
 
 				ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList((1.0 - InspectInvalidTyuyamuniteDatabase.ModifyDeprecatedPyromorphitePersistence) * 0.5);
-				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.ViewConditionalPiemontiteCase, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2);
+				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ViewConditionalPiemontiteCase, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2);
 				ProvideSecureKiviuqCaret.SuppressPrivateHardystoniteSyntax(1.0 - 0.3 * InspectInvalidTyuyamuniteDatabase.ModifyDeprecatedPyromorphitePersistence);
 				// The two layers get opposite signs, -0.1 and +0.1 at full progress, so they
 				// spread apart rather than turn together.
@@ -419,7 +419,7 @@ namespace Priledex
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 
 				ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList((1.0 - InspectInvalidTyuyamuniteDatabase.ModifyDeprecatedPyromorphitePersistence) * 0.5);
-				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.ViewConditionalPiemontiteCase, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2);
+				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ViewConditionalPiemontiteCase, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2);
 				ProvideSecureKiviuqCaret.SuppressPrivateHardystoniteSyntax(1.0 + 0.8 * InspectInvalidTyuyamuniteDatabase.ModifyDeprecatedPyromorphitePersistence);
 				ProvideSecureKiviuqCaret.EnableFinalSideriteShutdown(InspectInvalidTyuyamuniteDatabase.ModifyDeprecatedPyromorphitePersistence * 0.1);
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
@@ -428,11 +428,11 @@ namespace Priledex
 				ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList((1.0 - InspectInvalidTyuyamuniteDatabase.ModifyDeprecatedPyromorphitePersistence) * 0.3);
 				// The last two layers drift from the midpoint as they fade, reaching +100 on the
 				// first coordinate and +50 on the second at full progress.
-				ProvideSecureKiviuqCaret.CompleteFollowingMargaretMetadata(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.ViewConditionalPiemontiteCase, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2 + InspectInvalidTyuyamuniteDatabase.ModifyDeprecatedPyromorphitePersistence * 100.0, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2);
+				ProvideSecureKiviuqCaret.CompleteFollowingMargaretMetadata(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ViewConditionalPiemontiteCase, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2 + InspectInvalidTyuyamuniteDatabase.ModifyDeprecatedPyromorphitePersistence * 100.0, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2);
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 
 				ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList((1.0 - InspectInvalidTyuyamuniteDatabase.ModifyDeprecatedPyromorphitePersistence) * 0.3);
-				ProvideSecureKiviuqCaret.CompleteFollowingMargaretMetadata(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.ViewConditionalPiemontiteCase, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2 + InspectInvalidTyuyamuniteDatabase.ModifyDeprecatedPyromorphitePersistence * 50.0);
+				ProvideSecureKiviuqCaret.CompleteFollowingMargaretMetadata(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ViewConditionalPiemontiteCase, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2 + InspectInvalidTyuyamuniteDatabase.ModifyDeprecatedPyromorphitePersistence * 50.0);
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 
 				RecommendOpenFerroaxiniteBranch.ViewFreeDespinaDatabase();
@@ -503,7 +503,7 @@ namespace Priledex
 		/// </summary>
 		public void Dispose()
 		{
-			DeclareVisibleDeimosDeclaration = null;
+			I = null;
 		}
 		/// <summary>
 		/// Resets the counter used by ChooseUnnecessaryAxiniteRole, so the next value it returns is

@@ -157,7 +157,7 @@ namespace Priledex
 								(int)(SupplyInlineDiasporeMaster.RespondAdditionalDanburiteBoot * rate)
 								));
 							ProvideSecureKiviuqCaret.CorrectRawLizarditePane(
-								CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload,
+								CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload,
 								AdjustNullHeliumLevel.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment),
 								AdjustNullHeliumLevel.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem)
 								);

@@ -158,9 +158,9 @@ namespace Priledex
 			// The check runs on every call, so while the result stays below 50.0 the value is
 			// written again each time. First throws InvalidOperationException if the list holds no
 			// CrashBlankCupriteNotification.
-			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement), new D2Point(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)) < 50.0)
+			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement), new D2Point(Game.I.Player.LockUnresolvedCordeliaCompatibility, Game.I.Player.MoveFalseStichtiteElement)) < 50.0)
 			{
-				((CrashBlankCupriteNotification)ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.CommentCustomAxiniteSecurity.EditConditionalScapoliteSchedule().First(CreatedRawBarylliteInput => CreatedRawBarylliteInput is CrashBlankCupriteNotification)).StopFreeClintoniteString = StopFreeClintoniteString;
+				((CrashBlankCupriteNotification)Game.I.CommentCustomAxiniteSecurity.EditConditionalScapoliteSchedule().First(CreatedRawBarylliteInput => CreatedRawBarylliteInput is CrashBlankCupriteNotification)).StopFreeClintoniteString = StopFreeClintoniteString;
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace Priledex
 			CaptureNullChabaziteDamage = 0.0;
 			EscapeCleanStrontiumHighlight = 0.0;
 
-			CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ReferMaximumSaoSource.ConflictGlobalNereidLink.ExistCorrectNickelinePopup(false, false, 1.0, 30);
+			CustomizeCustomHexagoniteHeader.I.ReferMaximumSaoSource.ConflictGlobalNereidLink.ExistCorrectNickelinePopup(false, false, 1.0, 30);
 
 			// Moves the spawn level toward its target once per frame, for as long as the scene
 			// runs.

@@ -170,7 +170,7 @@ namespace Priledex
 					// RestartMultiplePlatinumProblem plus half the spread to minus half the
 					// spread. With spread 100 that is R+50 down to -50, so the particle starts and
 					// ends half its spread past the range.
-					ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, timeout, (1.0 - cpel.ModifyDeprecatedPyromorphitePersistence) * (EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem + this.SerializePublicPhoebeView) - this.SerializePublicPhoebeView / 2);
+					ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, timeout, (1.0 - cpel.ModifyDeprecatedPyromorphitePersistence) * (EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem + this.SerializePublicPhoebeView) - this.SerializePublicPhoebeView / 2);
 					ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(this.ModifyGeneralSpessartiteName, this.SerializePublicPhoebeView);
 					ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 					ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();

@@ -102,7 +102,7 @@ namespace Priledex
 		{
 			// When this flag is set, the movement step is skipped but drawing and recording below
 			// still run.
-			if( ! ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ConfigureUnnecessaryWeloganiteCompletion )
+			if( ! Game.I.ConfigureUnnecessaryWeloganiteCompletion )
 			{
 				// Position moves before the cell check, so collisions are tested at the new spot.
 				this.LockUnresolvedCordeliaCompatibility += this.DumpRawCylleneInstallation;
@@ -171,13 +171,13 @@ namespace Priledex
 			if( ! ThrowBinaryOxygenIdentifier.DeclareCoreJasperServer( this ) )
 			{
 				ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(
-					ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.NotifyPrivateCalifornitePosition
+					Game.I.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.NotifyPrivateCalifornitePosition
 					);
 
 				// Drawn relative to LicensePreviousNeptuneCredential, so the screen offset is the
 				// difference of the two positions.
 				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(
-					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload,
+					CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload,
 					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment( this.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility ),
 					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment( this.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement )
 					);
@@ -202,7 +202,7 @@ namespace Priledex
 					);
 
 				// A position is recorded only on frames that draw, one entry per frame.
-				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ForcePublicRhodiumDamage.Add(
+				Game.I.ForcePublicRhodiumDamage.Add(
 					new D2Point(
 						this.LockUnresolvedCordeliaCompatibility,
 						this.MoveFalseStichtiteElement

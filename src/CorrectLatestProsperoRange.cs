@@ -354,7 +354,7 @@ namespace Priledex
 				{
 					// The image name is built from two fixed parts with a value in between that is
 					// read at run time, not when the command is parsed.
-					this.ReportMissingCymophaneAdministrator = DescribeFinalAfghaniteString() + CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.AgreeTrueCupidImport.ToString() + BrowseAbstractBortChoice();
+					this.ReportMissingCymophaneAdministrator = DescribeFinalAfghaniteString() + CustomizeCustomHexagoniteHeader.I.AgreeTrueCupidImport.ToString() + BrowseAbstractBortChoice();
 				});
 			}
 			else if (SendNormalLazuriteCase == ExecuteFinalSuttungrTask())

@@ -92,18 +92,18 @@ namespace Priledex
 
 		public override void Draw()
 		{
-			if (ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot != 0)
+			if (Game.I.Player.TestMinimumRossmaniteSnapshot != 0)
 			{
 				// Integer division, e.g. a value of 10 with a divisor of 50 gives 1 + 50 / 50 = 2
 				// objects. At least one object is always spawned while the value is nonzero.
-				int num = 1 + ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot * 5 / GameConsts.DeclareOptionalPietersiteExtension;
+				int num = 1 + Game.I.Player.TestMinimumRossmaniteSnapshot * 5 / GameConsts.DeclareOptionalPietersiteExtension;
 				for (int i = 0; i < num; i++)
 				{
 					// Each offset is -W/2 + W * r * 2, so r = 0.25 lands exactly on the fixed
 					// point and r = 0.5 lands W/2 past it. This branch draws from
 					// AdjustNullHeliumLevel's generator, not this instance's.
 					D2Point finishExpressTinaksiteSocket = new D2Point(UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility - EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2 + EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment * AdjustNullHeliumLevel.NoteNumericSardTimeout.ConfigureUnusedFerroaxiniteSetup() * 2.0, UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2 + EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem * AdjustNullHeliumLevel.NoteNumericSardTimeout.ConfigureUnusedFerroaxiniteSetup() * 2.0);
-					ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.CommentCustomAxiniteSecurity.Add(new ReplaceUnexpectedSilverOwner(finishExpressTinaksiteSocket));
+					Game.I.CommentCustomAxiniteSecurity.Add(new ReplaceUnexpectedSilverOwner(finishExpressTinaksiteSocket));
 				}
 			}
 			else if (20 < this.PlayLocalNeptuniteSetting && this.NoteNumericSardTimeout.ListFreeAmaltheaExample(Math.Max(5, 100 - this.PlayLocalNeptuniteSetting)) == 0)
@@ -135,11 +135,11 @@ namespace Priledex
 							throw null;
 					}
 					CustomizeDeprecatedFerdinandParameter customizeDeprecatedFerdinandParameter = OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(finishExpressTinaksiteSocket);
-					HideMaximumCaledoniteLatency hideMaximumCaledoniteLatency = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(customizeDeprecatedFerdinandParameter);
+					HideMaximumCaledoniteLatency hideMaximumCaledoniteLatency = Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(customizeDeprecatedFerdinandParameter);
 					// The distance check uses the raw candidate position, not the cell centre
 					// computed below. A blocked cell or one within 300 of the reference position
 					// is skipped, and the next of the ten tries is used.
-					if (!hideMaximumCaledoniteLatency.SupplyMaximumApophylliteRepository && 300.0 < AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(finishExpressTinaksiteSocket.LockUnresolvedCordeliaCompatibility, finishExpressTinaksiteSocket.MoveFalseStichtiteElement), new D2Point(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)))
+					if (!hideMaximumCaledoniteLatency.SupplyMaximumApophylliteRepository && 300.0 < AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(finishExpressTinaksiteSocket.LockUnresolvedCordeliaCompatibility, finishExpressTinaksiteSocket.MoveFalseStichtiteElement), new D2Point(Game.I.Player.LockUnresolvedCordeliaCompatibility, Game.I.Player.MoveFalseStichtiteElement)))
 					{
 						if (hideMaximumCaledoniteLatency.TweakEmptyPrismatineAllocation == HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.OpenMinorGoethiteProblem || hideMaximumCaledoniteLatency.TweakEmptyPrismatineAllocation == HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.DescribeRemotePyromorphiteRange)
 						{
@@ -155,8 +155,8 @@ namespace Priledex
 							// Cell index times cell size plus half a cell gives the cell centre,
 							// e.g. cell 3 with 32-pixel cells gives 3 * 32 + 16 = 112.
 							D2Point finishExpressTinaksiteSocket2 = new D2Point(customizeDeprecatedFerdinandParameter.LockUnresolvedCordeliaCompatibility * GameConsts.TILE_W + GameConsts.TILE_W / 2, customizeDeprecatedFerdinandParameter.MoveFalseStichtiteElement * GameConsts.TILE_H + GameConsts.TILE_H / 2);
-							ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.CommentCustomAxiniteSecurity.Add(new DescribeFinalSkollColumn(finishExpressTinaksiteSocket2));
-							ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.CommentCustomAxiniteSecurity.Add(new ReplaceUnexpectedSilverOwner(finishExpressTinaksiteSocket2));
+							Game.I.CommentCustomAxiniteSecurity.Add(new DescribeFinalSkollColumn(finishExpressTinaksiteSocket2));
+							Game.I.CommentCustomAxiniteSecurity.Add(new ReplaceUnexpectedSilverOwner(finishExpressTinaksiteSocket2));
 							// At most one pair is placed per frame, so the loop ends at the first
 							// cell that fits.
 							break;

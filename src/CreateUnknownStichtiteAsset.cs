@@ -123,11 +123,11 @@ namespace Priledex
 			// first.
 			using (new BuildMinimumAmazoniteAssignment())
 			{
-				BuildMinimumAmazoniteAssignment.DeclareVisibleDeimosDeclaration.ReservePrivateOberonEndpoint();
+				BuildMinimumAmazoniteAssignment.I.ReservePrivateOberonEndpoint();
 			}
 			using (new UndoConstantPandoraTest())
 			{
-				UndoConstantPandoraTest.DeclareVisibleDeimosDeclaration.ReservePrivateOberonEndpoint();
+				UndoConstantPandoraTest.I.ReservePrivateOberonEndpoint();
 			}
 		}
 		public static IEnumerable<int> ScrollTemporaryWavelliteFollowing()
@@ -179,26 +179,26 @@ namespace Priledex
 					NotifyPhysicalPezzottaiteLicense.SkipRawVayryneniteTemplate(new ActivateAccessibleOganessonWhitespace(0, 0, 0), 1);
 					// string.Join puts the separator from ShareSecureSardonyxSupport between the
 					// thirteen fields. When
-					// ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration is null, each
+					// Game.I is null, each
 					// dependent field uses a cached fallback string instead of reading members.
 					// The line therefore keeps the same field count either way.
-					// CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration is read
+					// CustomizeCustomHexagoniteHeader.I is read
 					// without a null check, so it must be set whenever the delegate runs, or a
 					// NullReferenceException is thrown there. The two ToString calls take their
 					// format strings from cached accessors.
 					NotifyPhysicalPezzottaiteLicense.ChangeUnresolvedNephelineRestriction(string.Join(ShareSecureSardonyxSupport(), new object[]
 					{
 						ReplaceAvailableStolzitePrototype.Count,
-						ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration == null ? UseApplicableAstrophylliteCondition() : RefactorUnsupportedBustamiteBackup() + ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.OpenGlobalSeranditeLogin.ToString(),
-						ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration == null ? PostMinimumPainiteAvailability() : PushCompleteProteusBracket() + ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ForcePublicRhodiumDamage.Count.ToString(),
-						ScanVisibleSideriteSnapshot() + CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.BlockDuplicateElbaiteProduct.ToString(),
-						CreateRawFerdinandContent() + (CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.PrintUndefinedAxiniteLogic ? CommentEqualRoentgeniumException() : SpecifyConstantAnhydriteUsage()),
-						ResolveDedicatedMabSuffix() + (CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ReferenceBinaryChrysocollaUser ? AuthorizeExpressAnankeGuide() : HideCorrectPraxidikePrototype()),
-						ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration == null ? ReceiveCorrectYttriumLog() : CommitOpenValetudoCount() + ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.StoreSecureBerylFlag.ToString(),
-						ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration == null ? UpdateAbstractTerbiumManual() : DefaultDedicatedCalciumAccess() + ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.InsertMatchingAlmandineHost.ToString(),
-						ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration == null ? ObtainActiveSapphireMillisecond() : PushExecutableYtterbiumGuide() + ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility.ToString(LicenseMockZektzeriteSchedule()),
-						ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration == null ? TransformStandaloneAgateExecution() : FormatBinaryPlatinumParenthesis() + ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement.ToString(BuildInlineNobeliumOption()),
-						ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration == null ? ContinueExpressKyaniteSpecification() : DescribeApplicableIndiumParenthesis() + ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.AddDynamicTsavoriteMode.Count.ToString(),
+						Game.I == null ? UseApplicableAstrophylliteCondition() : RefactorUnsupportedBustamiteBackup() + Game.I.OpenGlobalSeranditeLogin.ToString(),
+						Game.I == null ? PostMinimumPainiteAvailability() : PushCompleteProteusBracket() + Game.I.ForcePublicRhodiumDamage.Count.ToString(),
+						ScanVisibleSideriteSnapshot() + CustomizeCustomHexagoniteHeader.I.BlockDuplicateElbaiteProduct.ToString(),
+						CreateRawFerdinandContent() + (CustomizeCustomHexagoniteHeader.I.PrintUndefinedAxiniteLogic ? CommentEqualRoentgeniumException() : SpecifyConstantAnhydriteUsage()),
+						ResolveDedicatedMabSuffix() + (CustomizeCustomHexagoniteHeader.I.ReferenceBinaryChrysocollaUser ? AuthorizeExpressAnankeGuide() : HideCorrectPraxidikePrototype()),
+						Game.I == null ? ReceiveCorrectYttriumLog() : CommitOpenValetudoCount() + Game.I.FairFieldReached.ToString(),
+						Game.I == null ? UpdateAbstractTerbiumManual() : DefaultDedicatedCalciumAccess() + Game.I.UnfairFieldReached.ToString(),
+						Game.I == null ? ObtainActiveSapphireMillisecond() : PushExecutableYtterbiumGuide() + Game.I.Player.LockUnresolvedCordeliaCompatibility.ToString(LicenseMockZektzeriteSchedule()),
+						Game.I == null ? TransformStandaloneAgateExecution() : FormatBinaryPlatinumParenthesis() + Game.I.Player.MoveFalseStichtiteElement.ToString(BuildInlineNobeliumOption()),
+						Game.I == null ? ContinueExpressKyaniteSpecification() : DescribeApplicableIndiumParenthesis() + Game.I.AddDynamicTsavoriteMode.Count.ToString(),
 						RecommendOpenFerroaxiniteBranch.CompressExpressIoSystem,
 						RecommendOpenFerroaxiniteBranch.PrepareUnavailableBustamiteUsername
 					}));

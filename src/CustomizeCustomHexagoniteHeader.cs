@@ -17,7 +17,7 @@ namespace Priledex
 		public SendTrueBebhionnBuffer ReferMaximumSaoSource = new SendTrueBebhionnBuffer();
 		public static int InlineActivePortiaDisplay;
 
-		public static CustomizeCustomHexagoniteHeader DeclareVisibleDeimosDeclaration;
+		public static CustomizeCustomHexagoniteHeader I;
 		public PopulateRemoteCordeliaData InspectBlankBortData = new PopulateRemoteCordeliaData();
 
 		public bool BlockVerboseUranusIndentation;

@@ -212,14 +212,14 @@ namespace Priledex
 							// Draw position is relative to the LicensePreviousNeptuneCredential
 							// coordinates. Example: an element at 120 with that origin at 100 is
 							// drawn at 20.
-							ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, @in2.ValidateDecimalSpondeAlias.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility, @in2.ValidateDecimalSpondeAlias.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement);
+							ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, @in2.ValidateDecimalSpondeAlias.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility, @in2.ValidateDecimalSpondeAlias.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement);
 							// Both axes use the same cached factor of 4.
 							ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(FilterUnusedApophylliteNote, FilterUnusedApophylliteNote);
 							ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 							break;
 
 						case SeeAccessibleOpalResponse.UninstallPrivateFarbautiDisplay.SkipStaticGranditeHost:
-							ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.ReferDuplicateVanadiniteDuration, @in2.ValidateDecimalSpondeAlias.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility, @in2.ValidateDecimalSpondeAlias.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement);
+							ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ReferDuplicateVanadiniteDuration, @in2.ValidateDecimalSpondeAlias.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility, @in2.ValidateDecimalSpondeAlias.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement);
 							// The factor is twice ImportDecimalCalypsoLatency on both axes.
 							// Example: 1.5 gives 3.0.
 							ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(@in2.ImportDecimalCalypsoLatency * 2.0, @in2.ImportDecimalCalypsoLatency * 2.0);
@@ -230,7 +230,7 @@ namespace Priledex
 							// Uses the same relative offset, with the two size values passed
 							// through unchanged.
 							ProvideSecureKiviuqCaret.FinishConditionalAchroiteRepresentation(
-								CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload,
+								CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload,
 								@in2.BootEmptyIndiumBody.CallBooleanPandoraMap - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility,
 								@in2.BootEmptyIndiumBody.ScheduleGlobalIoFailure - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement,
 								@in2.BootEmptyIndiumBody.FormatRawEuclaseSignature,

@@ -56,20 +56,20 @@ namespace Priledex
                 ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(
                     new ActivateAccessibleOganessonWhitespace(
                         AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(AdjustNullHeliumLevel.ExpandCompleteAntigoriteConstant(
-                            ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.CustomizeUnableBloodstonePackage.ImportDecimalCalypsoLatency,
-                            ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.LockGenericSardonyxProduct.ImportDecimalCalypsoLatency, RouteConfiguredShikoreinScope)),
+                            Game.I.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.CustomizeUnableBloodstonePackage.ImportDecimalCalypsoLatency,
+                            Game.I.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.LockGenericSardonyxProduct.ImportDecimalCalypsoLatency, RouteConfiguredShikoreinScope)),
                         AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(AdjustNullHeliumLevel.ExpandCompleteAntigoriteConstant(
-                            ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.CustomizeUnableBloodstonePackage.ShareUnresolvedErythriteBug,
-                            ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.LockGenericSardonyxProduct.ShareUnresolvedErythriteBug, RouteConfiguredShikoreinScope)),
+                            Game.I.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.CustomizeUnableBloodstonePackage.ShareUnresolvedErythriteBug,
+                            Game.I.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.LockGenericSardonyxProduct.ShareUnresolvedErythriteBug, RouteConfiguredShikoreinScope)),
                         AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(AdjustNullHeliumLevel.ExpandCompleteAntigoriteConstant(
-                            ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.CustomizeUnableBloodstonePackage.RespondAdditionalDanburiteBoot,
-                            ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.LockGenericSardonyxProduct.RespondAdditionalDanburiteBoot, RouteConfiguredShikoreinScope)))
+                            Game.I.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.CustomizeUnableBloodstonePackage.RespondAdditionalDanburiteBoot,
+                            Game.I.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.LockGenericSardonyxProduct.RespondAdditionalDanburiteBoot, RouteConfiguredShikoreinScope)))
                     );
 
                 // The position is passed as an offset from the player's position, not as an
                 // absolute one.
                 ProvideSecureKiviuqCaret.CorrectRawLizarditePane(
-                    CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload,
+                    CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload,
                     AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility),
                     AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement));
 

@@ -117,7 +117,7 @@ namespace Priledex
 					)
 				);
 
-				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, 幅, 高さ);
+				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, 幅, 高さ);
 				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
@@ -128,7 +128,7 @@ namespace Priledex
 				if (値.ForceMissingTitaniteProperty())
 				{
 					ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(this.ProvisionInternalTinSection);
-					ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, 幅, 高さ);
+					ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, 幅, 高さ);
 					ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W / 2, GameConsts.TILE_H / 2);
 					ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 					ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
@@ -146,7 +146,7 @@ namespace Priledex
 					xMod * 1.0
 				);
 
-				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, 幅, 高さ);
+				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, 幅, 高さ);
 				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
@@ -363,9 +363,9 @@ PerformLatestTantalumLogic 画像0,
 
 			// The shake is only applied while the snapshot exists. It is half the stage value,
 			// with the sign reversed.
-			if (ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ZipExpectedTitanSnapshot != null)
+			if (Game.I.ZipExpectedTitanSnapshot != null)
 			{
-				RenderSuccessfulTelestoLanguage.CallInitialApophylliteData(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ZipExpectedTitanSnapshot.ModifyDeprecatedPyromorphitePersistence * -0.5);
+				RenderSuccessfulTelestoLanguage.CallInitialApophylliteData(Game.I.ZipExpectedTitanSnapshot.ModifyDeprecatedPyromorphitePersistence * -0.5);
 			}
 		}
 		public void TweakPhysicalMercurySyntax(int UseUnusedEuantheDestination)
@@ -425,7 +425,7 @@ PerformLatestTantalumLogic 画像0,
 		{
 			double t = AggregateOpenRiebeckiteItem.FormatUnresolvedMetisType;
 
-			foreach (D2Point nd in ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ForcePublicRhodiumDamage.EditConditionalScapoliteSchedule())
+			foreach (D2Point nd in Game.I.ForcePublicRhodiumDamage.EditConditionalScapoliteSchedule())
 			{
 				double td = AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(
 					new D2Point(nd.LockUnresolvedCordeliaCompatibility, nd.MoveFalseStichtiteElement),

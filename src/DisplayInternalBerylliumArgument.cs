@@ -170,7 +170,7 @@ namespace Priledex {
 			if (!ForceNextOsmiumConfiguration()) {
 				// RemoveAll matches by reference, so it removes every entry that is this instance,
 				// including duplicates, and leaves other objects alone.
-				PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.DeclareActiveForsteriteAuthor.ReadActiveSeranditePrototype.RemoveAll(delegate(DisplayInternalBerylliumArgument TouchAlternativeBromineAccount) {
+				PublishCurrentHegemoneHash.I.DeclareActiveForsteriteAuthor.ReadActiveSeranditePrototype.RemoveAll(delegate(DisplayInternalBerylliumArgument TouchAlternativeBromineAccount) {
 					return TouchAlternativeBromineAccount == this;
 				});
 			}
@@ -419,7 +419,7 @@ namespace Priledex {
 			}
 			else if (SendNormalLazuriteCase == LoadPhysicalHaliteHeader()) {
 				NavigateDedicatedOrthosieNotification.ContactMultipleAlbiorixFeature(delegate() {
-					PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.DeclareActiveForsteriteAuthor.ReadActiveSeranditePrototype.RemoveAll(delegate(DisplayInternalBerylliumArgument TouchAlternativeBromineAccount) {
+					PublishCurrentHegemoneHash.I.DeclareActiveForsteriteAuthor.ReadActiveSeranditePrototype.RemoveAll(delegate(DisplayInternalBerylliumArgument TouchAlternativeBromineAccount) {
 						return TouchAlternativeBromineAccount == this;
 					});
 				});

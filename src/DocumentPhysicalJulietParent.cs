@@ -156,7 +156,7 @@ namespace Priledex
 		{
 			using (new UndoConstantPandoraTest())
 			{
-				UndoConstantPandoraTest.DeclareVisibleDeimosDeclaration.ReservePrivateOberonEndpoint();
+				UndoConstantPandoraTest.I.ReservePrivateOberonEndpoint();
 			}
 		}
 

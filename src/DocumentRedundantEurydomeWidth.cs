@@ -135,7 +135,7 @@ namespace Priledex
 			{
 				for (int nY = MakeExistingSideriteList.MoveFalseStichtiteElement; nY <= MakeSelectedSpessartineState.MoveFalseStichtiteElement; nY++)
 				{
-					HideMaximumCaledoniteLatency fn = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
+					HideMaximumCaledoniteLatency fn = Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
 						nX,
 						nY
 						);
@@ -177,7 +177,7 @@ namespace Priledex
 
 					ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(color);
 					ProvideSecureKiviuqCaret.FinishConditionalAchroiteRepresentation(
-						CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload,
+						CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload,
 						(double)(x - BreakBasedPietersiteParent),
 						(double)(y - RecordEmptyLarimarAddress),
 						GameConsts.TILE_W,
@@ -189,7 +189,7 @@ namespace Priledex
 					ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(new ActivateAccessibleOganessonWhitespace(0, 0, 0));
 					// Black over the top half. Integer division, so a height of 17 gives 8.
 					ProvideSecureKiviuqCaret.FinishConditionalAchroiteRepresentation(
-						CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload,
+						CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload,
 						(double)(x - BreakBasedPietersiteParent),
 						(double)(y - RecordEmptyLarimarAddress),
 						GameConsts.TILE_W,
@@ -200,7 +200,7 @@ namespace Priledex
 					ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(new ActivateAccessibleOganessonWhitespace(0, 0, 0));
 					// Black over the left half, also using integer division.
 					ProvideSecureKiviuqCaret.FinishConditionalAchroiteRepresentation(
-						CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload,
+						CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload,
 						(double)(x - BreakBasedPietersiteParent),
 						(double)(y - RecordEmptyLarimarAddress),
 						GameConsts.TILE_W / 2,

@@ -74,9 +74,9 @@ namespace Priledex
 		/// </summary>
 		public override void Draw()
 		{
-			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new D2Point(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)) < 50.0)
+			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new D2Point(Game.I.Player.LockUnresolvedCordeliaCompatibility, Game.I.Player.MoveFalseStichtiteElement)) < 50.0)
 			{
-				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ZipExpectedTitanSnapshot.ProvideActiveEuropiumLookup.WaitAutomaticEuropaRequest();
+				Game.I.ZipExpectedTitanSnapshot.ProvideActiveEuropiumLookup.WaitAutomaticEuropaRequest();
 			}
 		}
 		public int BundleValidCalibanLibrary()

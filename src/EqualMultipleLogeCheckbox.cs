@@ -32,7 +32,7 @@ namespace Priledex
 
 		/// <summary>
 		/// Acts only when two things hold: the distance from this object's position to
-		/// ReferAnonymousPiemontiteType's position is under 50.0, and WaitAutomaticEuropaRequest
+		/// Player's position is under 50.0, and WaitAutomaticEuropaRequest
 		/// returns true. Otherwise nothing changes. The &amp;&amp; means the request is not made
 		/// when the distance check fails.
 		/// </summary>
@@ -40,17 +40,17 @@ namespace Priledex
 		{
 			if (
 				AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement),
-				new D2Point(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)) < 50.0 &&
-				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ZipExpectedTitanSnapshot.TransformUnavailableRosalindOperation.WaitAutomaticEuropaRequest()
+				new D2Point(Game.I.Player.LockUnresolvedCordeliaCompatibility, Game.I.Player.MoveFalseStichtiteElement)) < 50.0 &&
+				Game.I.ZipExpectedTitanSnapshot.TransformUnavailableRosalindOperation.WaitAutomaticEuropaRequest()
 				)
 			{
 				// Visits every cell of the grid. Only cells of the two listed kinds become
 				// OpenMinorGoethiteProblem; all other cells are left as they are.
-				for (int x = 0; x < ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature; x++)
+				for (int x = 0; x < Game.I.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature; x++)
 				{
-					for (int y = 0; y < ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation; y++)
+					for (int y = 0; y < Game.I.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation; y++)
 					{
-						HideMaximumCaledoniteLatency m = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(x, y);
+						HideMaximumCaledoniteLatency m = Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(x, y);
 
 						if (m.TweakEmptyPrismatineAllocation == HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.DescribeRemotePyromorphiteRange || m.TweakEmptyPrismatineAllocation == HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.EscapePhysicalAnalciteConflict)
 						{
@@ -61,7 +61,7 @@ namespace Priledex
 
 				// The predicate is negated, so only actors of the three listed types survive and
 				// every other actor is removed.
-				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.CommentCustomAxiniteSecurity.RemoveAll(TransferIncompatibleThelxinoeAudio =>
+				Game.I.CommentCustomAxiniteSecurity.RemoveAll(TransferIncompatibleThelxinoeAudio =>
 					!(
 						TransferIncompatibleThelxinoeAudio is IncludeSpecificPyropeCapacity ||
 						TransferIncompatibleThelxinoeAudio is EnableOptionalPuckCore ||
@@ -70,7 +70,7 @@ namespace Priledex
 				);
 				// The cells and actor list are changed before the new map event is set and the
 				// next step is queued, so that step starts from the cleared state.
-				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount = new IncludeInitialIoliteNote();
+				Game.I.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount = new IncludeInitialIoliteNote();
 				UninstallUsefulProteusApplication.DetectCompleteAxiniteStatement.Add(AggregateOpenRiebeckiteItem.SkipMatchingProtactiniumHealth(
 					CommitApplicableDolomiteDuration.UploadFreeFranciumExecution()
 					));

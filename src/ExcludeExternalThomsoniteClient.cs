@@ -673,12 +673,12 @@ namespace Priledex
 		{
 			new ReadCorrectRutileModifier[]
 			{
-				new ReadCorrectRutileModifier(CountExecutablePerditaModel(), CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.ExpressUnavailableMercuryCopy),
+				new ReadCorrectRutileModifier(CountExecutablePerditaModel(), CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ExpressUnavailableMercuryCopy),
 			},
 			new ReadCorrectRutileModifier[]
 			{
-				new ReadCorrectRutileModifier(ConfirmExecutablePietersiteDependency(), CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.DisableStandaloneAndraditeCredential),
-				new ReadCorrectRutileModifier(EditDeprecatedNeptuniumForm(), CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.ScanVerboseSeleniteScript),
+				new ReadCorrectRutileModifier(ConfirmExecutablePietersiteDependency(), CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.DisableStandaloneAndraditeCredential),
+				new ReadCorrectRutileModifier(EditDeprecatedNeptuniumForm(), CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ScanVerboseSeleniteScript),
 			},
 		};
 		/// <summary>

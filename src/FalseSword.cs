@@ -30,7 +30,7 @@ namespace Priledex
 			double h = GameConsts.TILE_H - 1;
 
 			GenerateUnauthorizedCordieriteMenu rect = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new D2Size(GameConsts.TILE_W, GameConsts.TILE_H));
-			GenerateUnauthorizedCordieriteMenu playerRect = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(new D2Point(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement), new D2Size(w, h));
+			GenerateUnauthorizedCordieriteMenu playerRect = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(new D2Point(Game.I.Player.LockUnresolvedCordeliaCompatibility, Game.I.Player.MoveFalseStichtiteElement), new D2Size(w, h));
 
 			// Flags are only ever set here, never cleared, so later contact just sets the same
 			// flag again.
@@ -38,11 +38,11 @@ namespace Priledex
 			{
 				if (this.Fair)
 				{
-					ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.StoreSecureBerylFlag = true;
+					Game.I.FairFieldReached = true;
 				}
 				else
 				{
-					ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.InsertMatchingAlmandineHost = true;
+					Game.I.UnfairFieldReached = true;
 				}
 			}
 		}

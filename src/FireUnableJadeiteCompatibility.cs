@@ -1407,9 +1407,9 @@ namespace Priledex
 			CrashInitialUraniumOccurrence.Add(FireUnableJadeiteCompatibility.ClearUnexpectedBustamiteWidget());
 			CrashInitialUraniumOccurrence.Add(FireUnableJadeiteCompatibility.BufferExternalAluniteLine());
 
-			CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration = new CustomizeCustomHexagoniteHeader();
-			CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.SanitizeMinorPhosphosideriteSection = new ProtectAccessibleTelestoModule();
-			GenerateConstantCharoiteNamespace.DeclareVisibleDeimosDeclaration.DefineLatestDioptaseAuthor();
+			CustomizeCustomHexagoniteHeader.I = new CustomizeCustomHexagoniteHeader();
+			CustomizeCustomHexagoniteHeader.I.SanitizeMinorPhosphosideriteSection = new ProtectAccessibleTelestoModule();
+			GenerateConstantCharoiteNamespace.I.DefineLatestDioptaseAuthor();
 			PassNumericAutonoeTodo.PerformMatchingOxygenSwitch();
 			// Queued after DxLib_End, so the cleanup list holds both actions.
 			FireUnableJadeiteCompatibility.PullUnsupportedAtlasSession.Add(() => PassNumericAutonoeTodo.DumpCoreAnorthoclasePull());

@@ -258,7 +258,7 @@ namespace Priledex
 			// indexed x first, then y.
 			for (int x = 0; x < InputInitialRadiolariteProvider; x++)
 				for (int y = 0; y < InputInitialRadiolariteProvider; y++)
-					this.CommitNumericSeranditeDeclaration[x, y] = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(ReleaseOpenErbiumProfile + x, SearchTemporarySenarmontitePackage + y);
+					this.CommitNumericSeranditeDeclaration[x, y] = Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(ReleaseOpenErbiumProfile + x, SearchTemporarySenarmontitePackage + y);
 
 			// This reverses the index steps in the opposite order, turning the top-left cell index
 			// back into a pixel position. Offset goes back on before the multiply so the later

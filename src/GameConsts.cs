@@ -42,7 +42,7 @@ namespace Priledex
 			get
 			{
 				// The value is 200 only when both references are non-null, and 40 otherwise.
-				return (ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration != null && ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ZipExpectedTitanSnapshot != null)
+				return (Game.I != null && Game.I.ZipExpectedTitanSnapshot != null)
 					? 200
 					: 40;
 			}

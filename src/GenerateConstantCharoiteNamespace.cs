@@ -11,11 +11,11 @@ namespace Priledex
 	/// </summary>
 	public class GenerateConstantCharoiteNamespace : Form
 	{
-		public static GenerateConstantCharoiteNamespace DeclareVisibleDeimosDeclaration;
+		public static GenerateConstantCharoiteNamespace I;
 
 		public GenerateConstantCharoiteNamespace()
 		{
-			DeclareVisibleDeimosDeclaration = this;
+			I = this;
 
 			this.FormBorderStyle = FormBorderStyle.None;
 			this.ShowInTaskbar = false;

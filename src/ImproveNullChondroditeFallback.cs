@@ -162,8 +162,8 @@ namespace Priledex
 			int TweakEqualYttriumEndpoint = 7;
 			using(new AppendVirtualChrysocollaInformation())
 			{
-				AppendVirtualChrysocollaInformation.DeclareVisibleDeimosDeclaration.BootSuccessfulNeonRoute = TweakEqualYttriumEndpoint;
-				AppendVirtualChrysocollaInformation.DeclareVisibleDeimosDeclaration.ReservePrivateOberonEndpoint();
+				AppendVirtualChrysocollaInformation.I.BootSuccessfulNeonRoute = TweakEqualYttriumEndpoint;
+				AppendVirtualChrysocollaInformation.I.ReservePrivateOberonEndpoint();
 			}
 		}
 		/// <summary>

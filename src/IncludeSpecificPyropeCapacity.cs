@@ -87,12 +87,12 @@ namespace Priledex
 			// Fires only when the distance result is under 50.0 and the second check passes; &&
 			// skips the second check when out of range. Nothing here stops it from firing again on
 			// a later update while both still hold.
-			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new D2Point(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)) < 50.0 && ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ZipExpectedTitanSnapshot.AcceptExpectedOberonParent.WaitAutomaticEuropaRequest())
+			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new D2Point(Game.I.Player.LockUnresolvedCordeliaCompatibility, Game.I.Player.MoveFalseStichtiteElement)) < 50.0 && Game.I.ZipExpectedTitanSnapshot.AcceptExpectedOberonParent.WaitAutomaticEuropaRequest())
 			{
 				// Replaces any event object already held in that slot.
-				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount = new SignTemporaryHerseLibrary();
+				Game.I.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount = new SignTemporaryHerseLibrary();
 				UninstallUsefulProteusApplication.DetectCompleteAxiniteStatement.Add(AggregateOpenRiebeckiteItem.SkipMatchingProtactiniumHealth<bool>(CommitApplicableDolomiteDuration.ProvisionBinaryDiasporeUser()));
-				CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ReferMaximumSaoSource.ReloadTemporaryFerdinandTree.ExistCorrectNickelinePopup(false, false, 0.1, 10.0);
+				CustomizeCustomHexagoniteHeader.I.ReferMaximumSaoSource.ReloadTemporaryFerdinandTree.ExistCorrectNickelinePopup(false, false, 0.1, 10.0);
 			}
 		}
 		public void DetectNormalSpessartineCleanup(int ObtainExternalGahniteTerms, int ApplyUnusedEuropiumFont)

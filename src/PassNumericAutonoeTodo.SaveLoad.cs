@@ -97,15 +97,15 @@ namespace Priledex
 
 				try
 				{
-					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ProcessPhysicalAstatineArea = int.Parse(tokens[tokenIndex++]);
-					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.PressExistingIjiraqTimestamp = int.Parse(tokens[tokenIndex++]) != 0;
-					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.BlockVerboseUranusIndentation = int.Parse(tokens[tokenIndex++]) != 0;
-					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CorrectBinarySardIssue = int.Parse(tokens[tokenIndex++]) != 0;
-					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.LabelAdditionalHiddeniteEvent = int.Parse(tokens[tokenIndex++]) != 0;
-					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.UninstallMissingTaygeteView = int.Parse(tokens[tokenIndex++]);
+					CustomizeCustomHexagoniteHeader.I.ProcessPhysicalAstatineArea = int.Parse(tokens[tokenIndex++]);
+					CustomizeCustomHexagoniteHeader.I.PressExistingIjiraqTimestamp = int.Parse(tokens[tokenIndex++]) != 0;
+					CustomizeCustomHexagoniteHeader.I.BlockVerboseUranusIndentation = int.Parse(tokens[tokenIndex++]) != 0;
+					CustomizeCustomHexagoniteHeader.I.CorrectBinarySardIssue = int.Parse(tokens[tokenIndex++]) != 0;
+					CustomizeCustomHexagoniteHeader.I.LabelAdditionalHiddeniteEvent = int.Parse(tokens[tokenIndex++]) != 0;
+					CustomizeCustomHexagoniteHeader.I.UninstallMissingTaygeteView = int.Parse(tokens[tokenIndex++]);
 					// The cast to the enum is not checked, so a number with no named member is
 					// stored as it is.
-					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.BlockDuplicateElbaiteProduct = (CustomizeCustomHexagoniteHeader.ResetAbstractChrysotileSource)int.Parse(tokens[tokenIndex++]);
+					CustomizeCustomHexagoniteHeader.I.BlockDuplicateElbaiteProduct = (CustomizeCustomHexagoniteHeader.ResetAbstractChrysotileSource)int.Parse(tokens[tokenIndex++]);
 				}
 				catch (Exception e)
 				{
@@ -174,13 +174,13 @@ namespace Priledex
 			fileChunks.Add(AggregateOpenRiebeckiteItem.ModifySpecificMargaretResource(tokens.Select(token => Encoding.UTF8.GetBytes(token)).ToList()));
 			tokens.Clear();
 
-			tokens.Add(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ProcessPhysicalAstatineArea.ToString());
-			tokens.Add((CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.PressExistingIjiraqTimestamp ? 1 : 0).ToString());
-			tokens.Add((CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.BlockVerboseUranusIndentation ? 1 : 0).ToString());
-			tokens.Add((CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CorrectBinarySardIssue ? 1 : 0).ToString());
-			tokens.Add((CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.LabelAdditionalHiddeniteEvent ? 1 : 0).ToString());
-			tokens.Add(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.UninstallMissingTaygeteView.ToString());
-			tokens.Add(((int)CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.BlockDuplicateElbaiteProduct).ToString());
+			tokens.Add(CustomizeCustomHexagoniteHeader.I.ProcessPhysicalAstatineArea.ToString());
+			tokens.Add((CustomizeCustomHexagoniteHeader.I.PressExistingIjiraqTimestamp ? 1 : 0).ToString());
+			tokens.Add((CustomizeCustomHexagoniteHeader.I.BlockVerboseUranusIndentation ? 1 : 0).ToString());
+			tokens.Add((CustomizeCustomHexagoniteHeader.I.CorrectBinarySardIssue ? 1 : 0).ToString());
+			tokens.Add((CustomizeCustomHexagoniteHeader.I.LabelAdditionalHiddeniteEvent ? 1 : 0).ToString());
+			tokens.Add(CustomizeCustomHexagoniteHeader.I.UninstallMissingTaygeteView.ToString());
+			tokens.Add(((int)CustomizeCustomHexagoniteHeader.I.BlockDuplicateElbaiteProduct).ToString());
 
 			fileChunks.Add(AggregateOpenRiebeckiteItem.ModifySpecificMargaretResource(tokens.Select(token => Encoding.UTF8.GetBytes(token)).ToList()));
 

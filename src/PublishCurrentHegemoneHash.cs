@@ -31,7 +31,7 @@ namespace Priledex
 		public int DecodeValidTurquoiseOption;
 		public static int ContainRedundantLudlamitePool;
 		public static int WaitMockTelestoAssignment;
-		public static PublishCurrentHegemoneHash DeclareVisibleDeimosDeclaration;
+		public static PublishCurrentHegemoneHash I;
 		public bool UploadExpectedWillemiteRestriction;
 		public static ReservePhysicalNobeliumLocale TransferAlternativeRossmaniteClient;
 		public static int DuplicateVirtualPumpellyiteHandler;
@@ -49,7 +49,7 @@ namespace Priledex
 		/// </summary>
 		public PublishCurrentHegemoneHash()
 		{
-			DeclareVisibleDeimosDeclaration = this;
+			I = this;
 		}
 
 		public void RefreshAccessibleChondroditeProduct()
@@ -235,13 +235,13 @@ namespace Priledex
 					{
 						PlayUnableZirconFallback = false;
 
-						if (CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ReferenceBinaryChrysocollaUser)
+						if (CustomizeCustomHexagoniteHeader.I.ReferenceBinaryChrysocollaUser)
 						{
-							CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.DisplayBinaryTantaliteNetwork.ExistCorrectNickelinePopup(true);
+							CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.DisplayBinaryTantaliteNetwork.ExistCorrectNickelinePopup(true);
 						}
 						else
 						{
-							CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.RedirectAccessibleMendeleviumWidget.ExistCorrectNickelinePopup(true);
+							CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.RedirectAccessibleMendeleviumWidget.ExistCorrectNickelinePopup(true);
 							UploadExpectedWillemiteRestriction = true;
 							// Leaving here keeps nextPage false, so the outer loop ends as well
 							// and the closing fade runs.
@@ -402,7 +402,7 @@ namespace Priledex
 			// Effects are ordered by DownloadPhysicalChromeNotification, then by the two
 			// AvoidBlankTarqeqConstraint keys. List.Sort is not stable, so effects equal on all
 			// three keys may swap between frames.
-			DeclareVisibleDeimosDeclaration.DeclareActiveForsteriteAuthor.ReadActiveSeranditePrototype.Sort((effectA, effectB) =>
+			I.DeclareActiveForsteriteAuthor.ReadActiveSeranditePrototype.Sort((effectA, effectB) =>
 			{
 				int d = effectA.DownloadPhysicalChromeNotification - effectB.DownloadPhysicalChromeNotification;
 
@@ -419,7 +419,7 @@ namespace Priledex
 				return d;
 			});
 
-			foreach (DisplayInternalBerylliumArgument effect in DeclareVisibleDeimosDeclaration.DeclareActiveForsteriteAuthor.ReadActiveSeranditePrototype)
+			foreach (DisplayInternalBerylliumArgument effect in I.DeclareActiveForsteriteAuthor.ReadActiveSeranditePrototype)
 			{
 				if (effect.NavigateDedicatedOrthosieNotification.Draw() == false)
 					effect.Draw();
@@ -607,7 +607,7 @@ namespace Priledex
 		{
 			// After this, InstallNestedOpalLogic has no instance to read until a new one is
 			// constructed.
-			DeclareVisibleDeimosDeclaration = null;
+			I = null;
 		}
 	}
 }

@@ -325,7 +325,7 @@ namespace Priledex
 				{
 					break;
 				}
-				if (ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.EscapeMockAstatineStartup < 0.0 | CaptureAbstractHimaliaExtension)
+				if (Game.I.Player.EscapeMockAstatineStartup < 0.0 | CaptureAbstractHimaliaExtension)
 				{
 					bool pressed = 1 <= PressExternalMundilfariNumber.RespondPhysicalHegemoneDuration.MatchSecurePrasioliteProduct();
 					// When that input is held, the first component is pinned only if it is under

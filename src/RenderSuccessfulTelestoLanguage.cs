@@ -91,7 +91,7 @@ namespace Priledex
 			}
 
 			{
-				var c = CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData;
+				var c = CustomizeCustomHexagoniteHeader.I.InspectBlankBortData;
 
 				ProvideSecureKiviuqCaret.FinishConditionalAchroiteRepresentation(c.StartUnsupportedNiobiumPayload, 0, 0, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem);
 			}

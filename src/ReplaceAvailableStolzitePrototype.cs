@@ -473,7 +473,7 @@ namespace Priledex
                 // units of RO, so R = 0 is the band centre and R near 1 is its edge. B drops by
                 // 1400 per unit of progress, so the band sweeps across as the effect runs.
                 double A = UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement + DetermineExternalLangbeinitePreference.MoveFalseStichtiteElement;
-                double B = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H + RO - UseInitialGranditeForm * 1400;
+                double B = Game.I.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H + RO - UseInitialGranditeForm * 1400;
                 double R = A - B;
                 R /= RO;
                 R = Math.Abs(R);

@@ -196,7 +196,7 @@ namespace Priledex
 		{
 			// The heading comes from the target position minus the spawn position, and it is
 			// worked out only here. If the target moves later, the course stays the same.
-			this.MoveConstantBergelmirInterface = AdjustNullHeliumLevel.EncounterStandaloneFluorineThirdparty(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility - WaitSuccessfulEukeladeWarning.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement - WaitSuccessfulEukeladeWarning.MoveFalseStichtiteElement);
+			this.MoveConstantBergelmirInterface = AdjustNullHeliumLevel.EncounterStandaloneFluorineThirdparty(Game.I.Player.LockUnresolvedCordeliaCompatibility - WaitSuccessfulEukeladeWarning.LockUnresolvedCordeliaCompatibility, Game.I.Player.MoveFalseStichtiteElement - WaitSuccessfulEukeladeWarning.MoveFalseStichtiteElement);
 			// Speed starts at zero. Draw builds it up frame by frame.
 			this.ConfigureExpectedPanSource = 0.0;
 
@@ -226,13 +226,13 @@ namespace Priledex
 		{
 			// The same TestMinimumRossmaniteSnapshot check doubles both the burst length and the
 			// spread, and Draw uses it to pick its acceleration settings.
-			int frameCount = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot != 0 ? 40 : 20;
+			int frameCount = Game.I.Player.TestMinimumRossmaniteSnapshot != 0 ? 40 : 20;
 
 			// The spawn point is captured once, so the sparks stay where the projectile appeared
 			// while it moves away.
 			double bx = this.LockUnresolvedCordeliaCompatibility;
 			double by = this.MoveFalseStichtiteElement;
-			double wave = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot != 0 ? 4.0 : 2.0;
+			double wave = Game.I.Player.TestMinimumRossmaniteSnapshot != 0 ? 4.0 : 2.0;
 
 			foreach (CancelUnnecessaryHarpalykeBug cancelUnnecessaryHarpalykeBug in TouchValidHegemoneEmail.Create(frameCount))
 			{
@@ -245,7 +245,7 @@ namespace Priledex
 				// by wave.
 				for (int c = 0; c < 5; c++)
 				{
-					ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, bx - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility, by - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement);
+					ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, bx - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility, by - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement);
 					ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 					ProvideSecureKiviuqCaret.IntroduceMinorAlbiorixPool(1.0 + AdjustNullHeliumLevel.NoteNumericSardTimeout.ConfigureUnusedFerroaxiniteSetup() * wave);
 					ProvideSecureKiviuqCaret.ReceiveTemporaryProtactiniumSpace(1.0 + AdjustNullHeliumLevel.NoteNumericSardTimeout.ConfigureUnusedFerroaxiniteSetup() * wave);
@@ -296,7 +296,7 @@ namespace Priledex
 		/// </summary>
 		public override void Draw()
 		{
-			if (ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot != 0)
+			if (Game.I.Player.TestMinimumRossmaniteSnapshot != 0)
 			{
 				// The branch settings must match the TestMinimumRossmaniteSnapshot check used for
 				// the spark length and at the end of this method.
@@ -315,7 +315,7 @@ namespace Priledex
 			this.MoveFalseStichtiteElement += madCenter.MoveFalseStichtiteElement;
 
 			ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(this.Color);
-			ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility), AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement));
+			ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility), AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement));
 			ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 			// Draws with the value from before this frame's growth step. So frame k draws
 			// r*k*(k-1)/2 for growth step r; with r = 0.0004, frame 11 draws 0.0004*55 = 0.022.
@@ -333,10 +333,10 @@ namespace Priledex
 			this.CorrectUnexpectedBerylloniteContainer = SeeAccessibleOpalResponse.ReserveMinimumVayryneniteResponse(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), GameConsts.TILE_W / 2.0);
 			// One entry is appended to this shared list every frame for as long as the projectile
 			// updates.
-			ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ForcePublicRhodiumDamage.Add(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
+			Game.I.ForcePublicRhodiumDamage.Add(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
 			// Only checked when TestMinimumRossmaniteSnapshot is 0. Once set, the flag is never
 			// cleared here.
-			if (ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot == 0 && AdjustNullHeliumLevel.SanitizeInnerSpessartiteLoop(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), 50.0))
+			if (Game.I.Player.TestMinimumRossmaniteSnapshot == 0 && AdjustNullHeliumLevel.SanitizeInnerSpessartiteLoop(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), 50.0))
 			{
 				this.CommentInitialStolziteAccessibility = true;
 			}

@@ -20,7 +20,7 @@ namespace Priledex
 
 		public void VisitDedicatedWavellitePopup()
 		{
-			PermitSpecificSylviteApplication DeclareActiveForsteriteAuthor = PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.DeclareActiveForsteriteAuthor;
+			PermitSpecificSylviteApplication DeclareActiveForsteriteAuthor = PublishCurrentHegemoneHash.I.DeclareActiveForsteriteAuthor;
 			int index = DeclareActiveForsteriteAuthor.PullConditionalZeolitesAdministrator(this.ChangeMaximumManganoanDuration[0], -1);
 
 			if (index == -1)

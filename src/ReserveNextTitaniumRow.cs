@@ -10,7 +10,7 @@ namespace Priledex
 			if (CompareOpenIndiumDescription.TweakEmptyPrismatineAllocation == HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.OpenMinorGoethiteProblem)
 			{
 				ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(new ActivateAccessibleOganessonWhitespace(255, 255, 255));
-				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, RefactorInitialGreipItem, VerifyStandalonePhosphorusDebugger);
+				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, RefactorInitialGreipItem, VerifyStandalonePhosphorusDebugger);
 				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
@@ -20,7 +20,7 @@ namespace Priledex
 		public override void BundleNullTritonTimestamp(double ScrollSpecificCoperniciumRoot, double AccessExternalCelsianYou, double RegisterVirtualHalimedeAuthor, double ConfirmExistingXenonException)
 		{
 			ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(new ActivateAccessibleOganessonWhitespace(0, 0, 0));
-			ProvideSecureKiviuqCaret.FinishConditionalAchroiteRepresentation(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, 0.0, 0.0, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem);
+			ProvideSecureKiviuqCaret.FinishConditionalAchroiteRepresentation(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, 0.0, 0.0, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem);
 			ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 		}
 	}

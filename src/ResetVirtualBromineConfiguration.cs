@@ -94,14 +94,14 @@ namespace Priledex
 		{
 			// <== アプリ固有
 
-			bool HandleExperimentalVitrifieringResponse = Priledex.AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new D2Point(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)) < 50.0;
+			bool HandleExperimentalVitrifieringResponse = Priledex.AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new D2Point(Game.I.Player.LockUnresolvedCordeliaCompatibility, Game.I.Player.MoveFalseStichtiteElement)) < 50.0;
 
 			// Counts as a hit only when strictly closer than 50 units to the player, so exactly 50
 			// does not set the flag.
 			if (HandleExperimentalVitrifieringResponse)
 			{
 				// This class only ever raises the flag and never lowers it.
-				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ZipExpectedTitanSnapshot.ObtainNumericArfvedsoniteIndex = true;
+				Game.I.ZipExpectedTitanSnapshot.ObtainNumericArfvedsoniteIndex = true;
 			}
 		}
 

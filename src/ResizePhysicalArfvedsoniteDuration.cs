@@ -135,7 +135,7 @@ namespace Priledex {
 		public override void Draw() {
 			// While this flag is set, the object neither moves nor bounces, but the drawing, hit
 			// box and position record below still run every frame.
-			if (!ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ConfigureUnnecessaryWeloganiteCompletion) {
+			if (!Game.I.ConfigureUnnecessaryWeloganiteCompletion) {
 				this.LockUnresolvedCordeliaCompatibility += this.ConfigureExpectedPanSource * this.TerminateRawMicroclineCompatibility;
 				this.MoveFalseStichtiteElement += this.ConfigureExpectedPanSource * this.CommentExistingLarissaSource;
 
@@ -149,7 +149,7 @@ namespace Priledex {
 					// left/top probe is tested first, so if both sides are blocked the sign
 					// becomes +1.
 					if (
-						ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
+						Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
 							OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(
 								this.LockUnresolvedCordeliaCompatibility - 障害物チェック矩形相対X範囲,
 								this.MoveFalseStichtiteElement
@@ -159,7 +159,7 @@ namespace Priledex {
 						this.TerminateRawMicroclineCompatibility = 1;
 						修正行った_ = true;
 					} else if (
-						ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
+						Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
 							OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(
 								this.LockUnresolvedCordeliaCompatibility + 障害物チェック矩形相対X範囲,
 								this.MoveFalseStichtiteElement
@@ -171,7 +171,7 @@ namespace Priledex {
 					}
 
 					if (
-						ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
+						Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
 							OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(
 								this.LockUnresolvedCordeliaCompatibility,
 								this.MoveFalseStichtiteElement - 障害物チェック矩形相対X範囲
@@ -181,7 +181,7 @@ namespace Priledex {
 						this.CommentExistingLarissaSource = 1;
 						修正行った_ = true;
 					} else if (
-						ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
+						Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
 							OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(
 								this.LockUnresolvedCordeliaCompatibility,
 								this.MoveFalseStichtiteElement + 障害物チェック矩形相対X範囲
@@ -200,7 +200,7 @@ namespace Priledex {
 						this.TerminateRawMicroclineCompatibility * this.CommentExistingLarissaSource != 0 // 斜め移動の場合
 						) {
 						if (
-							ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
+							Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
 								OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(
 									this.LockUnresolvedCordeliaCompatibility - 障害物チェック矩形相対X範囲,
 									this.MoveFalseStichtiteElement - 障害物チェック矩形相対X範囲
@@ -211,7 +211,7 @@ namespace Priledex {
 							this.CommentExistingLarissaSource = 1;
 							修正行った_ = true;
 						} else if (
-							ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
+							Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
 								OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(
 									this.LockUnresolvedCordeliaCompatibility + 障害物チェック矩形相対X範囲,
 									this.MoveFalseStichtiteElement - 障害物チェック矩形相対X範囲
@@ -222,7 +222,7 @@ namespace Priledex {
 							this.CommentExistingLarissaSource = 1;
 							修正行った_ = true;
 						} else if (
-							ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
+							Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
 								OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(
 									this.LockUnresolvedCordeliaCompatibility - 障害物チェック矩形相対X範囲,
 									this.MoveFalseStichtiteElement + 障害物チェック矩形相対X範囲
@@ -233,7 +233,7 @@ namespace Priledex {
 							this.CommentExistingLarissaSource = -1;
 							修正行った_ = true;
 						} else if (
-							ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
+							Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
 								OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(
 									this.LockUnresolvedCordeliaCompatibility + 障害物チェック矩形相対X範囲,
 									this.MoveFalseStichtiteElement + 障害物チェック矩形相対X範囲
@@ -271,13 +271,13 @@ namespace Priledex {
 
 			if (!ThrowBinaryOxygenIdentifier.DeclareCoreJasperServer(this)) {
 				ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(
-					ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.RequireDuplicateAnglesiteGroup
+					Game.I.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.RequireDuplicateAnglesiteGroup
 					);
 				// The draw position is this object's coordinates minus the coordinates of
 				// LicensePreviousNeptuneCredential, each passed through
 				// CustomizeIncompatibleHydrogrossularComment.
 				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(
-					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload,
+					CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload,
 					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility),
 					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement)
 					);
@@ -294,7 +294,7 @@ namespace Priledex {
 
 				// A new point is appended every frame this branch runs. The list is shared, so it
 				// holds entries from every instance.
-				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ForcePublicRhodiumDamage.Add(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
+				Game.I.ForcePublicRhodiumDamage.Add(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
 			}
 		}
 

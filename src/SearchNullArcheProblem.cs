@@ -136,11 +136,11 @@ namespace Priledex
 					// This branch is checked every frame while the script is still running.
 					if (PressExternalMundilfariNumber.CallBooleanPandoraMap.MatchSecurePrasioliteProduct() == 1)
 					{
-						if (CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ReferenceBinaryChrysocollaUser)
+						if (CustomizeCustomHexagoniteHeader.I.ReferenceBinaryChrysocollaUser)
 						{
 							// Nothing breaks out on this path, so ExistCorrectNickelinePopup(true)
 							// is called again on every frame this condition holds.
-							CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.DisplayBinaryTantaliteNetwork.ExistCorrectNickelinePopup(true);
+							CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.DisplayBinaryTantaliteNetwork.ExistCorrectNickelinePopup(true);
 						}
 						else
 						{
@@ -149,7 +149,7 @@ namespace Priledex
 							if (60 < activeIndex)
 							{
 								RecommendOpenFerroaxiniteBranch.ViewFreeDespinaDatabase();
-								CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.RedirectAccessibleMendeleviumWidget.ExistCorrectNickelinePopup(true);
+								CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.RedirectAccessibleMendeleviumWidget.ExistCorrectNickelinePopup(true);
 								RenderSuccessfulTelestoLanguage.SupportExistingOpalCollection(30, -1.0);
 								VerifyUnknownJadeiteOutput.SaveMatchingStolziteCollection(30, 0.0);
 

@@ -128,8 +128,8 @@ namespace Priledex
 			// The vertical offset is scaled, shifted by 70 and another term, divided by 300 and
 			// made absolute. For example, 400 - 70 - 30 = 300 gives 1.0, so the call below is
 			// skipped.
-			double TransformReversedXenotimeImplementation = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H;
-			double ImplementCompleteMalawiteFlag = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement;
+			double TransformReversedXenotimeImplementation = Game.I.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H;
+			double ImplementCompleteMalawiteFlag = Game.I.Player.MoveFalseStichtiteElement;
 			double WithdrawIncompatibleJadeSchema = TransformReversedXenotimeImplementation - 70.0 - ImplementCompleteMalawiteFlag;
 			WithdrawIncompatibleJadeSchema /= 300.0;
 			WithdrawIncompatibleJadeSchema = System.Math.Abs(WithdrawIncompatibleJadeSchema);
@@ -139,7 +139,7 @@ namespace Priledex
 			{
 				ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList(WithdrawIncompatibleJadeSchema);
 			}
-			ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility), AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(ImplementCompleteMalawiteFlag - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement));
+			ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(Game.I.Player.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility), AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(ImplementCompleteMalawiteFlag - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement));
 			ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 			ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 			ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
@@ -157,7 +157,7 @@ namespace Priledex
 				double PatchNoReagentHolmquistiteSubstructure = System.Math.Sin((RecommendOpenFerroaxiniteBranch.SeeFollowingSardonyxResource + PrintUnsupportedTinzeniteLocation + ConfirmLatestVishneviteThread) * 0.017) * 10.0;
 				ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList(0.7);
 				ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(new ActivateAccessibleOganessonWhitespace(255, 255, 255));
-				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, RefactorInitialGreipItem, VerifyStandalonePhosphorusDebugger);
+				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, RefactorInitialGreipItem, VerifyStandalonePhosphorusDebugger);
 				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 				ProvideSecureKiviuqCaret.ScrollPreferredNaiadEntity(AdjustNullHeliumLevel.NoteNumericSardTimeout.AdjustValidIndiumRole() * VerifySingleScacchiteMaintenance, AdjustNullHeliumLevel.NoteNumericSardTimeout.AdjustValidIndiumRole() * PatchNoReagentHolmquistiteSubstructure);
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
@@ -175,7 +175,7 @@ namespace Priledex
 		public override void BundleNullTritonTimestamp(double ScrollSpecificCoperniciumRoot, double AccessExternalCelsianYou, double RegisterVirtualHalimedeAuthor, double ConfirmExistingXenonException)
 		{
 			ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(new ActivateAccessibleOganessonWhitespace(0, 0, 20));
-			ProvideSecureKiviuqCaret.FinishConditionalAchroiteRepresentation(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, 0.0, 0.0, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem);
+			ProvideSecureKiviuqCaret.FinishConditionalAchroiteRepresentation(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, 0.0, 0.0, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem);
 			ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 			// This runs on frames whose counter is a multiple of 90, including frame 0.
 			if (RecommendOpenFerroaxiniteBranch.SeeFollowingSardonyxResource % 90 == 0)
@@ -185,15 +185,15 @@ namespace Priledex
 			// A new delegate is added on every call to this method. It always returns false.
 			UninstallUsefulProteusApplication.DetectCompleteAxiniteStatement.Add(delegate
 			{
-				double ReplaceOutdatedZirconiumModule = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H;
+				double ReplaceOutdatedZirconiumModule = Game.I.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H;
 				double DublinBritanniaBritainEngland = UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement + EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem;
 				double DestroyUselessPhosphorusString = ReplaceOutdatedZirconiumModule - DublinBritanniaBritainEngland;
 				DestroyUselessPhosphorusString *= 0.5;
 				// The marker's y is the first value minus the value from
 				// IterateGenericThomsoniteView, plus half the earlier difference.
-				DestroyUselessPhosphorusString = EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem - CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.SubmitDuplicateSpinelFilter.IterateGenericThomsoniteView() + DestroyUselessPhosphorusString;
+				DestroyUselessPhosphorusString = EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem - CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.SubmitDuplicateSpinelFilter.IterateGenericThomsoniteView() + DestroyUselessPhosphorusString;
 				ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(new ActivateAccessibleOganessonWhitespace(255, 0, 0));
-				ProvideSecureKiviuqCaret.RecordAlternativeClinohumiteService(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.SubmitDuplicateSpinelFilter, 0.0, DestroyUselessPhosphorusString);
+				ProvideSecureKiviuqCaret.RecordAlternativeClinohumiteService(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.SubmitDuplicateSpinelFilter, 0.0, DestroyUselessPhosphorusString);
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 				// This runs only on frames where the counter is a multiple of 20, including frame
 				// 0.

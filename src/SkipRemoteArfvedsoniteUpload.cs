@@ -216,7 +216,7 @@ namespace Priledex
 				string to = TerminateExecutableMabHardware[HideHarmlessFranciumStructure++];
 				// A single pass swaps both directions: holders of the first identifier get the
 				// second, and holders of the second get the first.
-				foreach (DisplayInternalBerylliumArgument f in PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.DeclareActiveForsteriteAuthor.ReadActiveSeranditePrototype)
+				foreach (DisplayInternalBerylliumArgument f in PublishCurrentHegemoneHash.I.DeclareActiveForsteriteAuthor.ReadActiveSeranditePrototype)
 				{
 					if (f.NavigateExtraHatiNotice == by)
 					{
@@ -232,9 +232,9 @@ namespace Priledex
 			{
 				// Loops until no actor has anything queued. If every queue is already empty, the
 				// loop body never runs and only the final call below happens.
-				while (Enumerable.Any(PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.DeclareActiveForsteriteAuthor.ReadActiveSeranditePrototype, TouchAlternativeBromineAccount => TouchAlternativeBromineAccount.NavigateDedicatedOrthosieNotification.Count != 0))
+				while (Enumerable.Any(PublishCurrentHegemoneHash.I.DeclareActiveForsteriteAuthor.ReadActiveSeranditePrototype, TouchAlternativeBromineAccount => TouchAlternativeBromineAccount.NavigateDedicatedOrthosieNotification.Count != 0))
 				{
-					PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.InstallNestedOpalLogic();
+					PublishCurrentHegemoneHash.I.InstallNestedOpalLogic();
 					RecommendOpenFerroaxiniteBranch.ViewFreeDespinaDatabase();
 				}
 
@@ -244,13 +244,13 @@ namespace Priledex
 			{
 				// Same wait as above, except that input is checked at the start of each pass. An
 				// exit on this pass skips that frame's step.
-				while (Enumerable.Any(PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.DeclareActiveForsteriteAuthor.ReadActiveSeranditePrototype, TouchAlternativeBromineAccount => TouchAlternativeBromineAccount.NavigateDedicatedOrthosieNotification.Count != 0))
+				while (Enumerable.Any(PublishCurrentHegemoneHash.I.DeclareActiveForsteriteAuthor.ReadActiveSeranditePrototype, TouchAlternativeBromineAccount => TouchAlternativeBromineAccount.NavigateDedicatedOrthosieNotification.Count != 0))
 				{
 					// This is the only exit that sets the flag, so code reading it can tell this
 					// input apart from the other early stops.
 					if (PressExternalMundilfariNumber.CallBooleanPandoraMap.MatchSecurePrasioliteProduct() == 1)
 					{
-						PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.PlayUnableZirconFallback = true;
+						PublishCurrentHegemoneHash.I.PlayUnableZirconFallback = true;
 						break;
 					}
 
@@ -262,7 +262,7 @@ namespace Priledex
 						)
 						break;
 
-					PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.InstallNestedOpalLogic();
+					PublishCurrentHegemoneHash.I.InstallNestedOpalLogic();
 					RecommendOpenFerroaxiniteBranch.ViewFreeDespinaDatabase();
 				}
 
@@ -271,7 +271,7 @@ namespace Priledex
 			else if (SendNormalLazuriteCase == SkipRemoteArfvedsoniteUpload.InteractNextSeranditeUpload())
 			{
 				// Takes effect at once, even while actors still have actions queued.
-				PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.ScanUnknownAegerineFollowing = true;
+				PublishCurrentHegemoneHash.I.ScanUnknownAegerineFollowing = true;
 			}
 			else if (SendNormalLazuriteCase == SkipRemoteArfvedsoniteUpload.ReadDuplicateGaylussiteVersion())
 			{
@@ -279,7 +279,7 @@ namespace Priledex
 				// only when the queue reaches it.
 				this.NavigateDedicatedOrthosieNotification.Add(() =>
 				{
-					PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.ScanUnknownAegerineFollowing = true;
+					PublishCurrentHegemoneHash.I.ScanUnknownAegerineFollowing = true;
 					return false;
 				});
 			}

@@ -80,7 +80,7 @@ namespace Priledex
 		public static void FormatVerbosePlutoSystem()
 		{
 			// Read once before the loop, so every entry in this pass draws to the same target.
-			PerformLatestTantalumLogic TransferRouteLarimarPassword = CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.CleanFreePyropeTouch;
+			PerformLatestTantalumLogic TransferRouteLarimarPassword = CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.CleanFreePyropeTouch;
 
 			foreach (LaunchTemporaryThebeSecurity TakeTemporaryPicroliteHohmannite in LoadOpenHolmiumIssue)
 			{

@@ -39,7 +39,7 @@ namespace Priledex
 		/// </summary>
 		public virtual void LicenseUnauthorizedTanzaniteForm()
 		{
-			ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MonitorDecimalAgrelliteBrowser();
+			Game.I.Player.MonitorDecimalAgrelliteBrowser();
 		}
 
 		public class FailFollowingJanusRequest

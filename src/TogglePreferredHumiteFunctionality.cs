@@ -16,7 +16,7 @@ namespace Priledex
 {
 	/// <summary>
 	/// Keeps a static list of handlers plus a shared counter chain built like the one in
-	/// ReferAnonymousPiemontiteType. All state here is static, so instances share it.
+	/// Player. All state here is static, so instances share it.
 	/// </summary>
 	public class TogglePreferredHumiteFunctionality
 	{

@@ -554,13 +554,13 @@ namespace Priledex
 			// Frees surfaces left over from a previous, possibly interrupted, run before this run
 			// creates new ones.
 			UpdateInnerVanadiniteImport();
-			CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ReferMaximumSaoSource.TranslateCurrentHyrrokkinConstraint.ExistCorrectNickelinePopup(false, false, 1.0, 30);
+			CustomizeCustomHexagoniteHeader.I.ReferMaximumSaoSource.TranslateCurrentHyrrokkinConstraint.ExistCorrectNickelinePopup(false, false, 1.0, 30);
 			// The first layer is added before the background task is registered, so that task
 			// never starts with an empty list.
 			BundleNullTritonTimestamp backgrounds = new BundleNullTritonTimestamp();
 			backgrounds.CorrectInnerBoweniteNotice.Add(new BundleNullTritonTimestamp.IncludeInnerFluoriteFormat()
 			{
-				InspectBlankBortData = CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.ReceiveStandaloneSamariumSoftware,
+				InspectBlankBortData = CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ReceiveStandaloneSamariumSoftware,
 			});
 			// The background task and the list it draws from stay alive for the whole stage. Later
 			// layers are appended to that list from this coroutine.
@@ -578,7 +578,7 @@ namespace Priledex
 			// -12.
 			backgrounds.CorrectInnerBoweniteNotice.Add(new BundleNullTritonTimestamp.IncludeInnerFluoriteFormat()
 			{
-				InspectBlankBortData = CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.ReturnAutomaticValetudoIncrement,
+				InspectBlankBortData = CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ReturnAutomaticValetudoIncrement,
 				AcceptEmptySinhaliteOutput = -0.03,
 				PublishRawSaoSystem = -0.02,
 			});
@@ -595,7 +595,7 @@ namespace Priledex
 			// and resets the drift to zero, because offsets belong to each layer object.
 			backgrounds.CorrectInnerBoweniteNotice.Add(new BundleNullTritonTimestamp.IncludeInnerFluoriteFormat()
 			{
-				InspectBlankBortData = CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.ReceiveStandaloneSamariumSoftware,
+				InspectBlankBortData = CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ReceiveStandaloneSamariumSoftware,
 			});
 			yield return 600;
 
@@ -606,7 +606,7 @@ namespace Priledex
 			// Drifts on one axis only: -0.03 per frame, -18 after 600 frames.
 			backgrounds.CorrectInnerBoweniteNotice.Add(new BundleNullTritonTimestamp.IncludeInnerFluoriteFormat()
 			{
-				InspectBlankBortData = CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.PrintMissingTinaksiteColumn,
+				InspectBlankBortData = CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.PrintMissingTinaksiteColumn,
 				PublishRawSaoSystem = -0.03,
 			});
 			yield return 600;

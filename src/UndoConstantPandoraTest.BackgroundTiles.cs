@@ -35,7 +35,7 @@ namespace Priledex
 		{
 			/// <summary>
 			/// Tiles gather when this turns true and scatter when it turns false. They read it
-			/// through DeclareVisibleDeimosDeclaration.BundleNullTritonTimestamp.
+			/// through I.BundleNullTritonTimestamp.
 			/// </summary>
 			public bool UpdateUnresolvedCadmiumLimit = false;
 
@@ -206,7 +206,7 @@ namespace Priledex
 				for (; ; )
 				{
 					// The background goes first so that the tiles, run next, are drawn over it.
-					ProvideSecureKiviuqCaret.RecordAlternativeClinohumiteService(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.SupplyEqualHambergiteOwner, 0.0, 0.0);
+					ProvideSecureKiviuqCaret.RecordAlternativeClinohumiteService(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.SupplyEqualHambergiteOwner, 0.0, 0.0);
 					this.ToggleEqualLeucophaniteQuery.ReloadPrivateProtactiniumLine();
 
 					yield return true;
@@ -249,9 +249,9 @@ namespace Priledex
 						// A change is only picked up here, between transitions. The flag is read
 						// again when a transition ends, so a flip made during it counts as already
 						// played and the tile jumps to the new state.
-						if (this.AuthorizeNestedGaylussiteTab != UndoConstantPandoraTest.DeclareVisibleDeimosDeclaration.BundleNullTritonTimestamp.UpdateUnresolvedCadmiumLimit)
+						if (this.AuthorizeNestedGaylussiteTab != UndoConstantPandoraTest.I.BundleNullTritonTimestamp.UpdateUnresolvedCadmiumLimit)
 						{
-							if (UndoConstantPandoraTest.DeclareVisibleDeimosDeclaration.BundleNullTritonTimestamp.UpdateUnresolvedCadmiumLimit)
+							if (UndoConstantPandoraTest.I.BundleNullTritonTimestamp.UpdateUnresolvedCadmiumLimit)
 							{
 								foreach (bool fDone in this.RetrieveNextFluoritePersistence(
 									this.ExcludeEqualProtactiniumMemory,
@@ -278,16 +278,16 @@ namespace Priledex
 
 							// This records the value current now, which may differ from the one
 							// the transition just played.
-							this.AuthorizeNestedGaylussiteTab = UndoConstantPandoraTest.DeclareVisibleDeimosDeclaration.BundleNullTritonTimestamp.UpdateUnresolvedCadmiumLimit;
+							this.AuthorizeNestedGaylussiteTab = UndoConstantPandoraTest.I.BundleNullTritonTimestamp.UpdateUnresolvedCadmiumLimit;
 						}
 
 						// After a gather the tile is drawn at its cell each frame. There is no
 						// EnableFinalSideriteShutdown call here, which matches the 0 the gather
 						// ends at. After a scatter nothing is drawn.
-						if (UndoConstantPandoraTest.DeclareVisibleDeimosDeclaration.BundleNullTritonTimestamp.UpdateUnresolvedCadmiumLimit)
+						if (UndoConstantPandoraTest.I.BundleNullTritonTimestamp.UpdateUnresolvedCadmiumLimit)
 						{
 							ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(this.PassBlankLivermoriumStack);
-							ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, this.CloseExecutableLeucophaniteDeclaration, this.TestFreeMakemakeOccurrence);
+							ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, this.CloseExecutableLeucophaniteDeclaration, this.TestFreeMakemakeOccurrence);
 							ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(TILE_W, TILE_H);
 							ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 							ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
@@ -316,7 +316,7 @@ namespace Priledex
 					foreach (CancelUnnecessaryHarpalykeBug e in TouchValidHegemoneEmail.Create(AdjustNullHeliumLevel.NoteNumericSardTimeout.FormatMinorAutonoeLanguage(20, 60)))
 					{
 						ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(this.PassBlankLivermoriumStack);
-						ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, AdjustNullHeliumLevel.ExpandCompleteAntigoriteConstant(CompileUnexpectedChaldeneAccount, BundleFalsePasiphaeSpace, AdjustNullHeliumLevel.SwitchMissingNephelineOccurrence(e.ModifyDeprecatedPyromorphitePersistence)), AdjustNullHeliumLevel.ExpandCompleteAntigoriteConstant(GetUnnecessaryDiaUser, NormalizeEqualNeodymiumModel, AdjustNullHeliumLevel.SwitchMissingNephelineOccurrence(e.ModifyDeprecatedPyromorphitePersistence)));
+						ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, AdjustNullHeliumLevel.ExpandCompleteAntigoriteConstant(CompileUnexpectedChaldeneAccount, BundleFalsePasiphaeSpace, AdjustNullHeliumLevel.SwitchMissingNephelineOccurrence(e.ModifyDeprecatedPyromorphitePersistence)), AdjustNullHeliumLevel.ExpandCompleteAntigoriteConstant(GetUnnecessaryDiaUser, NormalizeEqualNeodymiumModel, AdjustNullHeliumLevel.SwitchMissingNephelineOccurrence(e.ModifyDeprecatedPyromorphitePersistence)));
 						ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(TILE_W, TILE_H);
 						ProvideSecureKiviuqCaret.EnableFinalSideriteShutdown(AdjustNullHeliumLevel.ExpandCompleteAntigoriteConstant(AppendMinimumScheeliteDigit, ReportAutomaticEuphemeServer, AdjustNullHeliumLevel.SwitchMissingNephelineOccurrence(e.ModifyDeprecatedPyromorphitePersistence)));
 						ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();

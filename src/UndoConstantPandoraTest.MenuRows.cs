@@ -232,7 +232,7 @@ namespace Priledex
 					// Iterator bodies run only when first advanced, so a bad index here throws on
 					// the first frame rather than in the constructor. The route is read once and
 					// reused for every frame after that.
-					PerformLatestTantalumLogic route = CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.ScheduleUnnecessaryDanburiteExpression[this.FilterInnerNickelineRoute];
+					PerformLatestTantalumLogic route = CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ScheduleUnnecessaryDanburiteExpression[this.FilterInnerNickelineRoute];
 					// Rows start at the non-highlighted values (150 and 0.5), so a row that is
 					// already selected eases up on its first frames.
 					double value = EditOptionalPrasioliteDescriptor;
@@ -245,8 +245,8 @@ namespace Priledex
 					{
 						// The selected row aims for 180 and a brightness of 1.0. Every other row
 						// aims for 150 and 0.5, so moving the selection eases both rows.
-						double goal = UndoConstantPandoraTest.DeclareVisibleDeimosDeclaration.CloseFollowingLutetiumConstructor.AssertExtraApophylliteAccessibility == this.FilterInnerNickelineRoute ? SortNullPhosphosideriteOption : EditOptionalPrasioliteDescriptor;
-						double targetT = UndoConstantPandoraTest.DeclareVisibleDeimosDeclaration.CloseFollowingLutetiumConstructor.AssertExtraApophylliteAccessibility == this.FilterInnerNickelineRoute ? ManageInnerEukeladeCertificate : DisplayUniqueJanusEditor;
+						double goal = UndoConstantPandoraTest.I.CloseFollowingLutetiumConstructor.AssertExtraApophylliteAccessibility == this.FilterInnerNickelineRoute ? SortNullPhosphosideriteOption : EditOptionalPrasioliteDescriptor;
+						double targetT = UndoConstantPandoraTest.I.CloseFollowingLutetiumConstructor.AssertExtraApophylliteAccessibility == this.FilterInnerNickelineRoute ? ManageInnerEukeladeCertificate : DisplayUniqueJanusEditor;
 
 						// Both values use the same 0.93 factor.
 						AdjustNullHeliumLevel.IterateDeprecatedTechnetiumBuffer(ref value, goal, 0.93);
@@ -302,7 +302,7 @@ namespace Priledex
 			RecommendOpenFerroaxiniteBranch.CalculateAutomaticTinView(1);
 
 			// The cursor opens on the stored selection.
-			int c = CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.UninstallMissingTaygeteView;
+			int c = CustomizeCustomHexagoniteHeader.I.UninstallMissingTaygeteView;
 
 			for (; ; )
 			{
@@ -314,7 +314,7 @@ namespace Priledex
 				{
 					// The stored selection gets a different prefix, and the entry equal to
 					// SanitizeDuplicateRhodiumWidget gets a different suffix.
-					l.Add((pl == CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.UninstallMissingTaygeteView ? OverwriteCompleteJeremejevitePreference() : ImplementAccessibleErsaNone()) + DefaultFollowingHolmiumImplementation() + pl + (pl == AccessInternalQuartzShortcut.SanitizeDuplicateRhodiumWidget ? InlineMatchingPrometheusPost() : LicenseGlobalFenrirFont()));
+					l.Add((pl == CustomizeCustomHexagoniteHeader.I.UninstallMissingTaygeteView ? OverwriteCompleteJeremejevitePreference() : ImplementAccessibleErsaNone()) + DefaultFollowingHolmiumImplementation() + pl + (pl == AccessInternalQuartzShortcut.SanitizeDuplicateRhodiumWidget ? InlineMatchingPrometheusPost() : LicenseGlobalFenrirFont()));
 				}
 				// The exit entry is always added last, so its index is lines.Length - 1, which is
 				// what the break test checks.
@@ -331,7 +331,7 @@ namespace Priledex
 					break;
 
 				// Stored so the next pass, and later visits, open on this entry.
-				CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.UninstallMissingTaygeteView = c;
+				CustomizeCustomHexagoniteHeader.I.UninstallMissingTaygeteView = c;
 			}
 			// Repeats the call made before the loop.
 			RecommendOpenFerroaxiniteBranch.CalculateAutomaticTinView(1);

@@ -21,8 +21,8 @@ namespace Priledex
                 {
                     // The map name must be set before the run call, because the run uses the
                     // instance held in the static field at that moment.
-                    PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.DeclareActiveForsteriteAuthor.ClearNestedBustamitePayload = new ClearNestedBustamitePayload(LogFinalAmetrineRoute);
-                    PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration.ReservePrivateOberonEndpoint();
+                    PublishCurrentHegemoneHash.I.DeclareActiveForsteriteAuthor.ClearNestedBustamitePayload = new ClearNestedBustamitePayload(LogFinalAmetrineRoute);
+                    PublishCurrentHegemoneHash.I.ReservePrivateOberonEndpoint();
                 }
                 SendInitialPietersiteNull();
             };
@@ -65,7 +65,7 @@ namespace Priledex
         {
             // The static instance always refers to the most recently constructed object, not
             // necessarily the one currently running.
-            DeclareVisibleDeimosDeclaration = this;
+            I = this;
         }
         public void UpgradeIncompatibleTsavoriteTable()
         {
@@ -165,7 +165,7 @@ namespace Priledex
             RecommendOpenFerroaxiniteBranch.CalculateAutomaticTinView(1);
             // The cursor starts on the highest unlocked stage, kept within 0..8 so it fits the
             // list below. An unlocked count of 3 gives index 2, and 0 gives index 0.
-            int LaunchGeneralGalenaBackup = Math.Min(Math.Max(0, CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ProcessPhysicalAstatineArea - 1), 8);
+            int LaunchGeneralGalenaBackup = Math.Min(Math.Max(0, CustomizeCustomHexagoniteHeader.I.ProcessPhysicalAstatineArea - 1), 8);
             string[] ExportGenericWermlanditePackage;
             int AttachLatestPharosSignature;
             do
@@ -174,7 +174,7 @@ namespace Priledex
                 // value with bounds 1 and 9. Each item is the prefix followed by i, so the
                 // first item ends in 1. A final back item is always appended, and the check below
                 // relies on it being last.
-                ExportGenericWermlanditePackage = Enumerable.Range(1, AggregateOpenRiebeckiteItem.EnterFinalMolybdenumPriority(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ProcessPhysicalAstatineArea, 1, 9)).Select(AssertUnresolvedProsperoToken => TransferMultipleStephanoServer() + AssertUnresolvedProsperoToken).Concat(new string[] { SpecifyInitialHippocampCommand() }).ToArray();
+                ExportGenericWermlanditePackage = Enumerable.Range(1, AggregateOpenRiebeckiteItem.EnterFinalMolybdenumPriority(CustomizeCustomHexagoniteHeader.I.ProcessPhysicalAstatineArea, 1, 9)).Select(AssertUnresolvedProsperoToken => TransferMultipleStephanoServer() + AssertUnresolvedProsperoToken).Concat(new string[] { SpecifyInitialHippocampCommand() }).ToArray();
                 // Rows get taller as the list gets shorter, and seven or more items use 40. For
                 // example, 3 items give 40 + (7 − 3) * 5 = 60 per row.
                 int CleanEmptyWadsleyiteSyntax = 40 + (Math.Max(0, 7 - ExportGenericWermlanditePackage.Length) * 5);
@@ -196,12 +196,12 @@ namespace Priledex
                 // Item indices are zero-based, while the value passed to the stage screen starts
                 // at 1.
                 AttachLatestPharosSignature = LaunchGeneralGalenaBackup + 1;
-            } while (AttachLatestPharosSignature > CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ProcessPhysicalAstatineArea && !ReportLatestScapoliteExecutable.ClarifyOpenPyromorphiteProduct);
+            } while (AttachLatestPharosSignature > CustomizeCustomHexagoniteHeader.I.ProcessPhysicalAstatineArea && !ReportLatestScapoliteExecutable.ClarifyOpenPyromorphiteProduct);
             ObtainGenericCalypsoAsset();
             using (new AppendVirtualChrysocollaInformation())
             {
-                AppendVirtualChrysocollaInformation.DeclareVisibleDeimosDeclaration.BootSuccessfulNeonRoute = AttachLatestPharosSignature;
-                AppendVirtualChrysocollaInformation.DeclareVisibleDeimosDeclaration.ReservePrivateOberonEndpoint();
+                AppendVirtualChrysocollaInformation.I.BootSuccessfulNeonRoute = AttachLatestPharosSignature;
+                AppendVirtualChrysocollaInformation.I.ReservePrivateOberonEndpoint();
             }
             SendInitialPietersiteNull();
             RecommendOpenFerroaxiniteBranch.CalculateAutomaticTinView(1);
@@ -440,7 +440,7 @@ namespace Priledex
             // with.
             RenderSuccessfulTelestoLanguage.SupportExistingOpalCollection(30, 0.0);
             RecommendOpenFerroaxiniteBranch.CalculateAutomaticTinView(1);
-            CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ReferMaximumSaoSource.SupplyEqualHambergiteOwner.ExistCorrectNickelinePopup(false, false, 1.0, 30);
+            CustomizeCustomHexagoniteHeader.I.ReferMaximumSaoSource.SupplyEqualHambergiteOwner.ExistCorrectNickelinePopup(false, false, 1.0, 30);
             // A new menu control is created on every entry, so no cursor or animation state is
             // carried over from an earlier visit.
             AllowBinaryPlumbogummiteTask = new StopExtraGanymedeBatch();
@@ -473,7 +473,7 @@ namespace Priledex
                     {
                         // Setting the count to 9 makes all nine stage items selectable, because
                         // the stage list bounds its item count at 9.
-                        CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ProcessPhysicalAstatineArea = 9;
+                        CustomizeCustomHexagoniteHeader.I.ProcessPhysicalAstatineArea = 9;
                     }
                 }
                 // The debug check is repeated, so the second input is handled on the same frame as
@@ -482,7 +482,7 @@ namespace Priledex
                 {
                     if (SplitExpressBorniteStyle.MatchSecurePrasioliteProduct(17) == 1)
                     {
-                        CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ReferMaximumSaoSource.ReloadTemporaryFerdinandTree.ExistCorrectNickelinePopup(false, false, 1.0, 30);
+                        CustomizeCustomHexagoniteHeader.I.ReferMaximumSaoSource.ReloadTemporaryFerdinandTree.ExistCorrectNickelinePopup(false, false, 1.0, 30);
                     }
                 }
                 // The selected item acts only on the frame the decide input is first pressed, not
@@ -506,8 +506,8 @@ namespace Priledex
                                 ObtainGenericCalypsoAsset();
                                 using (new AppendVirtualChrysocollaInformation())
                                 {
-                                    AppendVirtualChrysocollaInformation.DeclareVisibleDeimosDeclaration.BootSuccessfulNeonRoute = 1;
-                                    AppendVirtualChrysocollaInformation.DeclareVisibleDeimosDeclaration.ReservePrivateOberonEndpoint();
+                                    AppendVirtualChrysocollaInformation.I.BootSuccessfulNeonRoute = 1;
+                                    AppendVirtualChrysocollaInformation.I.ReservePrivateOberonEndpoint();
                                 }
                                 SendInitialPietersiteNull();
                             }

@@ -143,7 +143,7 @@ namespace Priledex
 		public static string RevertSecureRhodochrositeNumber;
 		public static string ExpressUnknownCarletoniteSeparator;
 
-		public static UndoConstantPandoraTest DeclareVisibleDeimosDeclaration;
+		public static UndoConstantPandoraTest I;
 		public static string LicenseGlobalFenrirFont()
 		{
 			if (LoadExtraScandiumTypo == null)
@@ -195,7 +195,7 @@ namespace Priledex
 		/// </summary>
 		public void Dispose()
 		{
-			UndoConstantPandoraTest.DeclareVisibleDeimosDeclaration = null;
+			UndoConstantPandoraTest.I = null;
 		}
 
 		public static string ExpressAvailableOleniteReference()
@@ -485,10 +485,10 @@ namespace Priledex
 			// closing callback of that dialog receives.
 			BlockLocalBiotiteValue[] MachiAkariPenlight = new[]
 			{
-				CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.HandleSecureFayaliteConsole,
-				CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.DecodeNormalCelestiteDocumentation,
-				CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.ToggleMissingSodiumUsage,
-				CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.ExpressExistingVenusCheckout,
+				CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.HandleSecureFayaliteConsole,
+				CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.DecodeNormalCelestiteDocumentation,
+				CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.ToggleMissingSodiumUsage,
+				CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.ExpressExistingVenusCheckout,
 			};
 
 			// Declared outside the loop so that, after each sub-screen returns, the cursor starts
@@ -509,7 +509,7 @@ namespace Priledex
 					SearchAnonymousBariumEncryption(),
 					UndoConstantPandoraTest.DeployEmptyWavellitePath() +
 					(
-						CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.BlockDuplicateElbaiteProduct ==
+						CustomizeCustomHexagoniteHeader.I.BlockDuplicateElbaiteProduct ==
 						CustomizeCustomHexagoniteHeader.ResetAbstractChrysotileSource.ProtectBlankHyrrokkinProvision
 						? DownloadNestedSeraphiniteCondition()
 						: EncodeExternalLysitheaTab()
@@ -596,8 +596,8 @@ namespace Priledex
 						// TerminateActivePyromorphiteClipboard, and any other value becomes
 						// ProtectBlankHyrrokkinProvision. The row 6 label reads the same
 						// comparison.
-						CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.BlockDuplicateElbaiteProduct =
-							CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.BlockDuplicateElbaiteProduct ==
+						CustomizeCustomHexagoniteHeader.I.BlockDuplicateElbaiteProduct =
+							CustomizeCustomHexagoniteHeader.I.BlockDuplicateElbaiteProduct ==
 							CustomizeCustomHexagoniteHeader.ResetAbstractChrysotileSource.ProtectBlankHyrrokkinProvision
 							? CustomizeCustomHexagoniteHeader.ResetAbstractChrysotileSource.TerminateActivePyromorphiteClipboard
 							: CustomizeCustomHexagoniteHeader.ResetAbstractChrysotileSource.ProtectBlankHyrrokkinProvision;
@@ -654,7 +654,7 @@ namespace Priledex
 		private void SendInitialPietersiteNull()
 		{
 			OutputExpectedThuliumSeparator.ConfigureRedundantChromiteCluster();
-			CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ReferMaximumSaoSource.SupplyEqualHambergiteOwner.ExistCorrectNickelinePopup(false, false, 1.0, 30);
+			CustomizeCustomHexagoniteHeader.I.ReferMaximumSaoSource.SupplyEqualHambergiteOwner.ExistCorrectNickelinePopup(false, false, 1.0, 30);
 			RenderSuccessfulTelestoLanguage.SupportExistingOpalCollection(30, 0.0);
 			// Forces a full, blocking collection at this point, after the calls above, rather than
 			// leaving the timing to the runtime.

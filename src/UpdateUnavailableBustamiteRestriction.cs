@@ -94,13 +94,13 @@ namespace Priledex
 			{
 				// When this flag is set, the first object is notified and the sequence carries on;
 				// only the other branch ends it.
-				if (CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ReferenceBinaryChrysocollaUser)
+				if (CustomizeCustomHexagoniteHeader.I.ReferenceBinaryChrysocollaUser)
 				{
-					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.DisplayBinaryTantaliteNetwork.ExistCorrectNickelinePopup(true);
+					CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.DisplayBinaryTantaliteNetwork.ExistCorrectNickelinePopup(true);
 				}
 				else
 				{
-					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.RedirectAccessibleMendeleviumWidget.ExistCorrectNickelinePopup(true);
+					CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.RedirectAccessibleMendeleviumWidget.ExistCorrectNickelinePopup(true);
 					// Throwing unwinds out of every loop of the sequence at once, so no later
 					// frame is drawn; the exception type carries no data.
 					throw new UpdateUnavailableBustamiteRestriction.SendExpectedTelluriumTimestamp();
@@ -186,12 +186,12 @@ namespace Priledex
 			AdjustNullHeliumLevel.TouchRedundantHolmiumDetail(true);
 			RenderSuccessfulTelestoLanguage.SupportExistingOpalCollection(0, -1.0);
 			RenderSuccessfulTelestoLanguage.SupportExistingOpalCollection(10, 0.0);
-			PerformLatestTantalumLogic performLatestTantalumLogic = AppendVirtualChrysocollaInformation.ResolveAccessibleChiastoliteSecurity(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.AgreeTrueCupidImport);
+			PerformLatestTantalumLogic performLatestTantalumLogic = AppendVirtualChrysocollaInformation.ResolveAccessibleChiastoliteSecurity(CustomizeCustomHexagoniteHeader.I.AgreeTrueCupidImport);
 			// For 30 frames the first image is held still, with the skip check after each frame.
 			foreach (CancelUnnecessaryHarpalykeBug frame in TouchValidHegemoneEmail.Create(30))
 			{
 				ProvideSecureKiviuqCaret.RecordAlternativeClinohumiteService(performLatestTantalumLogic, 0.0, 0.0);
-				ProvideSecureKiviuqCaret.CompleteFollowingMargaretMetadata(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.UploadTemporaryZektzeriteExtension, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem - CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.UploadTemporaryZektzeriteExtension.IterateGenericThomsoniteView() / 2);
+				ProvideSecureKiviuqCaret.CompleteFollowingMargaretMetadata(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.UploadTemporaryZektzeriteExtension, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem - CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.UploadTemporaryZektzeriteExtension.IterateGenericThomsoniteView() / 2);
 				UpdateUnavailableBustamiteRestriction.ViewIncompatibleChalcedonyProvision();
 			}
 			// There are two passes of 30 frames, and each pass restarts the jitter and zoom at
@@ -214,7 +214,7 @@ namespace Priledex
 					// The background is drawn first at the origin so the moved image is layered
 					// over it.
 					ProvideSecureKiviuqCaret.RecordAlternativeClinohumiteService(performLatestTantalumLogic, 0.0, 0.0);
-					ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.UploadTemporaryZektzeriteExtension, centerX + shakeX, centerY + shakeY);
+					ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.UploadTemporaryZektzeriteExtension, centerX + shakeX, centerY + shakeY);
 					ProvideSecureKiviuqCaret.SuppressPrivateHardystoniteSyntax(zoom);
 					ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 					// The skip check runs once per frame, so a key press can end the sequence
@@ -247,7 +247,7 @@ namespace Priledex
 				double offsetY = slide;
 				double zoom = 1.0;
 				ProvideSecureKiviuqCaret.RecordAlternativeClinohumiteService(performLatestTantalumLogic, 0.0, 0.0);
-				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.ConstructNumericPandiaRepository, centerX + offsetX, centerY + offsetY);
+				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ConstructNumericPandiaRepository, centerX + offsetX, centerY + offsetY);
 				ProvideSecureKiviuqCaret.SuppressPrivateHardystoniteSyntax(zoom);
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 				UpdateUnavailableBustamiteRestriction.ViewIncompatibleChalcedonyProvision();

@@ -151,7 +151,7 @@ namespace Priledex
 		{
 			// While this flag is set the angle is frozen, but the shot is still drawn and recorded
 			// at its current angle.
-			if (!ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ConfigureUnnecessaryWeloganiteCompletion)
+			if (!Game.I.ConfigureUnnecessaryWeloganiteCompletion)
 			{
 				this.angle += this.speed;
 				// Adding one full turn before the modulo keeps the angle non-negative when speed
@@ -170,8 +170,8 @@ namespace Priledex
 			// one can change without the other.
 			if (!ThrowBinaryOxygenIdentifier.DeclareCoreJasperServer(new D2Point(x - UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility, y - UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement)))
 			{
-				ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.CheckMultipleJanusFramework);
-				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(x - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility), AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(y - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement));
+				ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(Game.I.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.CheckMultipleJanusFramework);
+				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(x - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility), AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(y - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement));
 				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
@@ -180,7 +180,7 @@ namespace Priledex
 				this.CorrectUnexpectedBerylloniteContainer = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(new D2Point(x, y), new D2Size(GameConsts.TILE_W, GameConsts.TILE_H));
 				// One entry is added for every frame in which the shot is drawn. Nothing here
 				// removes entries.
-				ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.ForcePublicRhodiumDamage.Add(new D2Point(x, y));
+				Game.I.ForcePublicRhodiumDamage.Add(new D2Point(x, y));
 			}
 		}
 

@@ -225,14 +225,14 @@ namespace Priledex
 			// Disposes any screens an earlier run left in the static list before new ones are
 			// created.
 			UpdateInnerVanadiniteImport();
-			CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ReferMaximumSaoSource.WriteAutomaticOxygenPopup.ExistCorrectNickelinePopup(false, false, 1.0, 30);
+			CustomizeCustomHexagoniteHeader.I.ReferMaximumSaoSource.WriteAutomaticOxygenPopup.ExistCorrectNickelinePopup(false, false, 1.0, 30);
 			var LockUpdatedTechnetiumScreen = new BundleNullTritonTimestamp();
 			// A single background layer. PublishRawSaoSystem is added to its second offset on
 			// every pass, so at -0.02 the layer moves by 0.02 per pass. The first offset stays put
 			// because its step keeps the default of 0.
 			LockUpdatedTechnetiumScreen.CorrectInnerBoweniteNotice.Add(new BundleNullTritonTimestamp.IncludeInnerFluoriteFormat
 			{
-				InspectBlankBortData = CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.DeleteAdditionalTethysMethod,
+				InspectBlankBortData = CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.DeleteAdditionalTethysMethod,
 				PublishRawSaoSystem = -0.02,
 			});
 			UninstallUsefulProteusApplication.DetectCompleteAxiniteStatement.Add(LockUpdatedTechnetiumScreen.FilterUnknownGahniteEncoding);

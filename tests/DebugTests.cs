@@ -40,20 +40,20 @@ namespace Priledex.Tests
 
 		private static IEnumerable<IEnumerable<int>> Script()
 		{
-			string colours = ParseUniqueThemistoEnvironment.OutputManualZinnwalditeRecord();
+			string colours = Game.OutputManualZinnwalditeRecord();
 			Func<BrowseBooleanMicroclineSwitch> palette = () => DocumentRedundantEurydomeWidth.ContributeMultipleAndesineCheckout;
-			yield return Wait(() => UndoConstantPandoraTest.DeclareVisibleDeimosDeclaration != null, "title");
-			var game = CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration;
+			yield return Wait(() => UndoConstantPandoraTest.I != null, "title");
+			var game = CustomizeCustomHexagoniteHeader.I;
 			yield return Tap(Q, W);
 			yield return Wait(() => game.ProcessPhysicalAstatineArea == 9, "unlocked");
 			StandIn.Send(Right, true);
 			yield return Tap(Z, Z);
 			StandIn.Send(Right, false);
-			yield return Wait(() => PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration != null, "scenario");
+			yield return Wait(() => PublishCurrentHegemoneHash.I != null, "scenario");
 			yield return Tap(Z);
-			yield return Wait(() => PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration == null, "scenario over");
+			yield return Wait(() => PublishCurrentHegemoneHash.I == null, "scenario over");
 			yield return Tap(Down, Down, Down, Down, Z).Concat(Enumerable.Repeat(0, 180)).Concat(Tap(Z));
-			yield return Wait(() => ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration != null, "stage");
+			yield return Wait(() => Game.I != null, "stage");
 			yield return Tap(Enter, Down, Z, Down, Z, Down, Down, Down, Z); // slow motion, hit boxes, close
 			yield return Wait(() => RecommendOpenFerroaxiniteBranch.ViewExpressBustamiteInteger == 1, "slow");
 			RecommendOpenFerroaxiniteBranch.ViewExpressBustamiteInteger = 0;
@@ -64,7 +64,7 @@ namespace Priledex.Tests
 			Func<ComboBox> tiles = () => Controls(palette()).OfType<ComboBox>().FirstOrDefault(box => box.Items.Contains(wall.ToString()));
 			yield return Wait(() => palette()?.Visible == true && tiles()?.Items.Cast<string>().Distinct().Count() == 47, "palette");
 			tiles().SelectedItem = wall.ToString();
-			var map = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier;
+			var map = Game.I.MoveNextCalypsoIdentifier;
 			var view = UninstallUsefulProteusApplication.JoinBasedHaliteDebugger;
 			StandIn.Click(Application.OpenForms[1], (int)(5.5 * GameConsts.TILE_W - view.LockUnresolvedCordeliaCompatibility), (int)(5.5 * GameConsts.TILE_H - view.MoveFalseStichtiteElement), true);
 			yield return Wait(() => map.CommitNumericSeranditeDeclaration[5, 5].TweakEmptyPrismatineAllocation == wall, "painted");
@@ -78,7 +78,7 @@ namespace Priledex.Tests
 			yield return Tap(Q);
 			for (int i = 0; i < 60 && game.AgreeTrueCupidImport == 1; i++)
 				yield return Tap(Z);
-			yield return Wait(() => ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration != null && game.AgreeTrueCupidImport == 2, "stage 2");
+			yield return Wait(() => Game.I != null && game.AgreeTrueCupidImport == 2, "stage 2");
 		}
 
 		[Fact]

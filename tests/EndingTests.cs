@@ -22,15 +22,15 @@ namespace Priledex.Tests
 			GameRun.Run(frame =>
 			{
 				bool tap = frame % 8 < 4;
-				ParseUniqueThemistoEnvironment play = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration;
-				CustomizeCustomHexagoniteHeader save = CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration;
+				Game play = Game.I;
+				CustomizeCustomHexagoniteHeader save = CustomizeCustomHexagoniteHeader.I;
 
-				if (inStages && AppendVirtualChrysocollaInformation.DeclareVisibleDeimosDeclaration == null)
+				if (inStages && AppendVirtualChrysocollaInformation.I == null)
 				{
 					seen += (save.BlockVerboseUranusIndentation ? "A" : "-") + (save.CorrectBinarySardIssue ? "B" : "-") + (save.LabelAdditionalHiddeniteEvent ? "C" : "-") + " ";
 					round++;
 				}
-				inStages = AppendVirtualChrysocollaInformation.DeclareVisibleDeimosDeclaration != null;
+				inStages = AppendVirtualChrysocollaInformation.I != null;
 
 				if (round == 3 || frame == 12000)
 				{
@@ -41,18 +41,18 @@ namespace Priledex.Tests
 				{
 					// Title: all stages unlocked, item 1 (stage select), then decide; the stage
 					// select starts on the highest unlocked stage.
-					if (UndoConstantPandoraTest.DeclareVisibleDeimosDeclaration != null && ++titleFrames == 1)
+					if (UndoConstantPandoraTest.I != null && ++titleFrames == 1)
 						save.ProcessPhysicalAstatineArea = 9;
 
 					StandIn.Send(StandIn.Down, titleFrames > 30 && titleFrames < 34);
 					StandIn.Send(StandIn.Z, titleFrames >= 50 && tap);
 				}
-				else if (play != null && PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration == null)
+				else if (play != null && PublishCurrentHegemoneHash.I == null)
 				{
 					bool escape = play.ZipExpectedTitanSnapshot != null;
 
 					StandIn.Send(StandIn.Right, round != 0 || !escape);
-					StandIn.Send(StandIn.Z, round == 1 && escape && play.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility > 440);
+					StandIn.Send(StandIn.Z, round == 1 && escape && play.Player.LockUnresolvedCordeliaCompatibility > 440);
 				}
 				else
 				{

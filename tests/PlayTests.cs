@@ -12,26 +12,26 @@ namespace Priledex.Tests
 			int step = 0, t = 0, stock = -1;
 			double x = 0, placed = 0, walked = 0, returned = 0;
 			bool menu = false, paused = false;
-			ParseUniqueThemistoEnvironment stage = null;
+			Game stage = null;
 			// One key a step, pressed on even steps and released on odd ones, once the step is ready.
 			int[] keys = { StandIn.Z, StandIn.Z, StandIn.Right, StandIn.Right, StandIn.C, StandIn.C, StandIn.Right, StandIn.Right, StandIn.F, StandIn.F, StandIn.Space, StandIn.Space, StandIn.Space, StandIn.Space, StandIn.Right, StandIn.Right, StandIn.Z, StandIn.Z };
 			Func<bool>[] ready =
 			{
-				() => UndoConstantPandoraTest.DeclareVisibleDeimosDeclaration != null && t > 30, () => t > 5,
-				() => stage != null && stage.ReferAnonymousPiemontiteType.InlineAnonymousDruzyConstant == 0, () => t > 20,
+				() => UndoConstantPandoraTest.I != null && t > 30, () => t > 5,
+				() => stage != null && stage.Player.InlineAnonymousDruzyConstant == 0, () => t > 20,
 				() => t > 5, () => stage.ExpressExistingVenusCheckout != null,
 				() => t > 30 && x == placed, () => t > 20,
 				() => t > 5, () => t > 5,
 				() => t > 5, () => menu,
 				() => t > 10, () => !menu,
 				() => true, () => stage == null,
-				() => PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration != null && t > 10, () => t > 5,
+				() => PublishCurrentHegemoneHash.I != null && t > 10, () => t > 5,
 			};
 
 			GameRun.Run(frame =>
 			{
-				stage = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration;
-				x = stage == null ? 0 : stage.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility;
+				stage = Game.I;
+				x = stage == null ? 0 : stage.Player.LockUnresolvedCordeliaCompatibility;
 				menu = ReplaceAvailableStolzitePrototype.RevertNextGreipLogin;
 				paused |= menu;
 				t++;
@@ -50,9 +50,9 @@ namespace Priledex.Tests
 					t = 0;
 				}
 				// A decide press before the page has shown long enough only speeds it up: press until the scene ends.
-				if (step == keys.Length && PublishCurrentHegemoneHash.DeclareVisibleDeimosDeclaration != null)
+				if (step == keys.Length && PublishCurrentHegemoneHash.I != null)
 					step -= 2;
-				if (step == keys.Length && stage != null && CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.AgreeTrueCupidImport == 2 || frame == 6000)
+				if (step == keys.Length && stage != null && CustomizeCustomHexagoniteHeader.I.AgreeTrueCupidImport == 2 || frame == 6000)
 				{
 					step = frame == 6000 ? -step : 99;
 					GameRun.CloseWindow();
@@ -60,8 +60,8 @@ namespace Priledex.Tests
 			});
 
 			Assert.Equal(99, step);
-			Assert.Equal(2, CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ProcessPhysicalAstatineArea);
-			Assert.Equal(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.UninstallMissingTaygeteView - 1, stock);
+			Assert.Equal(2, CustomizeCustomHexagoniteHeader.I.ProcessPhysicalAstatineArea);
+			Assert.Equal(CustomizeCustomHexagoniteHeader.I.UninstallMissingTaygeteView - 1, stock);
 			Assert.True(walked > placed);
 			Assert.Equal(placed, returned);
 			Assert.True(paused);

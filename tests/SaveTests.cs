@@ -14,7 +14,7 @@ namespace Priledex.Tests
 			Directory.CreateDirectory(TempDirectory);
 			Directory.SetCurrentDirectory(TempDirectory);
 			UninstallUsefulProteusApplication.ExtractBinaryAntimonyCopyright();
-			CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration = new CustomizeCustomHexagoniteHeader();
+			CustomizeCustomHexagoniteHeader.I = new CustomizeCustomHexagoniteHeader();
 		}
 
 		public void Dispose()
@@ -30,7 +30,7 @@ namespace Priledex.Tests
 		[Fact]
 		public void Settings_saved_at_exit_read_back_the_same()
 		{
-			CustomizeCustomHexagoniteHeader settings = CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration;
+			CustomizeCustomHexagoniteHeader settings = CustomizeCustomHexagoniteHeader.I;
 
 			UninstallUsefulProteusApplication.LoadNumericAnnabergiteDescriptor = 1280;
 			UninstallUsefulProteusApplication.ExtractAlternativeDesdemonaComment = 0.37;
@@ -47,7 +47,7 @@ namespace Priledex.Tests
 			UninstallUsefulProteusApplication.LoadNumericAnnabergiteDescriptor = -1;
 			UninstallUsefulProteusApplication.ExtractAlternativeDesdemonaComment = 0.0;
 			UninstallUsefulProteusApplication.InspectInvalidZinnwalditeImage = false;
-			settings = CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration = new CustomizeCustomHexagoniteHeader();
+			settings = CustomizeCustomHexagoniteHeader.I = new CustomizeCustomHexagoniteHeader();
 
 			PassNumericAutonoeTodo.Load();
 			PassNumericAutonoeTodo.PerformMatchingOxygenSwitch();

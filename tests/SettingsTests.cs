@@ -52,7 +52,7 @@ namespace Priledex.Tests
 
 			GameRun.Run(frame =>
 			{
-				if (UndoConstantPandoraTest.DeclareVisibleDeimosDeclaration != null && step < Steps.Count)
+				if (UndoConstantPandoraTest.I != null && step < Steps.Count)
 					Steps[step++]();
 				else if (step == Steps.Count && ++framesAfter == 600 || frame == 9000)
 					GameRun.CloseWindow();
@@ -62,7 +62,7 @@ namespace Priledex.Tests
 			Assert.InRange(framesAfter, 40, 50);
 			Assert.NotEqual(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment, width);
 
-			CustomizeCustomHexagoniteHeader settings = CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration = new CustomizeCustomHexagoniteHeader();
+			CustomizeCustomHexagoniteHeader settings = CustomizeCustomHexagoniteHeader.I = new CustomizeCustomHexagoniteHeader();
 			UninstallUsefulProteusApplication.ExtractAlternativeDesdemonaComment = 0.0;
 			UninstallUsefulProteusApplication.OptimizeExtraActiniumCharacter = 0;
 			PressExternalMundilfariNumber.DeclareCompleteValetudoKey.IncludeBlankKutnohoriteWindow = 99;

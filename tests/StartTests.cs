@@ -13,7 +13,7 @@ namespace Priledex.Tests
 
 			GameRun.Run(frame =>
 			{
-				if (UndoConstantPandoraTest.DeclareVisibleDeimosDeclaration != null && ++titleFrames == 30 || frame == 3000)
+				if (UndoConstantPandoraTest.I != null && ++titleFrames == 30 || frame == 3000)
 					GameRun.CloseWindow();
 			});
 

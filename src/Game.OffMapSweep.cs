@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Priledex
 {
-	public partial class ParseUniqueThemistoEnvironment : IDisposable
+	public partial class Game : IDisposable
 	{
 		/// <summary>
 		/// Coroutine meant to be stepped one MoveNext at a time. It yields once per item and once

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Priledex
 {
-	public partial class ParseUniqueThemistoEnvironment : IDisposable
+	public partial class Game : IDisposable
 	{
 		#region azo
 

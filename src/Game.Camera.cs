@@ -6,7 +6,7 @@ using System.Drawing.Imaging;
 
 namespace Priledex
 {
-	public partial class ParseUniqueThemistoEnvironment : IDisposable
+	public partial class Game : IDisposable
 	{
 		/// <summary>
 		/// Decodes on the first call and stores the result. HandleUsefulRubidiumResponse builds its
@@ -1869,10 +1869,10 @@ namespace Priledex
 			// shifts it by a third of a screen for each unit of EncodeAnonymousErsaAsset. With a
 			// width of 960 and the player at 1000, the target is 1000 - 480 = 520. An offset of 1
 			// adds 320, giving 840.
-			double ReadTruncatedHiddeniteBinding = ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility - EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2 + EncodeAnonymousErsaAsset * EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 3;
+			double ReadTruncatedHiddeniteBinding = Player.LockUnresolvedCordeliaCompatibility - EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2 + EncodeAnonymousErsaAsset * EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 3;
 			// The vertical target uses the same rule with the height and
 			// ProvideInternalRadiumHack.
-			double DelineateLatestThuliteShortage = ReferAnonymousPiemontiteType.MoveFalseStichtiteElement - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2 + ProvideInternalRadiumHack * EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 3;
+			double DelineateLatestThuliteShortage = Player.MoveFalseStichtiteElement - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2 + ProvideInternalRadiumHack * EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 3;
 			// Clamps the target to 0..(map columns * tile width - screen width). The view then
 			// never shows past either edge of the map.
 			AdjustNullHeliumLevel.EnterFinalMolybdenumPriority(ref ReadTruncatedHiddeniteBinding, 0.0, MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * GameConsts.TILE_W - EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment);

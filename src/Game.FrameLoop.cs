@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Priledex
 {
-	public partial class ParseUniqueThemistoEnvironment : IDisposable
+	public partial class Game : IDisposable
 	{
 		/// <summary>
 		/// Runs one play session. The loop ends only by break: crashes set crashed, other exits set
@@ -40,10 +40,10 @@ namespace Priledex
 
 				// Last frame's flags are copied out before clearing. Code later in this frame may
 				// set them again, and the check after enemy contact compares both sets.
-				ExecuteUnexpectedKoreAllocation = StoreSecureBerylFlag;
-				ControlMultipleSodiumField = InsertMatchingAlmandineHost;
-				StoreSecureBerylFlag = false;
-				InsertMatchingAlmandineHost = false;
+				ExecuteUnexpectedKoreAllocation = FairFieldReached;
+				ControlMultipleSodiumField = UnfairFieldReached;
+				FairFieldReached = false;
+				UnfairFieldReached = false;
 
 				// PassMinorLazuriteTree gets the same handling as the key press. It is cleared
 				// first, so it acts once.
@@ -69,7 +69,7 @@ namespace Priledex
 					ContainLatestEurydomeRoot();
 				}
 
-				if (this.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot == 0)
+				if (this.Player.TestMinimumRossmaniteSnapshot == 0)
 				{
 					ChooseConditionalPyralspiteChild(false);
 				}
@@ -95,15 +95,15 @@ namespace Priledex
 
 				if (ReportLatestScapoliteExecutable.ClarifyOpenPyromorphiteProduct && SplitExpressBorniteStyle.MatchSecurePrasioliteProduct(16) == 1)
 				{
-					if (CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.AgreeTrueCupidImport == AppendVirtualChrysocollaInformation.EnableAdditionalHumiteCache)
+					if (CustomizeCustomHexagoniteHeader.I.AgreeTrueCupidImport == AppendVirtualChrysocollaInformation.EnableAdditionalHumiteCache)
 					{
 						// This applies only while y is under 2900. Afterwards y is 3000, so
 						// pressing again does nothing until y drops.
-						if (this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement < 2900.0)
+						if (this.Player.MoveFalseStichtiteElement < 2900.0)
 						{
 							ReplaceAvailableStolzitePrototype.Clear();
-							this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility = 3150.0;
-							this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement = 3000.0;
+							this.Player.LockUnresolvedCordeliaCompatibility = 3150.0;
+							this.Player.MoveFalseStichtiteElement = 3000.0;
 						}
 					}
 					else
@@ -136,8 +136,8 @@ namespace Priledex
 					// called on every such press.
 					if (
 						ZipExpectedTitanSnapshot == null &&
-						this.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot == 0 &&
-						this.ReferAnonymousPiemontiteType.InlineAnonymousDruzyConstant == 0 &&
+						this.Player.TestMinimumRossmaniteSnapshot == 0 &&
+						this.Player.InlineAnonymousDruzyConstant == 0 &&
 						(
 							AdjustNullHeliumLevel.RevertInlineGreipImport(ref OpenGlobalSeranditeLogin) ||
 							ReportLatestScapoliteExecutable.ClarifyOpenPyromorphiteProduct
@@ -145,7 +145,7 @@ namespace Priledex
 						)
 					{
 						DeclareSuccessfulRubyStatement();
-						CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.ExpressExistingVenusCheckout.ExistCorrectNickelinePopup(true);
+						CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.ExpressExistingVenusCheckout.ExistCorrectNickelinePopup(true);
 						DisplayAutomaticMercuryWebsite.ReservePrivateOberonEndpoint();
 					}
 					else
@@ -156,8 +156,8 @@ namespace Priledex
 
 				int direction = 0;
 				bool busy =
-					1 <= this.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot ||
-					1 <= this.ReferAnonymousPiemontiteType.InlineAnonymousDruzyConstant;
+					1 <= this.Player.TestMinimumRossmaniteSnapshot ||
+					1 <= this.Player.InlineAnonymousDruzyConstant;
 
 				bool fastPressed = false;
 				bool slidePressed = false;
@@ -191,14 +191,14 @@ namespace Priledex
 
 				if (direction != 0)
 				{
-					this.ReferAnonymousPiemontiteType.EqualUndefinedPolluciteCertificate++;
+					this.Player.EqualUndefinedPolluciteCertificate++;
 				}
 				else
 				{
-					this.ReferAnonymousPiemontiteType.EqualUndefinedPolluciteCertificate = 0;
+					this.Player.EqualUndefinedPolluciteCertificate = 0;
 				}
 
-				this.ReferAnonymousPiemontiteType.SimplifyBinaryBestlaComponent = direction != 0 && fastPressed;
+				this.Player.SimplifyBinaryBestlaComponent = direction != 0 && fastPressed;
 
 				// boostTriggered is cleared only once the key reads 0, so holding the key through
 				// a landing does not start another jump.
@@ -211,17 +211,17 @@ namespace Priledex
 				// boostFrameMax (22). On the next frame it drops to 0. On every frame it is at
 				// least 1, the vertical speed is set to jumpSpeed, so holding longer gives a
 				// higher jump: up to 22 frames at -7.0.
-				if (1 <= this.ReferAnonymousPiemontiteType.PrepareManualLepidoliteTransition)
+				if (1 <= this.Player.PrepareManualLepidoliteTransition)
 				{
 					int boostFrameMax = 22;
 
-					if (1 <= boostPressCount && this.ReferAnonymousPiemontiteType.PrepareManualLepidoliteTransition < boostFrameMax)
+					if (1 <= boostPressCount && this.Player.PrepareManualLepidoliteTransition < boostFrameMax)
 					{
-						this.ReferAnonymousPiemontiteType.PrepareManualLepidoliteTransition++;
+						this.Player.PrepareManualLepidoliteTransition++;
 					}
 					else
 					{
-						this.ReferAnonymousPiemontiteType.PrepareManualLepidoliteTransition = 0;
+						this.Player.PrepareManualLepidoliteTransition = 0;
 					}
 				}
 				else
@@ -236,21 +236,21 @@ namespace Priledex
 					if (
 						1 <= boostPressCount &&
 						boostPressCount < pressCountLimit &&
-						this.ReferAnonymousPiemontiteType.ScheduleExtraOpheliaFont < groundFrameLimit &&
-						this.ReferAnonymousPiemontiteType.FetchDecimalPerditaConstant == 0 &&
+						this.Player.ScheduleExtraOpheliaFont < groundFrameLimit &&
+						this.Player.FetchDecimalPerditaConstant == 0 &&
 						boostTriggered == false
 						)
 					{
-						this.ReferAnonymousPiemontiteType.FetchDecimalPerditaConstant = 1;
-						this.ReferAnonymousPiemontiteType.PrepareManualLepidoliteTransition = 1;
+						this.Player.FetchDecimalPerditaConstant = 1;
+						this.Player.PrepareManualLepidoliteTransition = 1;
 						boostTriggered = true;
 					}
 				}
 
 				// The counter is 1 only on the first frame of a jump, so this fires once per jump.
-				if (this.ReferAnonymousPiemontiteType.PrepareManualLepidoliteTransition == 1)
+				if (this.Player.PrepareManualLepidoliteTransition == 1)
 				{
-					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.HandleSecureFayaliteConsole.ExistCorrectNickelinePopup(true);
+					CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.HandleSecureFayaliteConsole.ExistCorrectNickelinePopup(true);
 				}
 
 				if (slidePressed)
@@ -297,9 +297,9 @@ namespace Priledex
 				// passes DeclareOptionalPietersiteExtension, one of two things happens. If
 				// ZipExpectedTitanSnapshot is set, the loop ends with ClickBlankDioneExecution.
 				// Otherwise CommitUnnecessaryBloodstoneException is called.
-				if (1 <= this.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot)
+				if (1 <= this.Player.TestMinimumRossmaniteSnapshot)
 				{
-					int frame = this.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot - 1;
+					int frame = this.Player.TestMinimumRossmaniteSnapshot - 1;
 
 					if (GameConsts.DeclareOptionalPietersiteExtension < frame)
 					{
@@ -312,7 +312,7 @@ namespace Priledex
 					}
 					else
 					{
-						this.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot++;
+						this.Player.TestMinimumRossmaniteSnapshot++;
 
 						// Frame 0 is the first frame of the sequence, so this runs once per
 						// contact.
@@ -328,15 +328,15 @@ namespace Priledex
 					}
 				}
 
-				if (1 <= this.ReferAnonymousPiemontiteType.InlineAnonymousDruzyConstant)
+				if (1 <= this.Player.InlineAnonymousDruzyConstant)
 				{
-					int frame = this.ReferAnonymousPiemontiteType.InlineAnonymousDruzyConstant - 1;
+					int frame = this.Player.InlineAnonymousDruzyConstant - 1;
 
 					// Past the limit the counter returns to 0. The flag clear is handed to
 					// WaitAutomaticEuropaRequest rather than done here.
 					if (GameConsts.LimitBlankRosasiteNull < frame)
 					{
-						this.ReferAnonymousPiemontiteType.InlineAnonymousDruzyConstant = 0;
+						this.Player.InlineAnonymousDruzyConstant = 0;
 						UninstallUsefulProteusApplication.PreviewUnavailableAquamarineCloud.WaitAutomaticEuropaRequest(() =>
 						{
 							ConfigureUnnecessaryWeloganiteCompletion = false;
@@ -344,27 +344,27 @@ namespace Priledex
 					}
 					else
 					{
-						this.ReferAnonymousPiemontiteType.InlineAnonymousDruzyConstant++;
+						this.Player.InlineAnonymousDruzyConstant++;
 					}
 				}
 
 				// Movement and collision run only while both sequence counters are 0, so the
 				// player does not move during either sequence.
 				if (
-					this.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot == 0 &&
-					this.ReferAnonymousPiemontiteType.InlineAnonymousDruzyConstant == 0
+					this.Player.TestMinimumRossmaniteSnapshot == 0 &&
+					this.Player.InlineAnonymousDruzyConstant == 0
 					)
 				{
-					if (1 <= this.ReferAnonymousPiemontiteType.EqualUndefinedPolluciteCertificate)
+					if (1 <= this.Player.EqualUndefinedPolluciteCertificate)
 					{
 						double vv = 0.0;
 
-						if (this.ReferAnonymousPiemontiteType.SimplifyBinaryBestlaComponent)
+						if (this.Player.SimplifyBinaryBestlaComponent)
 						{
 							// This grows with how long the direction is held: 10 frames give 2.0.
 							// The value is passed with 3.0 to TypeFinalSeleniteLock. Without the
 							// fast key, 7.0 is used at once.
-							vv = this.ReferAnonymousPiemontiteType.EqualUndefinedPolluciteCertificate * 0.2; // 押している時間に比例して増える
+							vv = this.Player.EqualUndefinedPolluciteCertificate * 0.2; // 押している時間に比例して増える
 
 							AdjustNullHeliumLevel.TypeFinalSeleniteLock(ref vv, 3.0);
 						}
@@ -375,44 +375,44 @@ namespace Priledex
 
 						vv *= direction;
 
-						AdjustNullHeliumLevel.IterateDeprecatedTechnetiumBuffer(ref this.ReferAnonymousPiemontiteType.DumpRawCylleneInstallation, vv, 0.333);
+						AdjustNullHeliumLevel.IterateDeprecatedTechnetiumBuffer(ref this.Player.DumpRawCylleneInstallation, vv, 0.333);
 					}
 					else
 					{
 						// With no direction held, speed halves each frame (7.0, 3.5, 1.75 and so
 						// on). Halving alone never makes it exactly 0.
-						this.ReferAnonymousPiemontiteType.DumpRawCylleneInstallation /= 2.0;
+						this.Player.DumpRawCylleneInstallation /= 2.0;
 					}
 
-					this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility += this.ReferAnonymousPiemontiteType.DumpRawCylleneInstallation;
+					this.Player.LockUnresolvedCordeliaCompatibility += this.Player.DumpRawCylleneInstallation;
 
 					double gravity = 0.5;
 					double fallSpeedMax = 7.0;
 					double jumpSpeed = -7.0;
 
-					if (1 <= this.ReferAnonymousPiemontiteType.PrepareManualLepidoliteTransition)
+					if (1 <= this.Player.PrepareManualLepidoliteTransition)
 					{
-						this.ReferAnonymousPiemontiteType.EscapeMockAstatineStartup = jumpSpeed;
+						this.Player.EscapeMockAstatineStartup = jumpSpeed;
 					}
 					else
 					{
 						// Starting from -7.0 and adding 0.5 per frame, the vertical speed reaches
 						// 0 after 14 frames once the hold ends.
-						this.ReferAnonymousPiemontiteType.EscapeMockAstatineStartup += gravity;
+						this.Player.EscapeMockAstatineStartup += gravity;
 					}
 
-					AdjustNullHeliumLevel.TypeFinalSeleniteLock(ref this.ReferAnonymousPiemontiteType.EscapeMockAstatineStartup, fallSpeedMax);
-					this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement += this.ReferAnonymousPiemontiteType.EscapeMockAstatineStartup;
+					AdjustNullHeliumLevel.TypeFinalSeleniteLock(ref this.Player.EscapeMockAstatineStartup, fallSpeedMax);
+					this.Player.MoveFalseStichtiteElement += this.Player.EscapeMockAstatineStartup;
 				}
 
 				if (
-					this.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot == 0 &&
-					this.ReferAnonymousPiemontiteType.InlineAnonymousDruzyConstant == 0
+					this.Player.TestMinimumRossmaniteSnapshot == 0 &&
+					this.Player.InlineAnonymousDruzyConstant == 0
 					)
 				{
 					ReceiveMatchingCupriteTypo.ReservePrivateOberonEndpoint(
-						ref this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility,
-						ref this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement,
+						ref this.Player.LockUnresolvedCordeliaCompatibility,
+						ref this.Player.MoveFalseStichtiteElement,
 						cell => cell.ClearExecutableChondroditeRecord()
 						);
 
@@ -420,22 +420,22 @@ namespace Priledex
 					// cleared so a new jump can start.
 					if (ReceiveMatchingCupriteTypo.ConfigureRedundantChromiteCluster == ReceiveMatchingCupriteTypo.MakeRedundantBestlaOwner.ConfirmExistingChrysocollaOption)
 					{
-						this.ReferAnonymousPiemontiteType.FetchDecimalPerditaConstant = 0;
-						this.ReferAnonymousPiemontiteType.ScheduleExtraOpheliaFont = 0;
-						this.ReferAnonymousPiemontiteType.EscapeMockAstatineStartup = Math.Min(0.0, this.ReferAnonymousPiemontiteType.EscapeMockAstatineStartup);
+						this.Player.FetchDecimalPerditaConstant = 0;
+						this.Player.ScheduleExtraOpheliaFont = 0;
+						this.Player.EscapeMockAstatineStartup = Math.Min(0.0, this.Player.EscapeMockAstatineStartup);
 					}
 					else
 					{
 						// Counts frames since the last landing. The jump start check allows a jump
 						// while this is under 5.
-						this.ReferAnonymousPiemontiteType.ScheduleExtraOpheliaFont++;
+						this.Player.ScheduleExtraOpheliaFont++;
 
 						// Upward motion turns into the same speed downward, and the jump hold ends
 						// so it stops pushing against the hit.
 						if (ReceiveMatchingCupriteTypo.ConfigureRedundantChromiteCluster == ReceiveMatchingCupriteTypo.MakeRedundantBestlaOwner.UndoFollowingBariumClass)
 						{
-							this.ReferAnonymousPiemontiteType.PrepareManualLepidoliteTransition = 0;
-							this.ReferAnonymousPiemontiteType.EscapeMockAstatineStartup = Math.Abs(this.ReferAnonymousPiemontiteType.EscapeMockAstatineStartup);
+							this.Player.PrepareManualLepidoliteTransition = 0;
+							this.Player.EscapeMockAstatineStartup = Math.Abs(this.Player.EscapeMockAstatineStartup);
 						}
 					}
 				}
@@ -444,17 +444,17 @@ namespace Priledex
 				// side. A coordinate more than 100 outside stays outside for more than one frame.
 				double rr = 100.0;
 
-				if (this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility < 0.0)
-					this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility += rr;
+				if (this.Player.LockUnresolvedCordeliaCompatibility < 0.0)
+					this.Player.LockUnresolvedCordeliaCompatibility += rr;
 
-				if (this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * GameConsts.TILE_W < this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility)
-					this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility -= rr;
+				if (this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * GameConsts.TILE_W < this.Player.LockUnresolvedCordeliaCompatibility)
+					this.Player.LockUnresolvedCordeliaCompatibility -= rr;
 
-				if (this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement < 0.0)
-					this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement += rr;
+				if (this.Player.MoveFalseStichtiteElement < 0.0)
+					this.Player.MoveFalseStichtiteElement += rr;
 
-				if (this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H < this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)
-					this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement -= rr;
+				if (this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H < this.Player.MoveFalseStichtiteElement)
+					this.Player.MoveFalseStichtiteElement -= rr;
 
 				// PlayLocalNeptuniteSetting is 0 on the first frame and after each reset, so true
 				// is passed only then.
@@ -468,8 +468,8 @@ namespace Priledex
 
 				GenerateUnauthorizedCordieriteMenu playerCrash = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(
 					new D2Point(
-						this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility,
-						this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement
+						this.Player.LockUnresolvedCordeliaCompatibility,
+						this.Player.MoveFalseStichtiteElement
 						),
 					new D2Size(
 						playerW,
@@ -480,11 +480,11 @@ namespace Priledex
 				BundleNullTritonTimestamp();
 				DeleteCustomRosasiteCluster();
 
-				this.ReferAnonymousPiemontiteType.Draw();
+				this.Player.Draw();
 
 				// Crash shapes are rebuilt from scratch every frame, after the player's
 				// Draw call.
-				DeclareVisibleDeimosDeclaration.ForcePublicRhodiumDamage.Clear();
+				I.ForcePublicRhodiumDamage.Clear();
 
 				foreach (Drawable enemy in CommentCustomAxiniteSecurity.EditConditionalScapoliteSchedule())
 				{
@@ -492,7 +492,7 @@ namespace Priledex
 					enemy.Draw();
 				}
 
-				if (1 <= CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.UninstallMissingTaygeteView)
+				if (1 <= CustomizeCustomHexagoniteHeader.I.UninstallMissingTaygeteView)
 				{
 					CorrectFalsePargasiteBody counterState = ControlUniquePraxidikeGroup();
 
@@ -520,7 +520,7 @@ namespace Priledex
 						}
 
 						ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(color);
-						ProvideSecureKiviuqCaret.CompleteFollowingMargaretMetadata(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.ChangeSuccessfulLarimarDelay, pos.FormatRawEuclaseSignature - 92, pos.InvokeCorrectMetisDeprecation - 25);
+						ProvideSecureKiviuqCaret.CompleteFollowingMargaretMetadata(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ChangeSuccessfulLarimarDelay, pos.FormatRawEuclaseSignature - 92, pos.InvokeCorrectMetisDeprecation - 25);
 						ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 						CompileUnresolvedHumiteUnit.RecommendExternalChabaziteRepository(
 							pos.FormatRawEuclaseSignature - 35,
@@ -589,10 +589,10 @@ namespace Priledex
 				double margin = 15.9;
 
 				if (
-					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new D2Point(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility - margin, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement - margin))).EnableSecureTriphaneOffset() ||
-					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new D2Point(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility + margin, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement - margin))).EnableSecureTriphaneOffset() ||
-					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new D2Point(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility - margin, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement + margin))).EnableSecureTriphaneOffset() ||
-					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new D2Point(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility + margin, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement + margin))).EnableSecureTriphaneOffset()
+					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new D2Point(this.Player.LockUnresolvedCordeliaCompatibility - margin, this.Player.MoveFalseStichtiteElement - margin))).EnableSecureTriphaneOffset() ||
+					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new D2Point(this.Player.LockUnresolvedCordeliaCompatibility + margin, this.Player.MoveFalseStichtiteElement - margin))).EnableSecureTriphaneOffset() ||
+					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new D2Point(this.Player.LockUnresolvedCordeliaCompatibility - margin, this.Player.MoveFalseStichtiteElement + margin))).EnableSecureTriphaneOffset() ||
+					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new D2Point(this.Player.LockUnresolvedCordeliaCompatibility + margin, this.Player.MoveFalseStichtiteElement + margin))).EnableSecureTriphaneOffset()
 					)
 				{
 					crashed = true;
@@ -601,7 +601,7 @@ namespace Priledex
 					{
 						VerifyUnknownJadeiteOutput.SerializeUnavailableMottramiteResource();
 					}
-					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.ViewTrueSpondeNavigation.ExistCorrectNickelinePopup(true);
+					CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.ViewTrueSpondeNavigation.ExistCorrectNickelinePopup(true);
 					RecommendOpenFerroaxiniteBranch.ViewFreeDespinaDatabase();
 					break;
 				}
@@ -611,32 +611,32 @@ namespace Priledex
 					// Enemy contact is ignored while either sequence runs, and for enemies already
 					// flagged for removal.
 					if (
-						this.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot == 0 &&
-						this.ReferAnonymousPiemontiteType.InlineAnonymousDruzyConstant == 0 &&
+						this.Player.TestMinimumRossmaniteSnapshot == 0 &&
+						this.Player.InlineAnonymousDruzyConstant == 0 &&
 						enemy.CommentInitialStolziteAccessibility == false &&
 						SeeAccessibleOpalResponse.FinishIncompatibleSeraphiniteDigit(enemy.CorrectUnexpectedBerylloniteContainer, playerCrash)
 						)
 					{
-						this.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot = 1;
+						this.Player.TestMinimumRossmaniteSnapshot = 1;
 					}
 				}
 
-				// storeFlagRaised needs InsertMatchingAlmandineHost true last frame and
-				// StoreSecureBerylFlag false last frame but true now. insertFlagRaised is the
+				// storeFlagRaised needs UnfairFieldReached true last frame and
+				// FairFieldReached false last frame but true now. insertFlagRaised is the
 				// mirror case.
 				bool storeFlagRaised =
 					ControlMultipleSodiumField &&
 					!ExecuteUnexpectedKoreAllocation &&
-					StoreSecureBerylFlag;
+					FairFieldReached;
 				bool insertFlagRaised =
 					ExecuteUnexpectedKoreAllocation &&
 					!ControlMultipleSodiumField &&
-					InsertMatchingAlmandineHost;
+					UnfairFieldReached;
 
 				if (storeFlagRaised || insertFlagRaised)
 				{
-					double x = DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility;
-					double y = DeclareVisibleDeimosDeclaration.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement;
+					double x = I.Player.LockUnresolvedCordeliaCompatibility;
+					double y = I.Player.MoveFalseStichtiteElement;
 
 					// A point within 100 of the last recorded one on both axes is ignored, so
 					// raising the flags repeatedly in one spot records it only once.
@@ -717,7 +717,7 @@ namespace Priledex
 			// -1.0).
 			if (crashed)
 			{
-				ReplaceAvailableStolzitePrototype.Add(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement);
+				ReplaceAvailableStolzitePrototype.Add(this.Player.LockUnresolvedCordeliaCompatibility, this.Player.MoveFalseStichtiteElement);
 
 				foreach (CancelUnnecessaryHarpalykeBug frame in TouchValidHegemoneEmail.Create(30))
 				{

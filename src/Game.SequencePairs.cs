@@ -4,7 +4,7 @@ using System.Net.Sockets;
 
 namespace Priledex
 {
-	public partial class ParseUniqueThemistoEnvironment : IDisposable
+	public partial class Game : IDisposable
 	{
 		/// <summary>
 		/// The iterator runs lazily. Nothing is produced until enumeration starts, and each new

@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace Priledex
 {
-	public partial class ParseUniqueThemistoEnvironment : IDisposable
+	public partial class Game : IDisposable
 	{
 		/// <summary>
 		/// The static fields are shared by every instance. Setting one through an instance method
@@ -207,7 +207,7 @@ namespace Priledex
 		public void CaptureUnusedJarnsaxaModifier(ExecuteDedicatedStephanoConstant RespondNumericLazuriteProtocol)
 		{
 			// Assigns a static field, so the value passed replaces the one every instance sees.
-			ParseUniqueThemistoEnvironment.RunEqualIndiumPassword = RespondNumericLazuriteProtocol;
+			Game.RunEqualIndiumPassword = RespondNumericLazuriteProtocol;
 		}
 		/// <summary>
 		/// Built on first request and cached afterwards. Null means the value is not built yet, so
@@ -215,9 +215,9 @@ namespace Priledex
 		/// </summary>
 		public static string ForceCoreMalachiteManager()
 		{
-			if (ParseUniqueThemistoEnvironment.SimplifyAbstractLawsoniteRange == null)
+			if (Game.SimplifyAbstractLawsoniteRange == null)
 			{
-				ParseUniqueThemistoEnvironment.SimplifyAbstractLawsoniteRange = EnterExistingTritonWrapper();
+				Game.SimplifyAbstractLawsoniteRange = EnterExistingTritonWrapper();
 			}
 			return SimplifyAbstractLawsoniteRange;
 		}
@@ -290,9 +290,9 @@ namespace Priledex
 		/// </summary>
 		public static string DuplicateDynamicZeolitesComment()
 		{
-			if (ParseUniqueThemistoEnvironment.EditMockMelaniteArchive == null)
+			if (Game.EditMockMelaniteArchive == null)
 			{
-				ParseUniqueThemistoEnvironment.EditMockMelaniteArchive = SpecifyUnableFeldsparCrash();
+				Game.EditMockMelaniteArchive = SpecifyUnableFeldsparCrash();
 			}
 			return EditMockMelaniteArchive;
 		}
@@ -301,19 +301,19 @@ namespace Priledex
 		/// </summary>
 		public static string BumpBasedRadiumTask()
 		{
-			if (ParseUniqueThemistoEnvironment.ContactVirtualEttringiteDeployment == null)
+			if (Game.ContactVirtualEttringiteDeployment == null)
 			{
-				ParseUniqueThemistoEnvironment.ContactVirtualEttringiteDeployment = RenameMatchingGosheniteSpace();
+				Game.ContactVirtualEttringiteDeployment = RenameMatchingGosheniteSpace();
 			}
 			return ContactVirtualEttringiteDeployment;
 		}
 		private void VerifyInnerFerroaxiniteManual()
 		{
-			CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.DisplayBinaryTantaliteNetwork.ExistCorrectNickelinePopup(true);
+			CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.DisplayBinaryTantaliteNetwork.ExistCorrectNickelinePopup(true);
 		}
 		public void DefineNestedEireneEndpoint(int DetectAnonymousRubyEntry)
 		{
-			ParseUniqueThemistoEnvironment.ExitPreferredCupritePreview = DetectAnonymousRubyEntry;
+			Game.ExitPreferredCupritePreview = DetectAnonymousRubyEntry;
 		}
 		public FallbackStandaloneDraviteValidation SupportActiveWillemiteCaret()
 		{
@@ -346,19 +346,19 @@ namespace Priledex
 		/// </summary>
 		public static string ProtectPhysicalAtlasDigit()
 		{
-			if (ParseUniqueThemistoEnvironment.FollowExtraClinochlorePreview == null)
+			if (Game.FollowExtraClinochlorePreview == null)
 			{
-				ParseUniqueThemistoEnvironment.FollowExtraClinochlorePreview = InspectAdditionalKornerupineRepresentation();
+				Game.FollowExtraClinochlorePreview = InspectAdditionalKornerupineRepresentation();
 			}
 			return FollowExtraClinochlorePreview;
 		}
 		public void PassConstantAnalcimeGraphic(int PassUnusedNeptuniumCompatibility)
 		{
-			ParseUniqueThemistoEnvironment.ObtainTemporaryLangbeiniteBrowser = PassUnusedNeptuniumCompatibility;
+			Game.ObtainTemporaryLangbeiniteBrowser = PassUnusedNeptuniumCompatibility;
 		}
 		public int SkipUnableThalassaCheckbox()
 		{
-			return ParseUniqueThemistoEnvironment.WarnUnavailableLondoniteColumn;
+			return Game.WarnUnavailableLondoniteColumn;
 		}
 		public void FireRemoteMalachiteLanguage(int UseExpressBismuthDeveloper, int OverwriteFalseTurquoiseYou, int OpenExternalBenitoiteIdentifier, int InstallInternalBerylloniteShape, int InsertUnavailableMelaniteTest, int SubmitDeprecatedSkollLayer)
 		{
@@ -394,7 +394,7 @@ namespace Priledex
 		}
 		public void CompressPreviousLizarditeCheckbox(int AvoidFollowingLaomedeiaMemory)
 		{
-			ParseUniqueThemistoEnvironment.WarnUnavailableLondoniteColumn = AvoidFollowingLaomedeiaMemory;
+			Game.WarnUnavailableLondoniteColumn = AvoidFollowingLaomedeiaMemory;
 		}
 		public static string ApplyBinaryTungstenConstant()
 		{
@@ -408,7 +408,7 @@ namespace Priledex
 		public int CountStaticGalateaByte()
 		{
 			// The result is the instance's value plus the shared static offset.
-			return this.ModifyNextBestlaFunction() + ParseUniqueThemistoEnvironment.ToggleNextBenitoiteInstance;
+			return this.ModifyNextBestlaFunction() + Game.ToggleNextBenitoiteInstance;
 		}
 		private void CompleteEmptyHeliodorRevision()
 		{
@@ -485,18 +485,18 @@ namespace Priledex
 		}
 		public void FindFalseClinozoisiteHardware(int ReloadManualCarmePrefix)
 		{
-			ParseUniqueThemistoEnvironment.LogSecureHodgkinsoniteClient = ReloadManualCarmePrefix;
+			Game.LogSecureHodgkinsoniteClient = ReloadManualCarmePrefix;
 		}
 		public int ExcludeRemoteVlasoviteAttribute()
 		{
 			// Returns the shared value only while NotifyExternalRadiolariteWindow returns 0. Any
 			// other result gives 0.
-			return this.NotifyExternalRadiolariteWindow() == 0 ? ParseUniqueThemistoEnvironment.AgreeDeprecatedFerroaxiniteProperty : 0;
+			return this.NotifyExternalRadiolariteWindow() == 0 ? Game.AgreeDeprecatedFerroaxiniteProperty : 0;
 		}
 		public int RefactorNormalTriphaneExport()
 		{
 			// The result is the instance's value minus the shared static offset.
-			return this.DeleteValidPoloniumInterface() - ParseUniqueThemistoEnvironment.RequireUnresolvedKryptonRole;
+			return this.DeleteValidPoloniumInterface() - Game.RequireUnresolvedKryptonRole;
 		}
 		public static string NormalizeConstantBestlaPermission()
 		{
@@ -509,7 +509,7 @@ namespace Priledex
 		}
 		public int LaunchAutomaticPhosphophylliteCharacter()
 		{
-			return ParseUniqueThemistoEnvironment.DeletePublicCeyloniteProvider;
+			return Game.DeletePublicCeyloniteProvider;
 		}
 		private void CommitUnnecessaryBloodstoneException()
 		{

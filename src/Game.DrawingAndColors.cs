@@ -8,7 +8,7 @@ using DxLibDLL;
 
 namespace Priledex
 {
-	public partial class ParseUniqueThemistoEnvironment : IDisposable
+	public partial class Game : IDisposable
 	{
 		private void LogExternalAnthePersistence()
 		{
@@ -276,7 +276,7 @@ namespace Priledex
 
 		public WrapCoreAndraditeUnit RecommendMissingSchizoliteBit()
 		{
-			return ParseUniqueThemistoEnvironment.ContainAlternativeCressidaPassword;
+			return Game.ContainAlternativeCressidaPassword;
 		}
 
 		/// <summary>
@@ -308,7 +308,7 @@ namespace Priledex
 
 		public int NotifyExternalRadiolariteWindow()
 		{
-			return ExitUnavailableMargaretArea() - ParseUniqueThemistoEnvironment.PreviewAccessibleCreediteParent;
+			return ExitUnavailableMargaretArea() - Game.PreviewAccessibleCreediteParent;
 		}
 
 		/// <summary>
@@ -365,7 +365,7 @@ namespace Priledex
 		public int RecommendInvalidAtlasDevice()
 		{
 			if (CountStaticGalateaByte() == 0)
-				return ParseUniqueThemistoEnvironment.OverrideDuplicateTitanArgument;
+				return Game.OverrideDuplicateTitanArgument;
 
 			return 1;
 		}
@@ -402,7 +402,7 @@ namespace Priledex
 		public int DownloadFinalNatroliteStack()
 		{
 			// Post-increment returns the value from before the increment.
-			return ParseUniqueThemistoEnvironment.ReadUsefulChlorineOutput++;
+			return Game.ReadUsefulChlorineOutput++;
 		}
 
 		public void FindFreeNeptuniteProperty()
@@ -424,7 +424,7 @@ namespace Priledex
 
 		public void RefreshFinalFerroaxiniteElement(int ConfigureLocalChiastoliteDriver)
 		{
-			ParseUniqueThemistoEnvironment.ReadUsefulChlorineOutput = ConfigureLocalChiastoliteDriver;
+			Game.ReadUsefulChlorineOutput = ConfigureLocalChiastoliteDriver;
 		}
 
 		/// <summary>
@@ -474,11 +474,11 @@ namespace Priledex
 		/// </summary>
 		public static string ExitAbstractFleroviumExecutable()
 		{
-			if (ParseUniqueThemistoEnvironment.AvoidInvalidLawrenciumCallback == null)
+			if (Game.AvoidInvalidLawrenciumCallback == null)
 			{
-				ParseUniqueThemistoEnvironment.AvoidInvalidLawrenciumCallback = UninstallApplicableXonotliteKey();
+				Game.AvoidInvalidLawrenciumCallback = UninstallApplicableXonotliteKey();
 			}
-			return ParseUniqueThemistoEnvironment.AvoidInvalidLawrenciumCallback;
+			return Game.AvoidInvalidLawrenciumCallback;
 		}
 
 		public void DetectNextFeldsparAccount()

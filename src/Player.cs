@@ -19,7 +19,7 @@ namespace Priledex
 	/// same values. The instance fields used below hold this object's position and its two
 	/// transition counts.
 	/// </summary>
-	public class ReferAnonymousPiemontiteType
+	public class Player
 	{
 		public static int SanitizeUnsupportedCallirrhoeTab = 0;
 		public int ScheduleExtraOpheliaFont = 0;
@@ -86,19 +86,19 @@ namespace Priledex
 		{
 			if (this.ChooseIncompatibleChambersiteTodo() == 0)
 			{
-				return ReferAnonymousPiemontiteType.ProvideStandaloneMorganiteLogic;
+				return Player.ProvideStandaloneMorganiteLogic;
 			}
 			return 1;
 		}
 		public int EncodeUnnecessaryEukeladeSignature()
 		{
-			return ReferAnonymousPiemontiteType.IterateExpectedEsperiteAlgorithm;
+			return Player.IterateExpectedEsperiteAlgorithm;
 		}
 		public int ImplementGenericMargaretHost()
 		{
 			if (this.ReportInternalTitaniteVersion() == 1)
 			{
-				return ReferAnonymousPiemontiteType.ResolveUnavailableNephriteVersion;
+				return Player.ResolveUnavailableNephriteVersion;
 			}
 			return 1;
 		}
@@ -107,7 +107,7 @@ namespace Priledex
 		{
 			if (PlayUnauthorizedAndesineProgress() == 1)
 			{
-				return ReferAnonymousPiemontiteType.ComputeExpectedAnnabergiteCluster;
+				return Player.ComputeExpectedAnnabergiteCluster;
 			}
 			return 0;
 		}
@@ -132,7 +132,7 @@ namespace Priledex
 			else
 			{
 				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(
-					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload,
+					CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload,
 					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility),
 					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement)
 					);
@@ -145,7 +145,7 @@ namespace Priledex
 		{
 			if (this.OverwriteInitialLawsoniteShape() == 0)
 			{
-				return ReferAnonymousPiemontiteType.CountEmptyPyrrhotiteCloud;
+				return Player.CountEmptyPyrrhotiteCloud;
 			}
 			return 1;
 		}
@@ -161,7 +161,7 @@ namespace Priledex
 			for (int @as = 0; @as < 5; @as++)
 			{
 				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(
-					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload,
+					CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload,
 					this.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility,
 					this.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement
 					);
@@ -203,7 +203,7 @@ namespace Priledex
 		{
 			if (this.FetchExpectedThoriumTree() == 0)
 			{
-				return ReferAnonymousPiemontiteType.CrashNestedHolmiumError;
+				return Player.CrashNestedHolmiumError;
 			}
 			return 0;
 		}
@@ -211,17 +211,17 @@ namespace Priledex
 		{
 			if (this.SelectUnsupportedSunTab() == 0)
 			{
-				return ReferAnonymousPiemontiteType.ScrollExpectedAtacamiteOccurrence;
+				return Player.ScrollExpectedAtacamiteOccurrence;
 			}
 			return 0;
 		}
 		public void PreviewExtraThuliumPull(DisplayValidManganeseArray BindApplicableGranditeBrace)
 		{
-			ReferAnonymousPiemontiteType.RefreshCurrentChrysocollaKey = BindApplicableGranditeBrace;
+			Player.RefreshCurrentChrysocollaKey = BindApplicableGranditeBrace;
 		}
 		public void Draw()
 		{
-			ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.LicenseUnauthorizedTanzaniteForm();
+			Game.I.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.LicenseUnauthorizedTanzaniteForm();
 		}
 		/// <summary>
 		/// From counter 5 the chain receives 5, 6 and 7, and it leaves the counter at 8 before the
@@ -236,13 +236,13 @@ namespace Priledex
 		/// </summary>
 		public int WaitBooleanAquamarineWidget()
 		{
-			return ReferAnonymousPiemontiteType.IterateExpectedEsperiteAlgorithm++;
+			return Player.IterateExpectedEsperiteAlgorithm++;
 		}
 		public int IterateAccessibleSaoDatabase()
 		{
 			if (this.ValidateMultipleHelikeTest() != 0)
 			{
-				return ReferAnonymousPiemontiteType.ValidateFinalTantalumDevice;
+				return Player.ValidateFinalTantalumDevice;
 			}
 			return 1;
 		}
@@ -252,7 +252,7 @@ namespace Priledex
 		}
 		public DisplayValidManganeseArray SanitizeAbstractHowlitePreview()
 		{
-			return ReferAnonymousPiemontiteType.RefreshCurrentChrysocollaKey;
+			return Player.RefreshCurrentChrysocollaKey;
 		}
 		/// <summary>
 		/// Takes two more values from the shared counter on the way to the comparison step.
@@ -265,7 +265,7 @@ namespace Priledex
 		{
 			if (this.HackLatestIoliteMode() != 1)
 			{
-				return ReferAnonymousPiemontiteType.NavigateStaticRichteriteBrace;
+				return Player.NavigateStaticRichteriteBrace;
 			}
 			return 0;
 		}
@@ -273,31 +273,31 @@ namespace Priledex
 		{
 			if (this.IterateAccessibleSaoDatabase() != 1)
 			{
-				return ReferAnonymousPiemontiteType.SanitizeUnsupportedCallirrhoeTab;
+				return Player.SanitizeUnsupportedCallirrhoeTab;
 			}
 			return 1;
 		}
 		public void CompileBooleanCassiteriteAccess(int RefreshCorrectHematiteDescription)
 		{
-			ReferAnonymousPiemontiteType.IterateExpectedEsperiteAlgorithm = RefreshCorrectHematiteDescription;
+			Player.IterateExpectedEsperiteAlgorithm = RefreshCorrectHematiteDescription;
 		}
 		public int OverwriteInitialLawsoniteShape()
 		{
 			if (this.ImplementGenericMargaretHost() == 0)
 			{
-				return ReferAnonymousPiemontiteType.ForceMaximumPiemontitePatch;
+				return Player.ForceMaximumPiemontitePatch;
 			}
 			return 0;
 		}
 		public int PlayUnauthorizedAndesineProgress()
 		{
-			return this.DisableUndefinedPyrrhotiteDigit() - ReferAnonymousPiemontiteType.EncounterInnerLepidoliteChild;
+			return this.DisableUndefinedPyrrhotiteDigit() - Player.EncounterInnerLepidoliteChild;
 		}
 		public void AssociateSpecificCalypsoQuery()
 		{ }
 		public int ValidateMultipleHelikeTest()
 		{
-			return ReferAnonymousPiemontiteType.FilterNestedGahniteLicense;
+			return Player.FilterNestedGahniteLicense;
 		}
 		public void ObtainPreferredYmirArgument()
 		{

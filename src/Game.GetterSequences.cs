@@ -4,7 +4,7 @@ using DxLibDLL;
 
 namespace Priledex
 {
-	public partial class ParseUniqueThemistoEnvironment : IDisposable
+	public partial class Game : IDisposable
 	{
 		/// <summary>
 		/// Yields 34 values in all: these 12, then the 22 of RetrieveDeprecatedCharonObject. Each

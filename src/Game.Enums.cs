@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Priledex
 {
-	public partial class ParseUniqueThemistoEnvironment : IDisposable
+	public partial class Game : IDisposable
 	{
 		/// <summary>
 		/// Values start at 1, so a zero-initialised field of this type matches no named member.

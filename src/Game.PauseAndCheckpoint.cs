@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace Priledex
 {
-	public partial class ParseUniqueThemistoEnvironment : IDisposable
+	public partial class Game : IDisposable
 	{
 
 
@@ -36,12 +36,12 @@ namespace Priledex
 					ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(0.0, 0.0, 0.0);
 					// The divisions are integer divisions done before the cast to double, so any
 					// fraction is lost. For example, 1081 / 4 gives 270, not 270.25.
-					ProvideSecureKiviuqCaret.FinishConditionalAchroiteRepresentation(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, 0.0, (double)(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 4), (double)EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment, (double)(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2));
+					ProvideSecureKiviuqCaret.FinishConditionalAchroiteRepresentation(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, 0.0, (double)(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 4), (double)EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment, (double)(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2));
 					ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 				}
 			};
 			RecommendOpenFerroaxiniteBranch.CalculateAutomaticTinView(1);
-			CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.IterateInitialRiebeckiteIssue.ExistCorrectNickelinePopup(true);
+			CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.IterateInitialRiebeckiteIssue.ExistCorrectNickelinePopup(true);
 			// Both result flags are cleared first so that a result from an earlier run cannot
 			// carry over.
 			this.ConfirmExpressOsmiumYour = false;
@@ -55,7 +55,7 @@ namespace Priledex
 				// invoked. The first label depends on whether ZipExpectedTitanSnapshot is set.
 				num = stopExtraGanymedeBatch.ReservePrivateOberonEndpoint(() => AdjustNullSetebosHeight(), () => new string[]
 				{
-					WarnGeneralStichtiteResource(ReadStandaloneScoroditePersistence(), DeclareVisibleDeimosDeclaration.ZipExpectedTitanSnapshot != null),
+					WarnGeneralStichtiteResource(ReadStandaloneScoroditePersistence(), I.ZipExpectedTitanSnapshot != null),
 					ConstructCorePyromorphiteException(),
 					BootAccessibleAutonoeEditor()
 				}, num, true, 250, 180, 50);
@@ -64,24 +64,24 @@ namespace Priledex
 				{
 					// Choice 0 ends the menu only when ZipExpectedTitanSnapshot is null. Otherwise
 					// it plays a sound and the menu stays open.
-					if (DeclareVisibleDeimosDeclaration.ZipExpectedTitanSnapshot == null)
+					if (I.ZipExpectedTitanSnapshot == null)
 					{
 						this.DisableLocalNeonTree = true;
 						break;
 					}
-					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.DisplayBinaryTantaliteNetwork.ExistCorrectNickelinePopup(true);
+					CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.DisplayBinaryTantaliteNetwork.ExistCorrectNickelinePopup(true);
 				}
 				else if (num == 1)
 				{
 					// Choice 1 records the choice in ConfirmExpressOsmiumYour and leaves the menu.
 					this.ConfirmExpressOsmiumYour = true;
-					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.FailConstantNarsarsukiteRuntime.ExistCorrectNickelinePopup(true);
+					CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.FailConstantNarsarsukiteRuntime.ExistCorrectNickelinePopup(true);
 					break;
 				}
 				else if (num == 2)
 				{
 					// Choice 2 leaves the menu with both result flags still false.
-					CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.SuppressExpectedMoscoviumImport.ExistCorrectNickelinePopup(true);
+					CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.SuppressExpectedMoscoviumImport.ExistCorrectNickelinePopup(true);
 					break;
 				}
 				else
@@ -117,7 +117,7 @@ namespace Priledex
 			// Decodes a stored int sequence into text. Entries that are multiples of 65537 are
 			// dropped; every other entry becomes the char (value % 65537) - 1. For example, 66
 			// gives char 65, and 65603 gives char 65 as well.
-			return new string(Enumerable.ToArray<char>(Enumerable.Select<int, char>(Enumerable.Where<int>(ParseUniqueThemistoEnvironment.EncodePrivatePandoraYou(), (int ActivateOpenMimasHash) => ActivateOpenMimasHash % 65537 != 0), (int ScaleUndefinedSardonyxCapability) => (char)(ScaleUndefinedSardonyxCapability % 65537 - 1))));
+			return new string(Enumerable.ToArray<char>(Enumerable.Select<int, char>(Enumerable.Where<int>(Game.EncodePrivatePandoraYou(), (int ActivateOpenMimasHash) => ActivateOpenMimasHash % 65537 != 0), (int ScaleUndefinedSardonyxCapability) => (char)(ScaleUndefinedSardonyxCapability % 65537 - 1))));
 		}
 
 		public void HideMissingSpinelWidth(int ConnectNullSeleniteSetup, int AppendUnexpectedAntheBrace, int AssociateUnnecessaryPhosgeniteRepository)
@@ -130,17 +130,17 @@ namespace Priledex
 			// A new record replaces any earlier one, so nothing from a previous save survives in
 			// it.
 			this.ExpressExistingVenusCheckout = new ExpressExistingVenusCheckout();
-			this.ExpressExistingVenusCheckout.NotifyAnonymousPolydeucesTraffic = new D2Point(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement);
-			this.ExpressExistingVenusCheckout.AdjustCompleteStrontiumColumn = new D2Point(this.ReferAnonymousPiemontiteType.DumpRawCylleneInstallation, this.ReferAnonymousPiemontiteType.EscapeMockAstatineStartup);
+			this.ExpressExistingVenusCheckout.NotifyAnonymousPolydeucesTraffic = new D2Point(this.Player.LockUnresolvedCordeliaCompatibility, this.Player.MoveFalseStichtiteElement);
+			this.ExpressExistingVenusCheckout.AdjustCompleteStrontiumColumn = new D2Point(this.Player.DumpRawCylleneInstallation, this.Player.EscapeMockAstatineStartup);
 			// The position of each entry is its only label, so reordering these entries changes
 			// what each slot means. The bool is stored as 1 or 0 to keep the array all ints.
 			this.ExpressExistingVenusCheckout.StartMatchingPyralspiteAdministrator = new int[]
 			{
-				this.ReferAnonymousPiemontiteType.EqualUndefinedPolluciteCertificate,
-				this.ReferAnonymousPiemontiteType.SimplifyBinaryBestlaComponent ? 1 : 0,
-				this.ReferAnonymousPiemontiteType.FetchDecimalPerditaConstant,
-				this.ReferAnonymousPiemontiteType.PrepareManualLepidoliteTransition,
-				this.ReferAnonymousPiemontiteType.ScheduleExtraOpheliaFont
+				this.Player.EqualUndefinedPolluciteCertificate,
+				this.Player.SimplifyBinaryBestlaComponent ? 1 : 0,
+				this.Player.FetchDecimalPerditaConstant,
+				this.Player.PrepareManualLepidoliteTransition,
+				this.Player.ScheduleExtraOpheliaFont
 			};
 			// A new list is built here, so adding or removing items in
 			// CommentCustomAxiniteSecurity later does not change the record's list.
@@ -152,11 +152,11 @@ namespace Priledex
 		{
 			// Lazy cache: the text is built on the first call and reused after that. If the
 			// builder returns null, it runs again on the next call.
-			if (ParseUniqueThemistoEnvironment.PermitUniqueMagnesiumRepository == null)
+			if (Game.PermitUniqueMagnesiumRepository == null)
 			{
-				ParseUniqueThemistoEnvironment.PermitUniqueMagnesiumRepository = ParseUniqueThemistoEnvironment.PerformDynamicProsperoComponent();
+				Game.PermitUniqueMagnesiumRepository = Game.PerformDynamicProsperoComponent();
 			}
-			return ParseUniqueThemistoEnvironment.PermitUniqueMagnesiumRepository;
+			return Game.PermitUniqueMagnesiumRepository;
 		}
 
 		public void PassAbstractHassiumProblem(int RegisterBlankLondoniteBit, int FailNormalSylviteHealth, int ExcludeApplicableStephanoLanguage, int BuildBinaryPandiaDelay, int TransferPublicMarsYour, int SelectSuccessfulAndalusiteEvent)
@@ -169,7 +169,7 @@ namespace Priledex
 				new ga<int, int>(FailNormalSylviteHealth, BuildBinaryPandiaDelay),
 				new ga<int, int>(ExcludeApplicableStephanoLanguage, BuildBinaryPandiaDelay)
 			};
-			this.FailUnsupportedShattuckiteBit(new ParseUniqueThemistoEnvironment.MatchGeneralHeliodorAuthentication
+			this.FailUnsupportedShattuckiteBit(new Game.MatchGeneralHeliodorAuthentication
 			{
 				TransferSuccessfulChaldeneExample = RegisterBlankLondoniteBit,
 				DefaultAlternativeJasperEncoding = FailNormalSylviteHealth,
@@ -199,53 +199,53 @@ namespace Priledex
 
 		public int ModifyNextBestlaFunction()
 		{
-			return ParseUniqueThemistoEnvironment.PlayDeprecatedBromineDigit;
+			return Game.PlayDeprecatedBromineDigit;
 		}
 
-		public void SkipEqualApophylliteOutput(ParseUniqueThemistoEnvironment.FallbackStandaloneDraviteValidation BuildPreviousCarnelianName)
+		public void SkipEqualApophylliteOutput(Game.FallbackStandaloneDraviteValidation BuildPreviousCarnelianName)
 		{
-			ParseUniqueThemistoEnvironment.DuplicateGeneralApatiteUpdate = BuildPreviousCarnelianName;
+			Game.DuplicateGeneralApatiteUpdate = BuildPreviousCarnelianName;
 		}
 
 		public static string ProcessDeprecatedApophylliteContent()
 		{
 			// Uses the same decoding rule as LimitGlobalLinariteRepresentation: multiples of 65537
 			// are skipped and the rest map to (value % 65537) - 1.
-			return new string(Enumerable.ToArray<char>(Enumerable.Select<int, char>(Enumerable.Where<int>(ParseUniqueThemistoEnvironment.NavigateDeprecatedHelikeItem(), (int TransformEqualKiviuqContent) => TransformEqualKiviuqContent % 65537 != 0), (int BrowseUnableStauroliteOption) => (char)(BrowseUnableStauroliteOption % 65537 - 1))));
+			return new string(Enumerable.ToArray<char>(Enumerable.Select<int, char>(Enumerable.Where<int>(Game.NavigateDeprecatedHelikeItem(), (int TransformEqualKiviuqContent) => TransformEqualKiviuqContent % 65537 != 0), (int BrowseUnableStauroliteOption) => (char)(BrowseUnableStauroliteOption % 65537 - 1))));
 		}
 
 		public static string EnterExistingTritonWrapper()
 		{
 			// Uses the same decoding rule: multiples of 65537 are skipped and the rest map to
 			// (value % 65537) - 1.
-			return new string(Enumerable.ToArray<char>(Enumerable.Select<int, char>(Enumerable.Where<int>(ParseUniqueThemistoEnvironment.ScanVirtualLutetiumNetwork(), (int CollapseApplicableAnorthoclaseLength) => CollapseApplicableAnorthoclaseLength % 65537 != 0), (int PrintBasedScheeliteStyle) => (char)(PrintBasedScheeliteStyle % 65537 - 1))));
+			return new string(Enumerable.ToArray<char>(Enumerable.Select<int, char>(Enumerable.Where<int>(Game.ScanVirtualLutetiumNetwork(), (int CollapseApplicableAnorthoclaseLength) => CollapseApplicableAnorthoclaseLength % 65537 != 0), (int PrintBasedScheeliteStyle) => (char)(PrintBasedScheeliteStyle % 65537 - 1))));
 		}
 
 		public static string HackCompleteTarqeqCore()
 		{
 			// Lazy cache, built once. A null result is not cached and is rebuilt on the next call.
-			if (ParseUniqueThemistoEnvironment.OverwriteCustomEsperiteEnvironment == null)
+			if (Game.OverwriteCustomEsperiteEnvironment == null)
 			{
-				ParseUniqueThemistoEnvironment.OverwriteCustomEsperiteEnvironment = ParseUniqueThemistoEnvironment.JoinBooleanHolmiumStream();
+				Game.OverwriteCustomEsperiteEnvironment = Game.JoinBooleanHolmiumStream();
 			}
-			return ParseUniqueThemistoEnvironment.OverwriteCustomEsperiteEnvironment;
+			return Game.OverwriteCustomEsperiteEnvironment;
 		}
 
 		public static string IncrementUnsupportedBoweniteForm()
 		{
 			// Lazy cache, built once. A null result is not cached and is rebuilt on the next call.
-			if (ParseUniqueThemistoEnvironment.CreateDuplicateAzurmalachiteDescription == null)
+			if (Game.CreateDuplicateAzurmalachiteDescription == null)
 			{
-				ParseUniqueThemistoEnvironment.CreateDuplicateAzurmalachiteDescription = ParseUniqueThemistoEnvironment.ScheduleMockSerpentineStartup();
+				Game.CreateDuplicateAzurmalachiteDescription = Game.ScheduleMockSerpentineStartup();
 			}
-			return ParseUniqueThemistoEnvironment.CreateDuplicateAzurmalachiteDescription;
+			return Game.CreateDuplicateAzurmalachiteDescription;
 		}
 
 		public int ResizeInnerMercuryUsername()
 		{
 			// Post-increment: the caller gets the value from before the increment. Successive
 			// calls return 0, 1, 2 when the count starts at 0.
-			return ParseUniqueThemistoEnvironment.BuildBlankDesdemonaHighlight++;
+			return Game.BuildBlankDesdemonaHighlight++;
 		}
 
 		public void NoteActiveTelluriumIncrement(int CountFinalTriphaneSignature)
@@ -255,14 +255,14 @@ namespace Priledex
 
 		public int FailConstantChrysoberylTable()
 		{
-			return ParseUniqueThemistoEnvironment.ExitPreferredCupritePreview;
+			return Game.ExitPreferredCupritePreview;
 		}
 
 		public static string ProvideInvalidFerdinandInteger()
 		{
 			// Uses the same decoding rule: multiples of 65537 are skipped and the rest map to
 			// (value % 65537) - 1.
-			return new string(Enumerable.ToArray<char>(Enumerable.Select<int, char>(Enumerable.Where<int>(ParseUniqueThemistoEnvironment.ImplementBooleanNaiadNavigation(), (int FormatApplicableMirandaWhitespace) => FormatApplicableMirandaWhitespace % 65537 != 0), (int PassGeneralIsonoeCookie) => (char)(PassGeneralIsonoeCookie % 65537 - 1))));
+			return new string(Enumerable.ToArray<char>(Enumerable.Select<int, char>(Enumerable.Where<int>(Game.ImplementBooleanNaiadNavigation(), (int FormatApplicableMirandaWhitespace) => FormatApplicableMirandaWhitespace % 65537 != 0), (int PassGeneralIsonoeCookie) => (char)(PassGeneralIsonoeCookie % 65537 - 1))));
 		}
 		public class DocumentUniqueCordeliaBody
 		{

@@ -1,33 +1,33 @@
 namespace Priledex
 {
-	public partial class ParseUniqueThemistoEnvironment : System.IDisposable
+	public partial class Game : System.IDisposable
 	{
 		public static string FollowExtraClinochlorePreview;
 		public static int PlayDeprecatedBromineDigit;
 		public static string ContributeExecutableMargaretIdentifier;
-		public static ParseUniqueThemistoEnvironment.VisitActiveDeimosLogic PublishExpressNihoniumService;
+		public static Game.VisitActiveDeimosLogic PublishExpressNihoniumService;
 		public static int ReadUsefulChlorineOutput;
 		/// <summary>
 		/// This is a static reference to an instance of this class. Dispose sets it to null, so
 		/// reads after the session ends see null.
 		/// </summary>
-		public static ParseUniqueThemistoEnvironment DeclareVisibleDeimosDeclaration;
+		public static Game I;
 		public static string DisableUndefinedFeldsparInspection;
 		public bool ControlMultipleSodiumField;
 		public static int ExecuteBooleanSellaiteUser;
-		public static ParseUniqueThemistoEnvironment.MatchGeneralHeliodorAuthentication TouchDuplicateBrazilianiteUpload;
+		public static Game.MatchGeneralHeliodorAuthentication TouchDuplicateBrazilianiteUpload;
 		public static int LockUniquePainiteList;
 		public static string InlineSecureBorniteImplementation;
-		public static ParseUniqueThemistoEnvironment.ExecuteDedicatedStephanoConstant RunEqualIndiumPassword;
+		public static Game.ExecuteDedicatedStephanoConstant RunEqualIndiumPassword;
 		public static string FormatConditionalDubniumFeature;
 		public static string ControlNumericIoliteDriver;
-		public static ParseUniqueThemistoEnvironment.NoteTemporaryMabTimeout EnterUnsupportedGoosecreekiteExpression;
-		public static ParseUniqueThemistoEnvironment.NavigateDuplicateVenusHack BundlePhysicalSeaborgiumRule;
+		public static Game.NoteTemporaryMabTimeout EnterUnsupportedGoosecreekiteExpression;
+		public static Game.NavigateDuplicateVenusHack BundlePhysicalSeaborgiumRule;
 		public static int BuildBlankDesdemonaHighlight;
-		public bool InsertMatchingAlmandineHost;
+		public bool UnfairFieldReached;
 		public static string CloseAccessibleHelikeTimestamp;
 		public static string SpecifyAutomaticBoraciteSignature;
-		public static ParseUniqueThemistoEnvironment.AccessNativeChambersiteServer UploadUnableBismuthTodo;
+		public static Game.AccessNativeChambersiteServer UploadUnableBismuthTodo;
 		public static string OverwriteCustomEsperiteEnvironment;
 		public int PlayLocalNeptuniteSetting;
 		public static string EmitUnexpectedLeuciteSearch;
@@ -47,7 +47,7 @@ namespace Priledex
 		private bool ProvisionSpecificSchizolitePadding;
 		public static string InitializeConditionalJadeiteShutdown;
 		public static string PermitUniqueMagnesiumRepository;
-		public ParseUniqueThemistoEnvironment.AdjustVisibleChloromelaniteCertificate ZipExpectedTitanSnapshot;
+		public Game.AdjustVisibleChloromelaniteCertificate ZipExpectedTitanSnapshot;
 		public static int CompleteGeneralSeraphiniteUsage;
 		private LaunchTemporaryThebeSecurity ToggleDecimalThyoneAuthor;
 		public static string EditMockMelaniteArchive;
@@ -55,7 +55,7 @@ namespace Priledex
 		public static string NotifyInnerEuporieNone;
 		public static string SortNullBerylliumMedia;
 		public static string BuildCleanNiobiumBit;
-		public bool StoreSecureBerylFlag;
+		public bool FairFieldReached;
 		public static string CloseFalseJadeiteModel;
 		public static string BootExistingNamakaRepresentation;
 		private bool PassMinorLazuriteTree;
@@ -65,21 +65,21 @@ namespace Priledex
 		private bool ExtractLatestBorniteProvider;
 		public static int SpecifyEmptyClintoniteList;
 		public static string SimplifyAbstractLawsoniteRange;
-		public static ParseUniqueThemistoEnvironment.DocumentUniqueCordeliaBody PreviewPrivateIronRepository;
+		public static Game.DocumentUniqueCordeliaBody PreviewPrivateIronRepository;
 		public bool ConfigureUnnecessaryWeloganiteCompletion;
 		public static string UpdateLatestAgateSetting;
 		private int EncodeAnonymousErsaAsset;
 		public static string CorrectAutomaticSodaliteVisibility;
 		public static string ImplementTemporaryNesoPayload;
 		public static int ReturnCurrentNaiadHandle;
-		public static ParseUniqueThemistoEnvironment.WrapCoreAndraditeUnit ContainAlternativeCressidaPassword;
+		public static Game.WrapCoreAndraditeUnit ContainAlternativeCressidaPassword;
 		private bool ConfirmExpressOsmiumYour;
 		public static string ContactVirtualEttringiteDeployment;
 		public static int ObtainTemporaryLangbeiniteBrowser;
 		private bool DisableLocalNeonTree;
 		public static int DuplicateEmptyHyperionCompletion;
 		public static int LogSecureHodgkinsoniteClient;
-		public static ParseUniqueThemistoEnvironment.FallbackStandaloneDraviteValidation DuplicateGeneralApatiteUpdate;
+		public static Game.FallbackStandaloneDraviteValidation DuplicateGeneralApatiteUpdate;
 		public static string BreakUnavailablePhosphophylliteHierarchy;
 		private bool CompareCoreUranusRoute;
 		private int ProvideInternalRadiumHack;
@@ -122,7 +122,7 @@ namespace Priledex
 			}
 			// The threshold is inclusive, so a count of exactly 10 already selects
 			// ReserveSuccessfulNesoInstaller.
-			if (10 <= CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ProcessPhysicalAstatineArea)
+			if (10 <= CustomizeCustomHexagoniteHeader.I.ProcessPhysicalAstatineArea)
 			{
 				return CorrectFalsePargasiteBody.ReserveSuccessfulNesoInstaller;
 			}
@@ -166,7 +166,7 @@ namespace Priledex
 			// reach the cast. Without the filter they would give -1, which wraps to char 0xFFFF.
 			// Each kept value becomes one char, so the result is never longer than the source
 			// sequence.
-			return new string(System.Linq.Enumerable.ToArray<char>(System.Linq.Enumerable.Select<int, char>(System.Linq.Enumerable.Where<int>(ParseUniqueThemistoEnvironment.ProcessPreferredEarthPlugin(), (int FixOpenMethoneScope) => {
+			return new string(System.Linq.Enumerable.ToArray<char>(System.Linq.Enumerable.Select<int, char>(System.Linq.Enumerable.Where<int>(Game.ProcessPreferredEarthPlugin(), (int FixOpenMethoneScope) => {
 				return FixOpenMethoneScope % 65537 != 0;
 			}), (int PressFalseChambersiteFollowing) => {
 				// The char code is the remainder minus one. For example, 65540 % 65537 = 3, which
@@ -186,7 +186,7 @@ namespace Priledex
 		{
 			// This is the same decode as OpenOptionalTriphaneCoordinate, over a different int
 			// sequence. It runs again on every call, with no caching.
-			return new string(System.Linq.Enumerable.ToArray<char>(System.Linq.Enumerable.Select<int, char>(System.Linq.Enumerable.Where<int>(ParseUniqueThemistoEnvironment.ResizeVisibleMegacliteEndpoint(), (int DuplicateCorePumpellyiteExpression) => {
+			return new string(System.Linq.Enumerable.ToArray<char>(System.Linq.Enumerable.Select<int, char>(System.Linq.Enumerable.Where<int>(Game.ResizeVisibleMegacliteEndpoint(), (int DuplicateCorePumpellyiteExpression) => {
 				return DuplicateCorePumpellyiteExpression % 65537 != 0;
 			}), (int RefactorNormalPyralspiteImage) => {
 				return (char)(RefactorNormalPyralspiteImage % 65537 - 1);
@@ -196,7 +196,7 @@ namespace Priledex
 		{
 			// This is the same remainder-minus-one decode, with remainder-zero values skipped. It
 			// is not cached, so each call builds a new string.
-			return new string(System.Linq.Enumerable.ToArray<char>(System.Linq.Enumerable.Select<int, char>(System.Linq.Enumerable.Where<int>(ParseUniqueThemistoEnvironment.CreatePreferredBariumOffset(), (int ExpressFreeManganocalciteClient) => {
+			return new string(System.Linq.Enumerable.ToArray<char>(System.Linq.Enumerable.Select<int, char>(System.Linq.Enumerable.Where<int>(Game.CreatePreferredBariumOffset(), (int ExpressFreeManganocalciteClient) => {
 				return ExpressFreeManganocalciteClient % 65537 != 0;
 			}), (int AvoidTrueSeaborgiumBuffer) => {
 				return (char)(AvoidTrueSeaborgiumBuffer % 65537 - 1);
@@ -206,11 +206,11 @@ namespace Priledex
 		{
 			this.InputCleanEnceladusImplementation(WriteAnonymousBruciteMap());
 		}
-		public ParseUniqueThemistoEnvironment.ExecuteDedicatedStephanoConstant IgnoreUnsupportedProtactiniumHierarchy()
+		public Game.ExecuteDedicatedStephanoConstant IgnoreUnsupportedProtactiniumHierarchy()
 		{
 			return RunEqualIndiumPassword;
 		}
-		public void CompileInvalidZeolitesEntity(ParseUniqueThemistoEnvironment.AccessNativeChambersiteServer SpecifyEmptyTsavoriteTab)
+		public void CompileInvalidZeolitesEntity(Game.AccessNativeChambersiteServer SpecifyEmptyTsavoriteTab)
 		{
 			UploadUnableBismuthTodo = SpecifyEmptyTsavoriteTab;
 		}
@@ -245,7 +245,7 @@ namespace Priledex
 			// The new record is stored in the static field before any of the three checks.
 			// AssertEmptyMakemakeQuery therefore runs after the old record has already been
 			// replaced.
-			this.ConfirmUnnecessaryCarnalliteFunctionality(new ParseUniqueThemistoEnvironment.NoteTemporaryMabTimeout
+			this.ConfirmUnnecessaryCarnalliteFunctionality(new Game.NoteTemporaryMabTimeout
 			{
 				ReportPreferredDruzyRemoval = RunInitialEukeladeEndpoint,
 				ResetVirtualNarsarsukiteWarning = DeleteExpectedChromitePrototype,
@@ -278,15 +278,15 @@ namespace Priledex
 		}
 		public void UndoValidRhodiziteSecurity(int AttachInnerLysitheaGraphic)
 		{
-			ParseUniqueThemistoEnvironment.ExecuteBooleanSellaiteUser = AttachInnerLysitheaGraphic;
+			Game.ExecuteBooleanSellaiteUser = AttachInnerLysitheaGraphic;
 		}
 		public void RetrieveUnusedDespinaContainer(int CountFinalTriphaneSignature, int ReleaseExistingMagnesiumCopy, int BootLatestPalladiumDeclaration)
 		{
 			this.TestBinaryLithiumSystem(CountFinalTriphaneSignature, ReleaseExistingMagnesiumCopy, BootLatestPalladiumDeclaration, AgreeManualSchizoliteTest().DisplayUnnecessaryDruzyProgress, AgreeManualSchizoliteTest().ReferUnavailableJadeiteCoordinate, AgreeManualSchizoliteTest().SynchronizeEqualPhosgeniteView);
 		}
-		public void ConfirmUnnecessaryCarnalliteFunctionality(ParseUniqueThemistoEnvironment.NoteTemporaryMabTimeout DestroyInternalAgrelliteEditor)
+		public void ConfirmUnnecessaryCarnalliteFunctionality(Game.NoteTemporaryMabTimeout DestroyInternalAgrelliteEditor)
 		{
-			ParseUniqueThemistoEnvironment.EnterUnsupportedGoosecreekiteExpression = DestroyInternalAgrelliteEditor;
+			Game.EnterUnsupportedGoosecreekiteExpression = DestroyInternalAgrelliteEditor;
 		}
 		public void ArchiveUnexpectedAzurmalachiteOverview()
 		{
@@ -315,7 +315,7 @@ namespace Priledex
 			if (ContributeInitialAnalciteCoordinate)
 			{
 				ContainNextProtactiniumInterval = new string(System.Linq.Enumerable.ToArray<char>(System.Linq.Enumerable.Select<char, char>(ContainNextProtactiniumInterval, (char IterateEqualKyaniteCertificate) => {
-					return AggregateOpenRiebeckiteItem.ConfigureGeneralIodineWarning.ExistStaticAntigoriteLocation<char>(System.Linq.Enumerable.ToArray<char>(IterateEqualKyaniteCertificate.ToString() + ParseUniqueThemistoEnvironment.IntroduceCleanBohriumTransaction()));
+					return AggregateOpenRiebeckiteItem.ConfigureGeneralIodineWarning.ExistStaticAntigoriteLocation<char>(System.Linq.Enumerable.ToArray<char>(IterateEqualKyaniteCertificate.ToString() + Game.IntroduceCleanBohriumTransaction()));
 				})));
 			}
 			return ContainNextProtactiniumInterval;
@@ -324,7 +324,7 @@ namespace Priledex
 		{
 			// This is the same remainder-minus-one decode, with remainder-zero values skipped. It
 			// is not cached.
-			return new string(System.Linq.Enumerable.ToArray<char>(System.Linq.Enumerable.Select<int, char>(System.Linq.Enumerable.Where<int>(ParseUniqueThemistoEnvironment.AcceptExistingEuclasePosition(), (int SubmitSuccessfulLawsoniteListener) => {
+			return new string(System.Linq.Enumerable.ToArray<char>(System.Linq.Enumerable.Select<int, char>(System.Linq.Enumerable.Where<int>(Game.AcceptExistingEuclasePosition(), (int SubmitSuccessfulLawsoniteListener) => {
 				return SubmitSuccessfulLawsoniteListener % 65537 != 0;
 			}), (int ShareBooleanLondoniteWrapper) => {
 				return (char)(ShareBooleanLondoniteWrapper % 65537 - 1);
@@ -345,7 +345,7 @@ namespace Priledex
 			// The static record is replaced before the comparisons below. When this is reached
 			// through CopyExpressCarnelianCapacity, the last three arguments were read from the
 			// previous record, so the checks compare against the old values.
-			this.CompileInvalidZeolitesEntity(new ParseUniqueThemistoEnvironment.AccessNativeChambersiteServer
+			this.CompileInvalidZeolitesEntity(new Game.AccessNativeChambersiteServer
 			{
 				RenderCustomJarnsaxaError = CastCurrentAegerineCaret,
 				LicenseAbstractTanzaniteRepresentation = CustomizeApplicableKyaniteHighlight,
@@ -371,9 +371,9 @@ namespace Priledex
 			// without advancing it.
 			return LogSecureHodgkinsoniteClient++;
 		}
-		public void FailUnsupportedShattuckiteBit(ParseUniqueThemistoEnvironment.MatchGeneralHeliodorAuthentication DecodeStandalonePericlaseAccess)
+		public void FailUnsupportedShattuckiteBit(Game.MatchGeneralHeliodorAuthentication DecodeStandalonePericlaseAccess)
 		{
-			ParseUniqueThemistoEnvironment.TouchDuplicateBrazilianiteUpload = DecodeStandalonePericlaseAccess;
+			Game.TouchDuplicateBrazilianiteUpload = DecodeStandalonePericlaseAccess;
 		}
 		public static string IntroduceCleanBohriumTransaction()
 		{
@@ -402,11 +402,11 @@ namespace Priledex
 		{
 			this.ToggleDecimalThyoneAuthor.Dispose();
 			this.ToggleDecimalThyoneAuthor = null;
-			ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration = null;
+			Game.I = null;
 		}
-		public void TranslateAvailableFluoriteBracket(ParseUniqueThemistoEnvironment.VisitActiveDeimosLogic ClickInnerCrocidoliteCleanup)
+		public void TranslateAvailableFluoriteBracket(Game.VisitActiveDeimosLogic ClickInnerCrocidoliteCleanup)
 		{
-			ParseUniqueThemistoEnvironment.PublishExpressNihoniumService = ClickInnerCrocidoliteCleanup;
+			Game.PublishExpressNihoniumService = ClickInnerCrocidoliteCleanup;
 		}
 		public void PressMatchingBruciteExtension(int UseExpressBismuthDeveloper)
 		{
@@ -416,7 +416,7 @@ namespace Priledex
 		}
 		public void FormatCustomPyrargyriteSize(int ImproveUnauthorizedHarpalykePayload)
 		{
-			ParseUniqueThemistoEnvironment.SpecifyEmptyClintoniteList = ImproveUnauthorizedHarpalykePayload;
+			Game.SpecifyEmptyClintoniteList = ImproveUnauthorizedHarpalykePayload;
 		}
 		public void AssertEmptyMakemakeQuery(int CommitOpenBrookiteCheckbox)
 		{
@@ -448,25 +448,25 @@ namespace Priledex
 		private void PlayExecutableEsperiteCondition(ExpressExistingVenusCheckout ManageCompleteEnceladusClipboard)
 		{
 			this.CompleteEmptyHeliodorRevision();
-			this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility = ManageCompleteEnceladusClipboard.NotifyAnonymousPolydeucesTraffic.LockUnresolvedCordeliaCompatibility;
-			this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement = ManageCompleteEnceladusClipboard.NotifyAnonymousPolydeucesTraffic.MoveFalseStichtiteElement;
-			this.ReferAnonymousPiemontiteType.DumpRawCylleneInstallation = ManageCompleteEnceladusClipboard.AdjustCompleteStrontiumColumn.LockUnresolvedCordeliaCompatibility;
-			this.ReferAnonymousPiemontiteType.EscapeMockAstatineStartup = ManageCompleteEnceladusClipboard.AdjustCompleteStrontiumColumn.MoveFalseStichtiteElement;
+			this.Player.LockUnresolvedCordeliaCompatibility = ManageCompleteEnceladusClipboard.NotifyAnonymousPolydeucesTraffic.LockUnresolvedCordeliaCompatibility;
+			this.Player.MoveFalseStichtiteElement = ManageCompleteEnceladusClipboard.NotifyAnonymousPolydeucesTraffic.MoveFalseStichtiteElement;
+			this.Player.DumpRawCylleneInstallation = ManageCompleteEnceladusClipboard.AdjustCompleteStrontiumColumn.LockUnresolvedCordeliaCompatibility;
+			this.Player.EscapeMockAstatineStartup = ManageCompleteEnceladusClipboard.AdjustCompleteStrontiumColumn.MoveFalseStichtiteElement;
 			// The counter steps through the saved array in a fixed order, which requires at least
 			// five entries (indexes 0 to 4). Reordering these lines changes which saved slot feeds
 			// which field.
 			int num = 0;
-			this.ReferAnonymousPiemontiteType.EqualUndefinedPolluciteCertificate = ManageCompleteEnceladusClipboard.StartMatchingPyralspiteAdministrator[num++];
+			this.Player.EqualUndefinedPolluciteCertificate = ManageCompleteEnceladusClipboard.StartMatchingPyralspiteAdministrator[num++];
 			// Slot 1 is stored as a number, and any non-zero value means true.
-			this.ReferAnonymousPiemontiteType.SimplifyBinaryBestlaComponent = (ManageCompleteEnceladusClipboard.StartMatchingPyralspiteAdministrator[num++] != 0);
-			this.ReferAnonymousPiemontiteType.FetchDecimalPerditaConstant = ManageCompleteEnceladusClipboard.StartMatchingPyralspiteAdministrator[num++];
-			this.ReferAnonymousPiemontiteType.PrepareManualLepidoliteTransition = ManageCompleteEnceladusClipboard.StartMatchingPyralspiteAdministrator[num++];
-			this.ReferAnonymousPiemontiteType.ScheduleExtraOpheliaFont = ManageCompleteEnceladusClipboard.StartMatchingPyralspiteAdministrator[num++];
+			this.Player.SimplifyBinaryBestlaComponent = (ManageCompleteEnceladusClipboard.StartMatchingPyralspiteAdministrator[num++] != 0);
+			this.Player.FetchDecimalPerditaConstant = ManageCompleteEnceladusClipboard.StartMatchingPyralspiteAdministrator[num++];
+			this.Player.PrepareManualLepidoliteTransition = ManageCompleteEnceladusClipboard.StartMatchingPyralspiteAdministrator[num++];
+			this.Player.ScheduleExtraOpheliaFont = ManageCompleteEnceladusClipboard.StartMatchingPyralspiteAdministrator[num++];
 			// These two fields are not taken from the saved state: every load starts them at 0 and
 			// 1.
-			this.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot = 0;
-			this.ReferAnonymousPiemontiteType.InlineAnonymousDruzyConstant = 1;
-			this.ReferAnonymousPiemontiteType.ScheduleExtraOpheliaFont = AggregateOpenRiebeckiteItem.FormatUnresolvedMetisType / 2;
+			this.Player.TestMinimumRossmaniteSnapshot = 0;
+			this.Player.InlineAnonymousDruzyConstant = 1;
+			this.Player.ScheduleExtraOpheliaFont = AggregateOpenRiebeckiteItem.FormatUnresolvedMetisType / 2;
 			// The per-session private counters restart at zero on every load.
 			this.EncodeAnonymousErsaAsset = 0;
 			this.ProvideInternalRadiumHack = 0;
@@ -481,24 +481,24 @@ namespace Priledex
 			this.ConfigureUnnecessaryWeloganiteCompletion = true;
 			// The position registered here is the one just copied from the saved state, not one
 			// from before this load.
-			ReplaceAvailableStolzitePrototype.Add(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement);
-			CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.SwitchConditionalNephelineCoordinate.ExistCorrectNickelinePopup(true);
+			ReplaceAvailableStolzitePrototype.Add(this.Player.LockUnresolvedCordeliaCompatibility, this.Player.MoveFalseStichtiteElement);
+			CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.SwitchConditionalNephelineCoordinate.ExistCorrectNickelinePopup(true);
 		}
 		public void LabelAvailableNephelinePosition()
 		{
 			this.PrintPrivateStichtiteBrace(0);
 		}
-		public ParseUniqueThemistoEnvironment.AccessNativeChambersiteServer ShareMultipleAnataseHeight()
+		public Game.AccessNativeChambersiteServer ShareMultipleAnataseHeight()
 		{
-			return ParseUniqueThemistoEnvironment.UploadUnableBismuthTodo;
+			return Game.UploadUnableBismuthTodo;
 		}
 		public static string BundleBlankAchroiteUsage()
 		{
-			if (ParseUniqueThemistoEnvironment.CorrectAutomaticSodaliteVisibility == null)
+			if (Game.CorrectAutomaticSodaliteVisibility == null)
 			{
-				ParseUniqueThemistoEnvironment.CorrectAutomaticSodaliteVisibility = ProcessDeprecatedApophylliteContent();
+				Game.CorrectAutomaticSodaliteVisibility = ProcessDeprecatedApophylliteContent();
 			}
-			return ParseUniqueThemistoEnvironment.CorrectAutomaticSodaliteVisibility;
+			return Game.CorrectAutomaticSodaliteVisibility;
 		}
 		public int BlockGenericPyropeOccurrence()
 		{
@@ -506,7 +506,7 @@ namespace Priledex
 			// any other result gives a fixed 1.
 			if (PublishInitialChrysopraseOption() == 0)
 			{
-				return ParseUniqueThemistoEnvironment.LogExpressShigaiteSwitch;
+				return Game.LogExpressShigaiteSwitch;
 			}
 			return 1;
 		}
@@ -514,7 +514,7 @@ namespace Priledex
 		{
 			// This is the same remainder-minus-one decode, with remainder-zero values skipped. It
 			// is not cached.
-			return new string(System.Linq.Enumerable.ToArray<char>(System.Linq.Enumerable.Select<int, char>(System.Linq.Enumerable.Where<int>(ParseUniqueThemistoEnvironment.IgnoreBooleanBerylliumTypo(), (int IgnoreEqualNuummiteOwner) => {
+			return new string(System.Linq.Enumerable.ToArray<char>(System.Linq.Enumerable.Select<int, char>(System.Linq.Enumerable.Where<int>(Game.IgnoreBooleanBerylliumTypo(), (int IgnoreEqualNuummiteOwner) => {
 				return IgnoreEqualNuummiteOwner % 65537 != 0;
 			}), (int ObtainNormalAustiniteParent) => {
 				return (char)(ObtainNormalAustiniteParent % 65537 - 1);
@@ -536,7 +536,7 @@ namespace Priledex
 		{
 			// This is the same remainder-minus-one decode, with remainder-zero values skipped. It
 			// is not cached.
-			return new string(System.Linq.Enumerable.ToArray<char>(System.Linq.Enumerable.Select<int, char>(System.Linq.Enumerable.Where<int>(ParseUniqueThemistoEnvironment.CalculateCustomHardystonitePane(), (int ConnectBasedTarvosUpload) => {
+			return new string(System.Linq.Enumerable.ToArray<char>(System.Linq.Enumerable.Select<int, char>(System.Linq.Enumerable.Where<int>(Game.CalculateCustomHardystonitePane(), (int ConnectBasedTarvosUpload) => {
 				return ConnectBasedTarvosUpload % 65537 != 0;
 			}), (int SynchronizeEqualLazuriteMedia) => {
 				return (char)(SynchronizeEqualLazuriteMedia % 65537 - 1);
@@ -553,9 +553,9 @@ namespace Priledex
 		{
 			this.FetchUnknownThalliumUsername(StartGenericAlexandriteClipboard, ApplyCoreBustamiteIncrement, DecodeExternalDeimosRange, this.IgnoreUnsupportedProtactiniumHierarchy().SynchronizeNormalCaledoniteTask, this.IgnoreUnsupportedProtactiniumHierarchy().ReportAlternativeBiancaSwitch, this.IgnoreUnsupportedProtactiniumHierarchy().CommentExternalMegacliteSchema);
 		}
-		public void RespondLocalFranciumCertificate(ParseUniqueThemistoEnvironment.NavigateDuplicateVenusHack BreakGeneralPericlaseDevelopment)
+		public void RespondLocalFranciumCertificate(Game.NavigateDuplicateVenusHack BreakGeneralPericlaseDevelopment)
 		{
-			ParseUniqueThemistoEnvironment.BundlePhysicalSeaborgiumRule = BreakGeneralPericlaseDevelopment;
+			Game.BundlePhysicalSeaborgiumRule = BreakGeneralPericlaseDevelopment;
 		}
 		public static System.Collections.Generic.IEnumerable<int> ProcessPreferredEarthPlugin()
 		{

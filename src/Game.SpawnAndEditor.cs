@@ -7,11 +7,11 @@ using System.Drawing;
 
 namespace Priledex
 {
-	public partial class ParseUniqueThemistoEnvironment : IDisposable
+	public partial class Game : IDisposable
 	{
-		public ReferAnonymousPiemontiteType ReferAnonymousPiemontiteType = new ReferAnonymousPiemontiteType();
-		public int OpenGlobalSeranditeLogin = CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.UninstallMissingTaygeteView;
-		public ParseUniqueThemistoEnvironment.StoreEqualMeitneriumLink MatchPreferredTerbiumInstance = ParseUniqueThemistoEnvironment.StoreEqualMeitneriumLink.DumpGeneralRossmaniteTerms;
+		public Player Player = new Player();
+		public int OpenGlobalSeranditeLogin = CustomizeCustomHexagoniteHeader.I.UninstallMissingTaygeteView;
+		public Game.StoreEqualMeitneriumLink MatchPreferredTerbiumInstance = Game.StoreEqualMeitneriumLink.DumpGeneralRossmaniteTerms;
 		private double InitializeVisiblePhosphophylliteDriver = 1.0;
 		public double WrapCorrectYmirOption = -AggregateOpenRiebeckiteItem.FormatUnresolvedMetisType;
 		public double InteractInvalidSaturnHandler = -AggregateOpenRiebeckiteItem.FormatUnresolvedMetisType;
@@ -19,17 +19,17 @@ namespace Priledex
 		public ScanUnknownAntigoriteName<HideMaximumCaledoniteLatency> AddDynamicTsavoriteMode = new ScanUnknownAntigoriteName<HideMaximumCaledoniteLatency>();
 		public ScanUnknownAntigoriteName<Drawable> CommentCustomAxiniteSecurity = new ScanUnknownAntigoriteName<Drawable>();
 
-		public ParseUniqueThemistoEnvironment()
+		public Game()
 		{
 			// Each new instance replaces the static reference. Code that reads through
-			// DeclareVisibleDeimosDeclaration sees the most recently constructed one.
-			ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration = this;
+			// I sees the most recently constructed one.
+			Game.I = this;
 			this.ToggleDecimalThyoneAuthor = new LaunchTemporaryThebeSecurity(130, 60, true);
 		}
 
 		public void PrintPrivateStichtiteBrace(int AddAbstractBoweniteCrash)
 		{
-			ParseUniqueThemistoEnvironment.DeletePublicCeyloniteProvider = AddAbstractBoweniteCrash;
+			Game.DeletePublicCeyloniteProvider = AddAbstractBoweniteCrash;
 		}
 
 		public void FormatVirtualStelleriteNotice(int RegisterBlankLondoniteBit, int FailNormalSylviteHealth)
@@ -46,12 +46,12 @@ namespace Priledex
 			// This is true when there is no snapshot. It is also true when
 			// ProcessPhysicalAstatineArea is at least 10 and the snapshot's
 			// ForceMultipleOnyxProvision is not true.
-			return this.ZipExpectedTitanSnapshot == null || (10 <= CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.ProcessPhysicalAstatineArea && this.ZipExpectedTitanSnapshot.TransformUnavailableRosalindOperation.ForceMultipleOnyxProvision != true);
+			return this.ZipExpectedTitanSnapshot == null || (10 <= CustomizeCustomHexagoniteHeader.I.ProcessPhysicalAstatineArea && this.ZipExpectedTitanSnapshot.TransformUnavailableRosalindOperation.ForceMultipleOnyxProvision != true);
 		}
 
-		public ParseUniqueThemistoEnvironment.DocumentUniqueCordeliaBody ReplaceInitialSanidineLibrary()
+		public Game.DocumentUniqueCordeliaBody ReplaceInitialSanidineLibrary()
 		{
-			return ParseUniqueThemistoEnvironment.PreviewPrivateIronRepository;
+			return Game.PreviewPrivateIronRepository;
 		}
 
 		public static string DuplicateUnresolvedFluorapophylliteBundle()
@@ -138,9 +138,9 @@ namespace Priledex
 			PressExternalMundilfariNumber.RespondAdditionalDanburiteBoot.ImportCleanIsonoeMetadata = true;
 		}
 
-		public void AssignNumericGermaniumDeveloper(ParseUniqueThemistoEnvironment.DocumentUniqueCordeliaBody NormalizeUsefulEsperiteTree)
+		public void AssignNumericGermaniumDeveloper(Game.DocumentUniqueCordeliaBody NormalizeUsefulEsperiteTree)
 		{
-			ParseUniqueThemistoEnvironment.PreviewPrivateIronRepository = NormalizeUsefulEsperiteTree;
+			Game.PreviewPrivateIronRepository = NormalizeUsefulEsperiteTree;
 		}
 
 		public void NormalizeUnsupportedRubyPackage()
@@ -155,9 +155,9 @@ namespace Priledex
 		public static string RefreshTemporaryTitaniteSyntax()
 		{
 			// The string is built on the first call and the cached copy is returned afterwards.
-			if (ParseUniqueThemistoEnvironment.FormatConditionalDubniumFeature == null)
-				ParseUniqueThemistoEnvironment.FormatConditionalDubniumFeature = NoteBasedEsperitePool();
-			return ParseUniqueThemistoEnvironment.FormatConditionalDubniumFeature;
+			if (Game.FormatConditionalDubniumFeature == null)
+				Game.FormatConditionalDubniumFeature = NoteBasedEsperitePool();
+			return Game.FormatConditionalDubniumFeature;
 		}
 
 		public void InputCleanEnceladusImplementation(int ConnectNullSeleniteSetup)
@@ -175,7 +175,7 @@ namespace Priledex
 			// earlier run.
 			this.PassMinorLazuriteTree = false;
 			this.ExtractLatestBorniteProvider = false;
-			CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.DecodeNormalCelestiteDocumentation.ExistCorrectNickelinePopup(true);
+			CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.DecodeNormalCelestiteDocumentation.ExistCorrectNickelinePopup(true);
 			FireUnableJadeiteCompatibility.ViewGeneralDumortieriteSection();
 			// Only the first key that fires ends the screen. Starting returns right away, which
 			// skips the fallback placement after the loop.
@@ -193,7 +193,7 @@ namespace Priledex
 						// With no snapshot, the player is placed at the start point before the
 						// screen closes.
 						if (this.ZipExpectedTitanSnapshot == null)
-							ReplaceAvailableStolzitePrototype.Add(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement);
+							ReplaceAvailableStolzitePrototype.Add(this.Player.LockUnresolvedCordeliaCompatibility, this.Player.MoveFalseStichtiteElement);
 						this.ExtractLatestBorniteProvider = true;
 						return;
 					}
@@ -202,15 +202,15 @@ namespace Priledex
 				ProvideSecureKiviuqCaret.RecordAlternativeClinohumiteService(UninstallUsefulProteusApplication.NotifyRemoteEukeladeThread.CollapseNativeRubidiumFolder(), 0.0, 0.0);
 				ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList(0.3);
 				ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(1.0, 0.0, 0.0);
-				ProvideSecureKiviuqCaret.FinishConditionalAchroiteRepresentation(CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.InspectBlankBortData.StartUnsupportedNiobiumPayload, 0.0, 0.0, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem);
+				ProvideSecureKiviuqCaret.FinishConditionalAchroiteRepresentation(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, 0.0, 0.0, EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment, EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem);
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 				RecommendOpenFerroaxiniteBranch.ViewFreeDespinaDatabase();
 			}
 			// This fallback runs only when all frames pass without a start or exit.
 			if (this.ZipExpectedTitanSnapshot == null)
 			{
-				ReplaceAvailableStolzitePrototype.Add(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement);
-				CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.ToggleMissingSodiumUsage.ExistCorrectNickelinePopup(true);
+				ReplaceAvailableStolzitePrototype.Add(this.Player.LockUnresolvedCordeliaCompatibility, this.Player.MoveFalseStichtiteElement);
+				CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.ToggleMissingSodiumUsage.ExistCorrectNickelinePopup(true);
 			}
 		}
 
@@ -224,16 +224,16 @@ namespace Priledex
 			this.CompleteEmptyHeliodorRevision();
 			// If no cell matches the start kind, the player begins at the centre of the whole map.
 			// For example, 20 tiles of 32 pixels give 320.
-			this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility = (this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * GameConsts.TILE_W / 2.0);
-			this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement = (this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H / 2.0);
+			this.Player.LockUnresolvedCordeliaCompatibility = (this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * GameConsts.TILE_W / 2.0);
+			this.Player.MoveFalseStichtiteElement = (this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H / 2.0);
 			int cellX;
 			int cellY;
 			if (this.MoveNextCalypsoIdentifier.ObtainPhysicalXenonToken(out cellX, out cellY, (TouchAlternativeBromineAccount) => TouchAlternativeBromineAccount.TweakEmptyPrismatineAllocation == HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.RegisterPreviousRhodoliteDashboard))
 			{
 				// The start point is the centre of the found cell: cellX * tile width + half a
 				// tile. With cellX 3 and 32-pixel tiles that is 96 + 16 = 112.
-				this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility = (cellX * GameConsts.TILE_W + GameConsts.TILE_W / 2);
-				this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement = (cellY * GameConsts.TILE_H + GameConsts.TILE_H / 2);
+				this.Player.LockUnresolvedCordeliaCompatibility = (cellX * GameConsts.TILE_W + GameConsts.TILE_W / 2);
+				this.Player.MoveFalseStichtiteElement = (cellY * GameConsts.TILE_H + GameConsts.TILE_H / 2);
 			}
 			// Every cell's value is reset to 0.0 so nothing carries over from an earlier run on
 			// the same map.
@@ -244,20 +244,20 @@ namespace Priledex
 					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(x, y).ExtractVerbosePlatinumCompatibility = 0.0;
 				}
 			}
-			this.ReferAnonymousPiemontiteType.DumpRawCylleneInstallation = 0.0;
-			this.ReferAnonymousPiemontiteType.EscapeMockAstatineStartup = 0.0;
-			this.ReferAnonymousPiemontiteType.TestMinimumRossmaniteSnapshot = 0;
-			this.ReferAnonymousPiemontiteType.InlineAnonymousDruzyConstant = 1;
-			this.ReferAnonymousPiemontiteType.ScheduleExtraOpheliaFont = (AggregateOpenRiebeckiteItem.FormatUnresolvedMetisType / 2);
+			this.Player.DumpRawCylleneInstallation = 0.0;
+			this.Player.EscapeMockAstatineStartup = 0.0;
+			this.Player.TestMinimumRossmaniteSnapshot = 0;
+			this.Player.InlineAnonymousDruzyConstant = 1;
+			this.Player.ScheduleExtraOpheliaFont = (AggregateOpenRiebeckiteItem.FormatUnresolvedMetisType / 2);
 			this.EncodeAnonymousErsaAsset = 0;
 			this.ProvideInternalRadiumHack = 0;
 			// The value is reset from the shared source on every start, so a new run does not
 			// inherit the old one.
-			this.OpenGlobalSeranditeLogin = CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.UninstallMissingTaygeteView;
+			this.OpenGlobalSeranditeLogin = CustomizeCustomHexagoniteHeader.I.UninstallMissingTaygeteView;
 			this.EditOpenHeleneRole();
 			this.ConfigureUnnecessaryWeloganiteCompletion = false;
-			ReplaceAvailableStolzitePrototype.Add(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement);
-			CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.SwitchConditionalNephelineCoordinate.ExistCorrectNickelinePopup(true);
+			ReplaceAvailableStolzitePrototype.Add(this.Player.LockUnresolvedCordeliaCompatibility, this.Player.MoveFalseStichtiteElement);
+			CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.SwitchConditionalNephelineCoordinate.ExistCorrectNickelinePopup(true);
 		}
 
 		private void ClearUnauthorizedSunstoneManager()
@@ -280,7 +280,7 @@ namespace Priledex
 				CustomizeDeprecatedFerdinandParameter mouseCell = OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility + ScrollAutomaticCarnelianDescriptor.LockUnresolvedCordeliaCompatibility, UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement + ScrollAutomaticCarnelianDescriptor.MoveFalseStichtiteElement);
 				// This reads through the static instance, which is this object only when it was
 				// the last one constructed.
-				HideMaximumCaledoniteLatency cell = ParseUniqueThemistoEnvironment.DeclareVisibleDeimosDeclaration.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(mouseCell);
+				HideMaximumCaledoniteLatency cell = Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(mouseCell);
 				// Editing is applied only to a cell whose SupplyMaximumApophylliteRepository is
 				// false.
 				if (cell.SupplyMaximumApophylliteRepository == false)
@@ -349,9 +349,9 @@ namespace Priledex
 						{
 							// The start point is set to the centre of the cell under the mouse,
 							// and an effect is added at its screen position.
-							this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility = (mouseCell.LockUnresolvedCordeliaCompatibility * GameConsts.TILE_W + GameConsts.TILE_W / 2);
-							this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement = (mouseCell.MoveFalseStichtiteElement * GameConsts.TILE_H + GameConsts.TILE_H / 2);
-							UninstallUsefulProteusApplication.DetectCompleteAxiniteStatement.Add(AggregateOpenRiebeckiteItem.SkipMatchingProtactiniumHealth(CommitApplicableDolomiteDuration.FireExpressStyxWizard(this.ReferAnonymousPiemontiteType.LockUnresolvedCordeliaCompatibility, this.ReferAnonymousPiemontiteType.MoveFalseStichtiteElement)));
+							this.Player.LockUnresolvedCordeliaCompatibility = (mouseCell.LockUnresolvedCordeliaCompatibility * GameConsts.TILE_W + GameConsts.TILE_W / 2);
+							this.Player.MoveFalseStichtiteElement = (mouseCell.MoveFalseStichtiteElement * GameConsts.TILE_H + GameConsts.TILE_H / 2);
+							UninstallUsefulProteusApplication.DetectCompleteAxiniteStatement.Add(AggregateOpenRiebeckiteItem.SkipMatchingProtactiniumHealth(CommitApplicableDolomiteDuration.FireExpressStyxWizard(this.Player.LockUnresolvedCordeliaCompatibility, this.Player.MoveFalseStichtiteElement)));
 						}
 						else if (1 <= ScrollAutomaticCarnelianDescriptor.ImportDecimalCalypsoLatency.MatchSecurePrasioliteProduct())
 						{
@@ -426,7 +426,7 @@ namespace Priledex
 				new { ReceiveApplicableAnorthiteRegistry = AppendUnexpectedAntheBrace, DetermineNativePrometheusCopyright = RespondEqualLondoniteTag },
 				new { ReceiveApplicableAnorthiteRegistry = AssociateUnnecessaryPhosgeniteRepository, DetermineNativePrometheusCopyright = RespondEqualLondoniteTag }
 			};
-			this.RespondLocalFranciumCertificate(new ParseUniqueThemistoEnvironment.NavigateDuplicateVenusHack()
+			this.RespondLocalFranciumCertificate(new Game.NavigateDuplicateVenusHack()
 			{
 				DescribeAvailableHerseMedia = ConnectNullSeleniteSetup,
 				DetermineMaximumCarnelianNull = AppendUnexpectedAntheBrace,
@@ -453,14 +453,14 @@ namespace Priledex
 			this.UndoValidRhodiziteSecurity(RespondEqualLondoniteTag);
 		}
 
-		public ParseUniqueThemistoEnvironment.NavigateDuplicateVenusHack DebugInitialAxiniteDamage()
+		public Game.NavigateDuplicateVenusHack DebugInitialAxiniteDamage()
 		{
-			return ParseUniqueThemistoEnvironment.BundlePhysicalSeaborgiumRule;
+			return Game.BundlePhysicalSeaborgiumRule;
 		}
 
 		private void IncrementUndefinedAustiniteFramework()
 		{
-			CustomizeCustomHexagoniteHeader.DeclareVisibleDeimosDeclaration.CreateSpecificMendeleviumShape.DisplayBinaryTantaliteNetwork.ExistCorrectNickelinePopup(true);
+			CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.DisplayBinaryTantaliteNetwork.ExistCorrectNickelinePopup(true);
 		}
 
 		public static string ReportUnresolvedAluniteMigration()
@@ -475,16 +475,16 @@ namespace Priledex
 
 		public static string SwitchInitialForsteriteWebsite()
 		{
-			if (ParseUniqueThemistoEnvironment.ExitAutomaticTanzaniteLocation == null)
-				ParseUniqueThemistoEnvironment.ExitAutomaticTanzaniteLocation = DuplicateUnresolvedFluorapophylliteBundle();
-			return ParseUniqueThemistoEnvironment.ExitAutomaticTanzaniteLocation;
+			if (Game.ExitAutomaticTanzaniteLocation == null)
+				Game.ExitAutomaticTanzaniteLocation = DuplicateUnresolvedFluorapophylliteBundle();
+			return Game.ExitAutomaticTanzaniteLocation;
 		}
 
 		public int InsertInternalNickelineReport()
 		{
 			// Post-increment, so the value before the increment is returned and the stored counter
 			// moves on by one.
-			return ParseUniqueThemistoEnvironment.ExecuteBooleanSellaiteUser++;
+			return Game.ExecuteBooleanSellaiteUser++;
 		}
 
 		public static string SubmitCompletePyriteSetting()
@@ -494,9 +494,9 @@ namespace Priledex
 
 		public static string ConstructCorePyromorphiteException()
 		{
-			if (ParseUniqueThemistoEnvironment.NotifyInnerEuporieNone == null)
-				ParseUniqueThemistoEnvironment.NotifyInnerEuporieNone = LimitNumericOrthoclaseTerms();
-			return ParseUniqueThemistoEnvironment.NotifyInnerEuporieNone;
+			if (Game.NotifyInnerEuporieNone == null)
+				Game.NotifyInnerEuporieNone = LimitNumericOrthoclaseTerms();
+			return Game.NotifyInnerEuporieNone;
 		}
 
 		public void WrapExecutableHerseProtocol(int DumpAbstractCaliforniteLookup)
@@ -514,9 +514,9 @@ namespace Priledex
 
 		public static string SeeNativeOpheliaSnapshot()
 		{
-			if (ParseUniqueThemistoEnvironment.ContributeExecutableMargaretIdentifier == null)
-				ParseUniqueThemistoEnvironment.ContributeExecutableMargaretIdentifier = UseRedundantNixCloud();
-			return ParseUniqueThemistoEnvironment.ContributeExecutableMargaretIdentifier;
+			if (Game.ContributeExecutableMargaretIdentifier == null)
+				Game.ContributeExecutableMargaretIdentifier = UseRedundantNixCloud();
+			return Game.ContributeExecutableMargaretIdentifier;
 		}
 
 		private static IEnumerable<int> AgreeFreeCassiteriteWhitespace()

@@ -7,7 +7,7 @@ using System.Security.Cryptography;
 
 namespace Priledex
 {
-	public partial class ParseUniqueThemistoEnvironment : IDisposable
+	public partial class Game : IDisposable
 	{
 		/// <summary>
 		/// True when the point lies beyond a margin of three times the per-axis step past either

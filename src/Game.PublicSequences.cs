@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Priledex
 {
-	public partial class ParseUniqueThemistoEnvironment : IDisposable
+	public partial class Game : IDisposable
 	{
 		/// <summary>
 		/// Each method is a lazy iterator, so nothing is produced until enumeration, and every new
