@@ -332,7 +332,7 @@ namespace Priledex
 				ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList(this.RespondPhysicalHegemoneDuration);
 				// The image depends on the mode flag. The offsets are added to the resting
 				// position here and again for the text, so both move together.
-				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(this.CompileUnavailableDruzyModifier ? CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.EmailDynamicEudialyteHeight : CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.PrepareBasedXenonContact, this.LockUnresolvedCordeliaCompatibility + this.CommitCompleteBustamiteEntry, this.MoveFalseStichtiteElement + this.RequireMinorGadoliniumState);
+				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(this.CompileUnavailableDruzyModifier ? CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.EmailDynamicEudialyteHeight : CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.PrepareBasedXenonContact, this.X + this.CommitCompleteBustamiteEntry, this.Y + this.RequireMinorGadoliniumState);
 				ProvideSecureKiviuqCaret.IntroduceMinorAlbiorixPool(1.2);
 				// This second call gets -1 while the flag set by its command is on, and 1
 				// otherwise.
@@ -349,8 +349,8 @@ namespace Priledex
 
 					for (int index = 0; index < tokens.Length; index++)
 					{
-						double x = this.LockUnresolvedCordeliaCompatibility - 240.0;
-						double y = this.MoveFalseStichtiteElement - (this.CompileUnavailableDruzyModifier ? 40 : 60) + (index * 30);
+						double x = this.X - 240.0;
+						double y = this.Y - (this.CompileUnavailableDruzyModifier ? 40 : 60) + (index * 30);
 
 						x += this.CommitCompleteBustamiteEntry;
 						y += this.RequireMinorGadoliniumState;

@@ -64,7 +64,7 @@ namespace Priledex {
 		/// </summary>
 		public AddGlobalBornitePath(CustomizeDeprecatedFerdinandParameter SpecifyCoreMundilfariSignature,
 			TransformFollowingMimasParenthesis InputInitialRadiolariteProvider) : this(SpecifyCoreMundilfariSignature
-			.LockUnresolvedCordeliaCompatibility, SpecifyCoreMundilfariSignature.MoveFalseStichtiteElement,
+			.X, SpecifyCoreMundilfariSignature.Y,
 			InputInitialRadiolariteProvider.FormatRawEuclaseSignature,
 			InputInitialRadiolariteProvider.InvokeCorrectMetisDeprecation) { }
 

@@ -76,7 +76,7 @@ namespace Priledex
 		/// <summary>Distance of p from the origin.</summary>
 		public static double LockUnauthorizedZoisiteContainer(D2Point p)
 		{
-			return Math.Sqrt(p.LockUnresolvedCordeliaCompatibility * p.LockUnresolvedCordeliaCompatibility + p.MoveFalseStichtiteElement * p.MoveFalseStichtiteElement);
+			return Math.Sqrt(p.X * p.X + p.Y * p.Y);
 		}
 
 		/// <summary>Angle of the vector (dx, dy) in radians.</summary>
@@ -95,8 +95,8 @@ namespace Priledex
 		public static void ControlUsefulHolmiumLength(double ox, double oy, double x, double y, double dist, out double rx, out double ry)
 		{
 			D2Point v = SelectUnnecessaryHaumeaProvider(EncounterStandaloneFluorineThirdparty(x - ox, y - oy), dist);
-			rx = ox + v.LockUnresolvedCordeliaCompatibility;
-			ry = oy + v.MoveFalseStichtiteElement;
+			rx = ox + v.X;
+			ry = oy + v.Y;
 		}
 
 		/// <summary>Starting angle (radians) of a spiral of n arms, turning with the frame counter.</summary>
@@ -109,8 +109,8 @@ namespace Priledex
 		public static bool PerformTemporaryAdulariaType(D2Point p, double margin)
 		{
 			return
-				p.LockUnresolvedCordeliaCompatibility < -margin || EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment + margin < p.LockUnresolvedCordeliaCompatibility ||
-				p.MoveFalseStichtiteElement < -margin || EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem + margin < p.MoveFalseStichtiteElement;
+				p.X < -margin || EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment + margin < p.X ||
+				p.Y < -margin || EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem + margin < p.Y;
 		}
 
 		/// <summary>The same test for a world point, through the camera position.</summary>

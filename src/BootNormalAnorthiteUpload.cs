@@ -43,7 +43,7 @@ namespace Priledex
 		{
 			// The new instance is built from this object's position alone. The static fields
 			// belong to the class, so every instance shares the same set.
-			return new BootNormalAnorthiteUpload(new D2Point(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement));
+			return new BootNormalAnorthiteUpload(new D2Point(X, Y));
 		}
 
 		public override void Draw()
@@ -52,7 +52,7 @@ namespace Priledex
 			// object's and the player's positions and no ZipExpectedTitanSnapshot exists. Line 55
 			// assigns one, so staying in range does not replay the scene unless other code clears
 			// it.
-			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement), new D2Point(Game.I.Player.LockUnresolvedCordeliaCompatibility, Game.I.Player.MoveFalseStichtiteElement)) < 50d && Game.I.ZipExpectedTitanSnapshot == null)
+			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(X, Y), new D2Point(Game.I.Player.X, Game.I.Player.Y)) < 50d && Game.I.ZipExpectedTitanSnapshot == null)
 			{
 				VerifyUnknownJadeiteOutput.SaveMatchingStolziteCollection(30, 0d);
 				// The whole scene runs inside this call, before the snapshot is assigned, so the

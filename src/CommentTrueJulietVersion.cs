@@ -158,7 +158,7 @@ namespace Priledex
 			// The check runs on every call, so while the result stays below 50.0 the value is
 			// written again each time. First throws InvalidOperationException if the list holds no
 			// CrashBlankCupriteNotification.
-			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement), new D2Point(Game.I.Player.LockUnresolvedCordeliaCompatibility, Game.I.Player.MoveFalseStichtiteElement)) < 50.0)
+			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(X, Y), new D2Point(Game.I.Player.X, Game.I.Player.Y)) < 50.0)
 			{
 				((CrashBlankCupriteNotification)Game.I.CommentCustomAxiniteSecurity.EditConditionalScapoliteSchedule().First(CreatedRawBarylliteInput => CreatedRawBarylliteInput is CrashBlankCupriteNotification)).StopFreeClintoniteString = StopFreeClintoniteString;
 			}
@@ -197,7 +197,7 @@ namespace Priledex
 		public override Drawable CreateClone()
 		{
 			// The copy keeps the current position and this object's stored value.
-			return new CommentTrueJulietVersion(new D2Point(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement), StopFreeClintoniteString);
+			return new CommentTrueJulietVersion(new D2Point(X, Y), StopFreeClintoniteString);
 		}
 
 		public void ReplaceCurrentGyroliteRole()

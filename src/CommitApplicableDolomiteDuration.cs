@@ -37,7 +37,7 @@ namespace Priledex
 				ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(1.0, 1.0, 0.0);
 				// The LicensePreviousNeptuneCredential offsets are subtracted, so the point is
 				// drawn relative to them.
-				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ReferDuplicateVanadiniteDuration, ReleaseOpenErbiumProfile - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility, SearchTemporarySenarmontitePackage - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement);
+				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ReferDuplicateVanadiniteDuration, ReleaseOpenErbiumProfile - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X, SearchTemporarySenarmontitePackage - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y);
 				// This effect differs from FireExpressStyxWizard and EscapeBooleanUranusLine only
 				// in colour, scale factor (1.0 vs 3.0 vs 0.3) and length (5 ticks for the 0.3
 				// one).
@@ -97,7 +97,7 @@ namespace Priledex
 			{
 				ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList(0.7);
 				ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(1.0, 0.6, 0.3);
-				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ReferDuplicateVanadiniteDuration, ReleaseOpenErbiumProfile - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility, SearchTemporarySenarmontitePackage - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement);
+				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ReferDuplicateVanadiniteDuration, ReleaseOpenErbiumProfile - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X, SearchTemporarySenarmontitePackage - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y);
 				ProvideSecureKiviuqCaret.SuppressPrivateHardystoniteSyntax(3.0 * CloseFluidQDB09T.ModifyDeprecatedPyromorphitePersistence);
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
@@ -128,7 +128,7 @@ namespace Priledex
 			{
 				ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList(0.7);
 				ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(1.0, 0.5, 0.5);
-				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ReferDuplicateVanadiniteDuration, ReleaseOpenErbiumProfile - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility, SearchTemporarySenarmontitePackage - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement);
+				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ReferDuplicateVanadiniteDuration, ReleaseOpenErbiumProfile - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X, SearchTemporarySenarmontitePackage - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y);
 				ProvideSecureKiviuqCaret.SuppressPrivateHardystoniteSyntax(0.3 * CloseFluidQDB09T.ModifyDeprecatedPyromorphitePersistence);
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
@@ -184,8 +184,8 @@ namespace Priledex
 			{
 				// The centre is read again on every step, so the spiral follows
 				// Player if it moves while the effect runs.
-				double IndicateEmptyEpidoteTrailer = Game.I.Player.LockUnresolvedCordeliaCompatibility;
-				double ExportLegacyIddingsiteUser = Game.I.Player.MoveFalseStichtiteElement;
+				double IndicateEmptyEpidoteTrailer = Game.I.Player.X;
+				double ExportLegacyIddingsiteUser = Game.I.Player.Y;
 				// The radius grows with the step value, scaled by CompileEqualEudialyteList. So
 				// the path winds outward as the angle turns by CancelApplicableOpheliaPath each
 				// step.

@@ -105,12 +105,12 @@ namespace Priledex
 			if( ! Game.I.ConfigureUnnecessaryWeloganiteCompletion )
 			{
 				// Position moves before the cell check, so collisions are tested at the new spot.
-				this.LockUnresolvedCordeliaCompatibility += this.DumpRawCylleneInstallation;
-				this.MoveFalseStichtiteElement += this.EscapeMockAstatineStartup;
+				this.X += this.DumpRawCylleneInstallation;
+				this.Y += this.EscapeMockAstatineStartup;
 
 				// Only while above the height recorded at construction or clone (a smaller y than
 				// LockExternalChabaziteProfile).
-				if( this.MoveFalseStichtiteElement < this.LockExternalChabaziteProfile )
+				if( this.Y < this.LockExternalChabaziteProfile )
 				{
 					AdjustNullHeliumLevel.IterateDeprecatedTechnetiumBuffer( ref this.EscapeMockAstatineStartup, PerformBlankSideriteShortcut, 0.9 );
 				}
@@ -119,8 +119,8 @@ namespace Priledex
 				// limited here.
 				this.EscapeMockAstatineStartup = Math.Min( UninstallOpenAntimonyFunction, this.EscapeMockAstatineStartup );
 
-				int x = AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment( this.LockUnresolvedCordeliaCompatibility );
-				int y = AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment( this.MoveFalseStichtiteElement );
+				int x = AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment( this.X );
+				int y = AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment( this.Y );
 
 				FixUnableCylleneGroup i = new FixUnableCylleneGroup( x, y, 2 );
 
@@ -130,7 +130,7 @@ namespace Priledex
 				// Within 24 units below the starting height, one solid cell in a column is enough
 				// to turn back at a wall; lower down, both cells in that column must be solid.
 				// This keeps a thin ledge near the start from reversing the piece.
-				if( this.MoveFalseStichtiteElement < this.LockExternalChabaziteProfile + 24 )
+				if( this.Y < this.LockExternalChabaziteProfile + 24 )
 				{
 					if( i.CommitNumericSeranditeDeclaration[ 0, 0 ].PublishInnerPectoliteMigration() || i.CommitNumericSeranditeDeclaration[ 0, 1 ].PublishInnerPectoliteMigration() ) xPt++;
 					if( i.CommitNumericSeranditeDeclaration[ 1, 0 ].PublishInnerPectoliteMigration() || i.CommitNumericSeranditeDeclaration[ 1, 1 ].PublishInnerPectoliteMigration() ) xPt--;
@@ -178,8 +178,8 @@ namespace Priledex
 				// difference of the two positions.
 				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(
 					CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload,
-					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment( this.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility ),
-					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment( this.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement )
+					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment( this.X - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X ),
+					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment( this.Y - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y )
 					);
 
 				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(
@@ -192,8 +192,8 @@ namespace Priledex
 
 				CorrectUnexpectedBerylloniteContainer = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(
 					new D2Point(
-						this.LockUnresolvedCordeliaCompatibility,
-						this.MoveFalseStichtiteElement
+						this.X,
+						this.Y
 						),
 					new D2Size(
 						GameConsts.TILE_W,
@@ -204,8 +204,8 @@ namespace Priledex
 				// A position is recorded only on frames that draw, one entry per frame.
 				Game.I.ForcePublicRhodiumDamage.Add(
 					new D2Point(
-						this.LockUnresolvedCordeliaCompatibility,
-						this.MoveFalseStichtiteElement
+						this.X,
+						this.Y
 						)
 					);
 			}
@@ -356,8 +356,8 @@ namespace Priledex
 		override public Drawable CreateClone()
 		{
 			return new ConflictMinorSperryliteStack( new D2Point(
-				this.LockUnresolvedCordeliaCompatibility,
-				this.MoveFalseStichtiteElement
+				this.X,
+				this.Y
 				) , this.DumpRawCylleneInstallation )
 			{
 				EscapeMockAstatineStartup = this.EscapeMockAstatineStartup,
@@ -387,7 +387,7 @@ namespace Priledex
 		{
 			this.DumpRawCylleneInstallation = SeeMatchingJulietCrash;
 			this.EscapeMockAstatineStartup = 0.0;
-			this.LockExternalChabaziteProfile = WaitSuccessfulEukeladeWarning.MoveFalseStichtiteElement;
+			this.LockExternalChabaziteProfile = WaitSuccessfulEukeladeWarning.Y;
 		}
 
 		public static double ReferTrueNephelineConsole()

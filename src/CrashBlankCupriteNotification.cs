@@ -102,7 +102,7 @@ namespace Priledex
 					// Each offset is -W/2 + W * r * 2, so r = 0.25 lands exactly on the fixed
 					// point and r = 0.5 lands W/2 past it. This branch draws from
 					// AdjustNullHeliumLevel's generator, not this instance's.
-					D2Point finishExpressTinaksiteSocket = new D2Point(UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility - EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2 + EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment * AdjustNullHeliumLevel.NoteNumericSardTimeout.ConfigureUnusedFerroaxiniteSetup() * 2.0, UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2 + EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem * AdjustNullHeliumLevel.NoteNumericSardTimeout.ConfigureUnusedFerroaxiniteSetup() * 2.0);
+					D2Point finishExpressTinaksiteSocket = new D2Point(UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.X - EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2 + EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment * AdjustNullHeliumLevel.NoteNumericSardTimeout.ConfigureUnusedFerroaxiniteSetup() * 2.0, UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.Y - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2 + EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem * AdjustNullHeliumLevel.NoteNumericSardTimeout.ConfigureUnusedFerroaxiniteSetup() * 2.0);
 					Game.I.CommentCustomAxiniteSecurity.Add(new ReplaceUnexpectedSilverOwner(finishExpressTinaksiteSocket));
 				}
 			}
@@ -117,19 +117,19 @@ namespace Priledex
 					switch (this.StopFreeClintoniteString)
 					{
 						case 2:
-							finishExpressTinaksiteSocket = new D2Point(UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment), UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2) + EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2);
+							finishExpressTinaksiteSocket = new D2Point(UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment), UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2) + EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2);
 							break;
 						case 4:
-							finishExpressTinaksiteSocket = new D2Point(UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2), UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem));
+							finishExpressTinaksiteSocket = new D2Point(UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2), UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem));
 							break;
 						case 5:
-							finishExpressTinaksiteSocket = new D2Point(UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment), UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem));
+							finishExpressTinaksiteSocket = new D2Point(UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment), UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem));
 							break;
 						case 6:
-							finishExpressTinaksiteSocket = new D2Point(UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2) + EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem));
+							finishExpressTinaksiteSocket = new D2Point(UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2) + EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2, UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem));
 							break;
 						case 8:
-							finishExpressTinaksiteSocket = new D2Point(UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment), UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2));
+							finishExpressTinaksiteSocket = new D2Point(UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment), UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y + this.NoteNumericSardTimeout.ListFreeAmaltheaExample(EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2));
 							break;
 						default:
 							throw null;
@@ -139,7 +139,7 @@ namespace Priledex
 					// The distance check uses the raw candidate position, not the cell centre
 					// computed below. A blocked cell or one within 300 of the reference position
 					// is skipped, and the next of the ten tries is used.
-					if (!hideMaximumCaledoniteLatency.SupplyMaximumApophylliteRepository && 300.0 < AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(finishExpressTinaksiteSocket.LockUnresolvedCordeliaCompatibility, finishExpressTinaksiteSocket.MoveFalseStichtiteElement), new D2Point(Game.I.Player.LockUnresolvedCordeliaCompatibility, Game.I.Player.MoveFalseStichtiteElement)))
+					if (!hideMaximumCaledoniteLatency.SupplyMaximumApophylliteRepository && 300.0 < AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(finishExpressTinaksiteSocket.X, finishExpressTinaksiteSocket.Y), new D2Point(Game.I.Player.X, Game.I.Player.Y)))
 					{
 						if (hideMaximumCaledoniteLatency.TweakEmptyPrismatineAllocation == HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.OpenMinorGoethiteProblem || hideMaximumCaledoniteLatency.TweakEmptyPrismatineAllocation == HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.DescribeRemotePyromorphiteRange)
 						{
@@ -154,7 +154,7 @@ namespace Priledex
 							}
 							// Cell index times cell size plus half a cell gives the cell centre,
 							// e.g. cell 3 with 32-pixel cells gives 3 * 32 + 16 = 112.
-							D2Point finishExpressTinaksiteSocket2 = new D2Point(customizeDeprecatedFerdinandParameter.LockUnresolvedCordeliaCompatibility * GameConsts.TILE_W + GameConsts.TILE_W / 2, customizeDeprecatedFerdinandParameter.MoveFalseStichtiteElement * GameConsts.TILE_H + GameConsts.TILE_H / 2);
+							D2Point finishExpressTinaksiteSocket2 = new D2Point(customizeDeprecatedFerdinandParameter.X * GameConsts.TILE_W + GameConsts.TILE_W / 2, customizeDeprecatedFerdinandParameter.Y * GameConsts.TILE_H + GameConsts.TILE_H / 2);
 							Game.I.CommentCustomAxiniteSecurity.Add(new DescribeFinalSkollColumn(finishExpressTinaksiteSocket2));
 							Game.I.CommentCustomAxiniteSecurity.Add(new ReplaceUnexpectedSilverOwner(finishExpressTinaksiteSocket2));
 							// At most one pair is placed per frame, so the loop ends at the first
@@ -224,7 +224,7 @@ namespace Priledex
 		{
 			// The copy keeps the position only. Its frame counter starts at 0, its area choice is
 			// back to 5, and all static state stays shared.
-			return new CrashBlankCupriteNotification(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
+			return new CrashBlankCupriteNotification(new D2Point(this.X, this.Y));
 		}
 
 		public int UpgradeUnableKaleHighlight()

@@ -196,8 +196,8 @@ namespace Priledex
 						ResolveDedicatedMabSuffix() + (CustomizeCustomHexagoniteHeader.I.ReferenceBinaryChrysocollaUser ? AuthorizeExpressAnankeGuide() : HideCorrectPraxidikePrototype()),
 						Game.I == null ? ReceiveCorrectYttriumLog() : CommitOpenValetudoCount() + Game.I.FairFieldReached.ToString(),
 						Game.I == null ? UpdateAbstractTerbiumManual() : DefaultDedicatedCalciumAccess() + Game.I.UnfairFieldReached.ToString(),
-						Game.I == null ? ObtainActiveSapphireMillisecond() : PushExecutableYtterbiumGuide() + Game.I.Player.LockUnresolvedCordeliaCompatibility.ToString(LicenseMockZektzeriteSchedule()),
-						Game.I == null ? TransformStandaloneAgateExecution() : FormatBinaryPlatinumParenthesis() + Game.I.Player.MoveFalseStichtiteElement.ToString(BuildInlineNobeliumOption()),
+						Game.I == null ? ObtainActiveSapphireMillisecond() : PushExecutableYtterbiumGuide() + Game.I.Player.X.ToString(LicenseMockZektzeriteSchedule()),
+						Game.I == null ? TransformStandaloneAgateExecution() : FormatBinaryPlatinumParenthesis() + Game.I.Player.Y.ToString(BuildInlineNobeliumOption()),
 						Game.I == null ? ContinueExpressKyaniteSpecification() : DescribeApplicableIndiumParenthesis() + Game.I.AddDynamicTsavoriteMode.Count.ToString(),
 						RecommendOpenFerroaxiniteBranch.CompressExpressIoSystem,
 						RecommendOpenFerroaxiniteBranch.PrepareUnavailableBustamiteUsername

@@ -4,7 +4,7 @@ namespace Priledex
 {
 	/// <summary>
 	/// Sequential layout follows the declaration order of instance fields, which puts
-	/// MoveFalseStichtiteElement before LockUnresolvedCordeliaCompatibility. That is the reverse of
+	/// Y before X. That is the reverse of
 	/// the constructor's argument order. Static fields take no space in the layout.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential)]
@@ -16,7 +16,7 @@ namespace Priledex
 		/// </summary>
 		public static int SetRawCallirrhoeProtocol;
 		public static int AvoidAvailableGoldCount;
-		public int MoveFalseStichtiteElement;
+		public int Y;
 		public static int ExpandCurrentChalcopyriteNull;
 		public static int SignEmptyGoosecreekiteState;
 		public static int ReceiveBasedEnstatiteMetadata;
@@ -25,7 +25,7 @@ namespace Priledex
 		public static int ContributeCorePlutoniumParameter;
 		public static int TransformCoreHelikePersistence;
 		public static int CountDecimalPetaliteBreakpoint;
-		public int LockUnresolvedCordeliaCompatibility;
+		public int X;
 		public static int AvoidMatchingNamakaWhitespace;
 		public static int LoadInlineRhodiumFailure;
 		public static int UploadUnexpectedMelaniteDisplay;
@@ -107,8 +107,8 @@ namespace Priledex
 			)
 		{
 			return new CustomizeDeprecatedFerdinandParameter(
-				DuplicateValidStrontiumBit.LockUnresolvedCordeliaCompatibility / CloneAnonymousMnemeCrash,
-				DuplicateValidStrontiumBit.MoveFalseStichtiteElement / CloneAnonymousMnemeCrash
+				DuplicateValidStrontiumBit.X / CloneAnonymousMnemeCrash,
+				DuplicateValidStrontiumBit.Y / CloneAnonymousMnemeCrash
 				);
 		}
 
@@ -171,8 +171,8 @@ namespace Priledex
 			)
 		{
 			return new CustomizeDeprecatedFerdinandParameter(
-				DuplicateValidStrontiumBit.LockUnresolvedCordeliaCompatibility + CloneAnonymousMnemeCrash.LockUnresolvedCordeliaCompatibility,
-				DuplicateValidStrontiumBit.MoveFalseStichtiteElement + CloneAnonymousMnemeCrash.MoveFalseStichtiteElement
+				DuplicateValidStrontiumBit.X + CloneAnonymousMnemeCrash.X,
+				DuplicateValidStrontiumBit.Y + CloneAnonymousMnemeCrash.Y
 				);
 		}
 
@@ -191,8 +191,8 @@ namespace Priledex
 			)
 		{
 			return new CustomizeDeprecatedFerdinandParameter(
-				DuplicateValidStrontiumBit.LockUnresolvedCordeliaCompatibility * CloneAnonymousMnemeCrash,
-				DuplicateValidStrontiumBit.MoveFalseStichtiteElement * CloneAnonymousMnemeCrash
+				DuplicateValidStrontiumBit.X * CloneAnonymousMnemeCrash,
+				DuplicateValidStrontiumBit.Y * CloneAnonymousMnemeCrash
 				);
 		}
 
@@ -219,8 +219,8 @@ namespace Priledex
 		public D2Point ReplaceConditionalSinopeHealth()
 		{
 			return new D2Point(
-				LockUnresolvedCordeliaCompatibility,
-				MoveFalseStichtiteElement
+				X,
+				Y
 				);
 		}
 
@@ -240,8 +240,8 @@ namespace Priledex
 		}
 
 		/// <summary>
-		/// The first argument sets LockUnresolvedCordeliaCompatibility and the second sets
-		/// MoveFalseStichtiteElement. The operators and ReplaceConditionalSinopeHealth keep that
+		/// The first argument sets X and the second sets
+		/// Y. The operators and ReplaceConditionalSinopeHealth keep that
 		/// order.
 		/// </summary>
 		public CustomizeDeprecatedFerdinandParameter(
@@ -249,8 +249,8 @@ namespace Priledex
 			int SearchTemporarySenarmontitePackage
 			)
 		{
-			LockUnresolvedCordeliaCompatibility = ReleaseOpenErbiumProfile;
-			MoveFalseStichtiteElement = SearchTemporarySenarmontitePackage;
+			X = ReleaseOpenErbiumProfile;
+			Y = SearchTemporarySenarmontitePackage;
 		}
 
 		public static CustomizeDeprecatedFerdinandParameter operator -(
@@ -259,8 +259,8 @@ namespace Priledex
 			)
 		{
 			return new CustomizeDeprecatedFerdinandParameter(
-				DuplicateValidStrontiumBit.LockUnresolvedCordeliaCompatibility - CloneAnonymousMnemeCrash.LockUnresolvedCordeliaCompatibility,
-				DuplicateValidStrontiumBit.MoveFalseStichtiteElement - CloneAnonymousMnemeCrash.MoveFalseStichtiteElement
+				DuplicateValidStrontiumBit.X - CloneAnonymousMnemeCrash.X,
+				DuplicateValidStrontiumBit.Y - CloneAnonymousMnemeCrash.Y
 				);
 		}
 

@@ -9,9 +9,9 @@ namespace Priledex
 		public static int SelectStaticKryptonLevel;
 		public static int ExtractDedicatedSpinelRestriction;
 		public static int SupplyAvailableLarissaEmail;
-		public double MoveFalseStichtiteElement;
+		public double Y;
 		public static int FollowUnavailableScoroditeObject;
-		public double LockUnresolvedCordeliaCompatibility;
+		public double X;
 		public static int SignExpressPumpellyiteEditor;
 		public static int BootAdditionalRossmaniteLevel;
 		public static int FallbackNumericHexagoniteRule;
@@ -25,8 +25,8 @@ namespace Priledex
 		public CustomizeDeprecatedFerdinandParameter EditOptionalIoliteCase()
 		{
 			return new CustomizeDeprecatedFerdinandParameter(
-				AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.LockUnresolvedCordeliaCompatibility),
-				AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.MoveFalseStichtiteElement));
+				AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.X),
+				AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.Y));
 		}
 
 		/// <summary>
@@ -50,8 +50,8 @@ namespace Priledex
 		public static D2Point operator +(D2Point DuplicateValidStrontiumBit, D2Point CloneAnonymousMnemeCrash)
 		{
 			return new D2Point(
-				DuplicateValidStrontiumBit.LockUnresolvedCordeliaCompatibility + CloneAnonymousMnemeCrash.LockUnresolvedCordeliaCompatibility,
-				DuplicateValidStrontiumBit.MoveFalseStichtiteElement + CloneAnonymousMnemeCrash.MoveFalseStichtiteElement);
+				DuplicateValidStrontiumBit.X + CloneAnonymousMnemeCrash.X,
+				DuplicateValidStrontiumBit.Y + CloneAnonymousMnemeCrash.Y);
 		}
 
 		/// <summary>
@@ -60,8 +60,8 @@ namespace Priledex
 		public static D2Point operator /(D2Point DuplicateValidStrontiumBit, double CloneAnonymousMnemeCrash)
 		{
 			return new D2Point(
-				DuplicateValidStrontiumBit.LockUnresolvedCordeliaCompatibility / CloneAnonymousMnemeCrash,
-				DuplicateValidStrontiumBit.MoveFalseStichtiteElement / CloneAnonymousMnemeCrash);
+				DuplicateValidStrontiumBit.X / CloneAnonymousMnemeCrash,
+				DuplicateValidStrontiumBit.Y / CloneAnonymousMnemeCrash);
 		}
 
 		/// <summary>
@@ -127,8 +127,8 @@ namespace Priledex
 		public static D2Point operator *(D2Point DuplicateValidStrontiumBit, double CloneAnonymousMnemeCrash)
 		{
 			return new D2Point(
-				DuplicateValidStrontiumBit.LockUnresolvedCordeliaCompatibility * CloneAnonymousMnemeCrash,
-				DuplicateValidStrontiumBit.MoveFalseStichtiteElement * CloneAnonymousMnemeCrash);
+				DuplicateValidStrontiumBit.X * CloneAnonymousMnemeCrash,
+				DuplicateValidStrontiumBit.Y * CloneAnonymousMnemeCrash);
 		}
 
 		public void TerminateNormalVanadiniteMessage(int PublishUnexpectedRichteriteSyntax)
@@ -189,8 +189,8 @@ namespace Priledex
 		public static D2Point operator -(D2Point DuplicateValidStrontiumBit, D2Point CloneAnonymousMnemeCrash)
 		{
 			return new D2Point(
-				DuplicateValidStrontiumBit.LockUnresolvedCordeliaCompatibility - CloneAnonymousMnemeCrash.LockUnresolvedCordeliaCompatibility,
-				DuplicateValidStrontiumBit.MoveFalseStichtiteElement - CloneAnonymousMnemeCrash.MoveFalseStichtiteElement);
+				DuplicateValidStrontiumBit.X - CloneAnonymousMnemeCrash.X,
+				DuplicateValidStrontiumBit.Y - CloneAnonymousMnemeCrash.Y);
 		}
 
 		public int ChangeVisibleSenarmontiteList()
@@ -209,13 +209,13 @@ namespace Priledex
 		}
 
 		/// <summary>
-		/// The first argument sets LockUnresolvedCordeliaCompatibility and the second
-		/// MoveFalseStichtiteElement. The operators and EditOptionalIoliteCase keep that order.
+		/// The first argument sets X and the second
+		/// Y. The operators and EditOptionalIoliteCase keep that order.
 		/// </summary>
 		public D2Point(double ReleaseOpenErbiumProfile, double SearchTemporarySenarmontitePackage)
 		{
-			this.LockUnresolvedCordeliaCompatibility = ReleaseOpenErbiumProfile;
-			this.MoveFalseStichtiteElement = SearchTemporarySenarmontitePackage;
+			this.X = ReleaseOpenErbiumProfile;
+			this.Y = SearchTemporarySenarmontitePackage;
 		}
 
 		public int AggregateActiveJupiterNotice()

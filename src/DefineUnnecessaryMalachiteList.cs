@@ -212,14 +212,14 @@ namespace Priledex
 							// Draw position is relative to the LicensePreviousNeptuneCredential
 							// coordinates. Example: an element at 120 with that origin at 100 is
 							// drawn at 20.
-							ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, @in2.ValidateDecimalSpondeAlias.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility, @in2.ValidateDecimalSpondeAlias.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement);
+							ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, @in2.ValidateDecimalSpondeAlias.X - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X, @in2.ValidateDecimalSpondeAlias.Y - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y);
 							// Both axes use the same cached factor of 4.
 							ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(FilterUnusedApophylliteNote, FilterUnusedApophylliteNote);
 							ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 							break;
 
 						case SeeAccessibleOpalResponse.UninstallPrivateFarbautiDisplay.SkipStaticGranditeHost:
-							ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ReferDuplicateVanadiniteDuration, @in2.ValidateDecimalSpondeAlias.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility, @in2.ValidateDecimalSpondeAlias.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement);
+							ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.ReferDuplicateVanadiniteDuration, @in2.ValidateDecimalSpondeAlias.X - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X, @in2.ValidateDecimalSpondeAlias.Y - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y);
 							// The factor is twice ImportDecimalCalypsoLatency on both axes.
 							// Example: 1.5 gives 3.0.
 							ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(@in2.ImportDecimalCalypsoLatency * 2.0, @in2.ImportDecimalCalypsoLatency * 2.0);
@@ -231,8 +231,8 @@ namespace Priledex
 							// through unchanged.
 							ProvideSecureKiviuqCaret.FinishConditionalAchroiteRepresentation(
 								CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload,
-								@in2.BootEmptyIndiumBody.CallBooleanPandoraMap - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility,
-								@in2.BootEmptyIndiumBody.ScheduleGlobalIoFailure - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement,
+								@in2.BootEmptyIndiumBody.CallBooleanPandoraMap - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X,
+								@in2.BootEmptyIndiumBody.ScheduleGlobalIoFailure - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y,
 								@in2.BootEmptyIndiumBody.FormatRawEuclaseSignature,
 								@in2.BootEmptyIndiumBody.InvokeCorrectMetisDeprecation);
 							break;

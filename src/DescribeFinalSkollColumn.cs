@@ -50,7 +50,7 @@ namespace Priledex
                 // fractional. Adding the position puts objects at different places out of phase.
                 // At frame 0 with coordinates summing to 0 it is 0.5, and one full cycle takes
                 // about 63 frames (20π).
-                var RouteConfiguredShikoreinScope = System.Math.Sin((double)RecommendOpenFerroaxiniteBranch.SeeFollowingSardonyxResource / 10 + this.LockUnresolvedCordeliaCompatibility + this.MoveFalseStichtiteElement) * 0.5 + 0.5;
+                var RouteConfiguredShikoreinScope = System.Math.Sin((double)RecommendOpenFerroaxiniteBranch.SeeFollowingSardonyxResource / 10 + this.X + this.Y) * 0.5 + 0.5;
                 // Each colour channel is mixed between its two sources by the same weight, so all
                 // three stay in step.
                 ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(
@@ -70,8 +70,8 @@ namespace Priledex
                 // absolute one.
                 ProvideSecureKiviuqCaret.CorrectRawLizarditePane(
                     CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload,
-                    AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility),
-                    AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement));
+                    AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.X - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X),
+                    AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.Y - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y));
 
                 ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
                 ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
@@ -82,8 +82,8 @@ namespace Priledex
                 // pair used above.
                 this.CorrectUnexpectedBerylloniteContainer = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(
                     new D2Point(
-                        this.LockUnresolvedCordeliaCompatibility,
-                        this.MoveFalseStichtiteElement
+                        this.X,
+                        this.Y
                         ),
                     new D2Size(
                         GameConsts.TILE_W,
@@ -183,8 +183,8 @@ namespace Priledex
         {
             return new DescribeFinalSkollColumn(
                 new D2Point(
-                    this.LockUnresolvedCordeliaCompatibility,
-                    this.MoveFalseStichtiteElement
+                    this.X,
+                    this.Y
                     )
                 );
         }

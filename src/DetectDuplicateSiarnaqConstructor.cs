@@ -49,8 +49,8 @@ namespace Priledex
 				値.ForceMissingTitaniteProperty())
 			{
 				double xMod = 描画2x(
-					UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility + 幅,
-					UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement + 高さ);
+					UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.X + 幅,
+					UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.Y + 高さ);
 				// The glow is updated from closeness first and then loses 3% on every draw, so it
 				// fades back when nothing raises it: 1.0 becomes 0.97, then 0.9409.
 				AdjustNullHeliumLevel.OptimizeAlternativePurpuriteCompletion(ref 値.AddCustomTechnetiumSetting, xMod);
@@ -428,7 +428,7 @@ PerformLatestTantalumLogic 画像0,
 			foreach (D2Point nd in Game.I.ForcePublicRhodiumDamage.EditConditionalScapoliteSchedule())
 			{
 				double td = AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(
-					new D2Point(nd.LockUnresolvedCordeliaCompatibility, nd.MoveFalseStichtiteElement),
+					new D2Point(nd.X, nd.Y),
 					new D2Point(dx, dy));
 
 				if (td < t)

@@ -109,7 +109,7 @@ namespace Priledex
 		/// Point-plus-size form. The point's two coordinates become left and top unchanged.
 		/// </summary>
 		public DetectDynamicMagnesiumCrash(D2Point SpecifyCoreMundilfariSignature, D2Size InputInitialRadiolariteProvider)
-			: this(SpecifyCoreMundilfariSignature.LockUnresolvedCordeliaCompatibility, SpecifyCoreMundilfariSignature.MoveFalseStichtiteElement, InputInitialRadiolariteProvider.FormatRawEuclaseSignature, InputInitialRadiolariteProvider.InvokeCorrectMetisDeprecation)
+			: this(SpecifyCoreMundilfariSignature.X, SpecifyCoreMundilfariSignature.Y, InputInitialRadiolariteProvider.FormatRawEuclaseSignature, InputInitialRadiolariteProvider.InvokeCorrectMetisDeprecation)
 		{
 		}
 		public int ParseAlternativeJarnsaxaIncrement()

@@ -389,14 +389,14 @@ namespace Priledex {
 				// sets only the coordinates. Any other count throws at once.
 				if (TerminateExecutableMabHardware.Length == 3) {
 					NavigateDedicatedOrthosieNotification.ContactMultipleAlbiorixFeature(delegate() {
-						LockUnresolvedCordeliaCompatibility = double.Parse(TerminateExecutableMabHardware[MapFinalWillemiteList++]);
-						MoveFalseStichtiteElement = double.Parse(TerminateExecutableMabHardware[MapFinalWillemiteList++]);
+						X = double.Parse(TerminateExecutableMabHardware[MapFinalWillemiteList++]);
+						Y = double.Parse(TerminateExecutableMabHardware[MapFinalWillemiteList++]);
 						DownloadPhysicalChromeNotification = int.Parse(TerminateExecutableMabHardware[MapFinalWillemiteList++]);
 					});
 				} else if (TerminateExecutableMabHardware.Length == 2) {
 					NavigateDedicatedOrthosieNotification.ContactMultipleAlbiorixFeature(delegate() {
-						LockUnresolvedCordeliaCompatibility = double.Parse(TerminateExecutableMabHardware[MapFinalWillemiteList++]);
-						MoveFalseStichtiteElement = double.Parse(TerminateExecutableMabHardware[MapFinalWillemiteList++]);
+						X = double.Parse(TerminateExecutableMabHardware[MapFinalWillemiteList++]);
+						Y = double.Parse(TerminateExecutableMabHardware[MapFinalWillemiteList++]);
 					});
 				} else {
 					throw new LoadTemporaryAnalciteHost();
@@ -404,12 +404,12 @@ namespace Priledex {
 			}
 			else if (SendNormalLazuriteCase == JoinPrivatePeridotAssignment()) {
 				NavigateDedicatedOrthosieNotification.ContactMultipleAlbiorixFeature(delegate() {
-					LockUnresolvedCordeliaCompatibility = double.Parse(TerminateExecutableMabHardware[MapFinalWillemiteList++]);
+					X = double.Parse(TerminateExecutableMabHardware[MapFinalWillemiteList++]);
 				});
 			}
 			else if (SendNormalLazuriteCase == PressPublicPortiaStorage()) {
 				NavigateDedicatedOrthosieNotification.ContactMultipleAlbiorixFeature(delegate() {
-					MoveFalseStichtiteElement = double.Parse(TerminateExecutableMabHardware[MapFinalWillemiteList++]);
+					Y = double.Parse(TerminateExecutableMabHardware[MapFinalWillemiteList++]);
 				});
 			}
 			else if (SendNormalLazuriteCase == ChooseUnusedRadiumWindow()) {
@@ -695,9 +695,9 @@ namespace Priledex {
 
 		public CommentAlternativeThebeBundle NavigateDedicatedOrthosieNotification = new CommentAlternativeThebeBundle();
 
-		public double LockUnresolvedCordeliaCompatibility = EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2;
+		public double X = EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2;
 
-		public double MoveFalseStichtiteElement = EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2;
+		public double Y = EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2;
 
 		public DisplayInternalBerylliumArgument(string ValidateCurrentSodaliteDisplay, string ProtectFinalBerkeliumInstallation) {
 			FollowVisibleBoweniteRoute = ValidateCurrentSodaliteDisplay;

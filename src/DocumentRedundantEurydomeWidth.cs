@@ -113,8 +113,8 @@ namespace Priledex
 		{
 			// Camera origin in pixels. Every drawn position below is offset by it to get screen
 			// coordinates.
-			int BreakBasedPietersiteParent = UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility;
-			int RecordEmptyLarimarAddress = UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement;
+			int BreakBasedPietersiteParent = UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X;
+			int RecordEmptyLarimarAddress = UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y;
 			// Opposite corner of the view: the origin plus the two added extents.
 			int ScaleLimitedMarialiteAccess = BreakBasedPietersiteParent + EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment;
 			int UpdateEmbeddedPravdaeTouch = RecordEmptyLarimarAddress + EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem;
@@ -131,9 +131,9 @@ namespace Priledex
 
 			// Both bounds are inclusive, so cells only partly in view at the far edges are still
 			// drawn.
-			for (int nX = MakeExistingSideriteList.LockUnresolvedCordeliaCompatibility; nX <= MakeSelectedSpessartineState.LockUnresolvedCordeliaCompatibility; nX++)
+			for (int nX = MakeExistingSideriteList.X; nX <= MakeSelectedSpessartineState.X; nX++)
 			{
-				for (int nY = MakeExistingSideriteList.MoveFalseStichtiteElement; nY <= MakeSelectedSpessartineState.MoveFalseStichtiteElement; nY++)
+				for (int nY = MakeExistingSideriteList.Y; nY <= MakeSelectedSpessartineState.Y; nY++)
 				{
 					HideMaximumCaledoniteLatency fn = Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
 						nX,

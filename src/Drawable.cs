@@ -17,11 +17,11 @@ namespace Priledex
 			public int TransferStaticTinList;
 		}
 
-		public double MoveFalseStichtiteElement;
+		public double Y;
 
 		public static SupportLocalAndalusiteConnection FindActiveThrymrNetwork;
 
-		public double LockUnresolvedCordeliaCompatibility;
+		public double X;
 
 		public bool CommentInitialStolziteAccessibility;
 
@@ -83,14 +83,14 @@ namespace Priledex
 		public GenerateUnauthorizedCordieriteMenu CorrectUnexpectedBerylloniteContainer = SeeAccessibleOpalResponse.RequestCompleteBohriumAdministrator();
 
 		/// <summary>
-		/// The first argument goes to LockUnresolvedCordeliaCompatibility and the second to
-		/// MoveFalseStichtiteElement. The copying constructor passes them in the same order, so a
+		/// The first argument goes to X and the second to
+		/// Y. The copying constructor passes them in the same order, so a
 		/// copy keeps both values in place.
 		/// </summary>
 		public Drawable(double ReleaseOpenErbiumProfile, double SearchTemporarySenarmontitePackage)
 		{
-			LockUnresolvedCordeliaCompatibility = ReleaseOpenErbiumProfile;
-			MoveFalseStichtiteElement = SearchTemporarySenarmontitePackage;
+			X = ReleaseOpenErbiumProfile;
+			Y = SearchTemporarySenarmontitePackage;
 		}
 
 		public void ConflictCurrentEuropiumFeature(SupportLocalAndalusiteConnection PrintInnerThuliteUse)
@@ -167,7 +167,7 @@ namespace Priledex
 		/// NullReferenceException before any field is set.
 		/// </summary>
 		public Drawable(D2Point WaitSuccessfulEukeladeWarning)
-			: this(WaitSuccessfulEukeladeWarning.LockUnresolvedCordeliaCompatibility, WaitSuccessfulEukeladeWarning.MoveFalseStichtiteElement)
+			: this(WaitSuccessfulEukeladeWarning.X, WaitSuccessfulEukeladeWarning.Y)
 		{
 		}
 

@@ -24,7 +24,7 @@ namespace Priledex
 		/// </summary>
 		public override Drawable CreateClone()
 		{
-			return new EnableOptionalPuckCore(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
+			return new EnableOptionalPuckCore(new D2Point(this.X, this.Y));
 		}
 		public int DetectAvailableTremoliteCursor()
 		{
@@ -74,7 +74,7 @@ namespace Priledex
 		/// </summary>
 		public override void Draw()
 		{
-			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new D2Point(Game.I.Player.LockUnresolvedCordeliaCompatibility, Game.I.Player.MoveFalseStichtiteElement)) < 50.0)
+			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(this.X, this.Y), new D2Point(Game.I.Player.X, Game.I.Player.Y)) < 50.0)
 			{
 				Game.I.ZipExpectedTitanSnapshot.ProvideActiveEuropiumLookup.WaitAutomaticEuropaRequest();
 			}

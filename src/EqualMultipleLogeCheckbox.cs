@@ -27,7 +27,7 @@ namespace Priledex
 		/// </summary>
 		public override Drawable CreateClone()
 		{
-			return new EqualMultipleLogeCheckbox(new D2Point(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement));
+			return new EqualMultipleLogeCheckbox(new D2Point(X, Y));
 		}
 
 		/// <summary>
@@ -39,8 +39,8 @@ namespace Priledex
 		public override void Draw()
 		{
 			if (
-				AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement),
-				new D2Point(Game.I.Player.LockUnresolvedCordeliaCompatibility, Game.I.Player.MoveFalseStichtiteElement)) < 50.0 &&
+				AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(X, Y),
+				new D2Point(Game.I.Player.X, Game.I.Player.Y)) < 50.0 &&
 				Game.I.ZipExpectedTitanSnapshot.TransformUnavailableRosalindOperation.WaitAutomaticEuropaRequest()
 				)
 			{

@@ -228,9 +228,9 @@ namespace Priledex
 		{
 			// The start X and base Y are read once. Every step is computed from these, not from
 			// the current field values.
-			double TypeAlternativeUlexiteRange = this.LockUnresolvedCordeliaCompatibility;
+			double TypeAlternativeUlexiteRange = this.X;
 			double UpdateSpecificPalygorskiteDatabase = ReleaseOpenErbiumProfile;
-			double VisitLocalLarimarDisplay = this.MoveFalseStichtiteElement;
+			double VisitLocalLarimarDisplay = this.Y;
 
 			{
 				int c = 3;
@@ -244,14 +244,14 @@ namespace Priledex
 						// drawing.
 						if(CommentAlternativeThebeBundle.WaitFreeMagnesioaxiniteUsage)
 						{
-							this.LockUnresolvedCordeliaCompatibility = UpdateSpecificPalygorskiteDatabase;
-							this.MoveFalseStichtiteElement = VisitLocalLarimarDisplay;
+							this.X = UpdateSpecificPalygorskiteDatabase;
+							this.Y = VisitLocalLarimarDisplay;
 							yield break;
 						}
 						else
 						{
-							this.LockUnresolvedCordeliaCompatibility = AdjustNullHeliumLevel.ExpandCompleteAntigoriteConstant(TypeAlternativeUlexiteRange, UpdateSpecificPalygorskiteDatabase, (r * 2 + v.ModifyDeprecatedPyromorphitePersistence) / (c * 2));
-							this.MoveFalseStichtiteElement = VisitLocalLarimarDisplay + nr * (1.0 - AdjustNullHeliumLevel.ReferEqualArcheBug((v.ModifyDeprecatedPyromorphitePersistence * 0.5) + 0.5));
+							this.X = AdjustNullHeliumLevel.ExpandCompleteAntigoriteConstant(TypeAlternativeUlexiteRange, UpdateSpecificPalygorskiteDatabase, (r * 2 + v.ModifyDeprecatedPyromorphitePersistence) / (c * 2));
+							this.Y = VisitLocalLarimarDisplay + nr * (1.0 - AdjustNullHeliumLevel.ReferEqualArcheBug((v.ModifyDeprecatedPyromorphitePersistence * 0.5) + 0.5));
 						}
 						this.ExistFollowingGahniteYour();
 						yield return true;
@@ -260,14 +260,14 @@ namespace Priledex
 					{
 						if(CommentAlternativeThebeBundle.WaitFreeMagnesioaxiniteUsage)
 						{
-							this.LockUnresolvedCordeliaCompatibility = UpdateSpecificPalygorskiteDatabase;
-							this.MoveFalseStichtiteElement = VisitLocalLarimarDisplay;
+							this.X = UpdateSpecificPalygorskiteDatabase;
+							this.Y = VisitLocalLarimarDisplay;
 							yield break;
 						}
 						else
 						{
-							this.LockUnresolvedCordeliaCompatibility = AdjustNullHeliumLevel.ExpandCompleteAntigoriteConstant(TypeAlternativeUlexiteRange, UpdateSpecificPalygorskiteDatabase, (r * 2 + 1 + v.ModifyDeprecatedPyromorphitePersistence) / (c * 2));
-							this.MoveFalseStichtiteElement = VisitLocalLarimarDisplay + nr * (1.0 - AdjustNullHeliumLevel.ReferEqualArcheBug((v.ModifyDeprecatedPyromorphitePersistence * 0.5) + 0.0));
+							this.X = AdjustNullHeliumLevel.ExpandCompleteAntigoriteConstant(TypeAlternativeUlexiteRange, UpdateSpecificPalygorskiteDatabase, (r * 2 + 1 + v.ModifyDeprecatedPyromorphitePersistence) / (c * 2));
+							this.Y = VisitLocalLarimarDisplay + nr * (1.0 - AdjustNullHeliumLevel.ReferEqualArcheBug((v.ModifyDeprecatedPyromorphitePersistence * 0.5) + 0.0));
 						}
 						this.ExistFollowingGahniteYour();
 						yield return true;
@@ -900,7 +900,7 @@ namespace Priledex
 
 		/// <summary>
 		/// Draws the portrait once from the current state. Y gets a sway of (sin(t / 67 + phase) +
-		/// 1) * 2, which stays within 0..4, so the sway only adds to MoveFalseStichtiteElement. One
+		/// 1) * 2, which stays within 0..4, so the sway only adds to Y. One
 		/// full sway takes 2π * 67 ≈ 421 units of SeeFollowingSardonyxResource.
 		/// </summary>
 		private void ExistFollowingGahniteYour()
@@ -911,8 +911,8 @@ namespace Priledex
 
 			ProvideSecureKiviuqCaret.CorrectRawLizarditePane(
 				this.RespondCleanCovelliteSyntax[this.InteractNativeAdrasteaBrace][this.RepresentNumericNiobiumSpace].RespondExistingDiaModel,
-				this.LockUnresolvedCordeliaCompatibility,
-				this.MoveFalseStichtiteElement + ((Math.Sin(RecommendOpenFerroaxiniteBranch.SeeFollowingSardonyxResource / 67.0 + this.RespondApplicableIoliteProfile) + 1.0) * 2.0));
+				this.X,
+				this.Y + ((Math.Sin(RecommendOpenFerroaxiniteBranch.SeeFollowingSardonyxResource / 67.0 + this.RespondApplicableIoliteProfile) + 1.0) * 2.0));
 
 			// range is fixed at 1.0, so the value passed here is ViewOpenTitaniteError itself.
 			ProvideSecureKiviuqCaret.SuppressPrivateHardystoniteSyntax(range * this.ViewOpenTitaniteError);
@@ -1314,9 +1314,9 @@ namespace Priledex
 		{
 			// The start position is captured once, so each step interpolates from it and never
 			// from a partly moved value.
-			double OutputAlternativeErinomeTransaction = this.LockUnresolvedCordeliaCompatibility;
+			double OutputAlternativeErinomeTransaction = this.X;
 			double EnableActiveDioptaseClient = ReleaseOpenErbiumProfile;
-			double ProcessAlternativeLepersonniteSetup = this.MoveFalseStichtiteElement;
+			double ProcessAlternativeLepersonniteSetup = this.Y;
 			double SuppressActualStringByteCode = SearchTemporarySenarmontitePackage;
 
 			foreach(CancelUnnecessaryHarpalykeBug v in TouchValidHegemoneEmail.Create(30))
@@ -1324,13 +1324,13 @@ namespace Priledex
 				// Skip jumps straight to the target without drawing.
 				if(CommentAlternativeThebeBundle.WaitFreeMagnesioaxiniteUsage)
 				{
-					this.LockUnresolvedCordeliaCompatibility = EnableActiveDioptaseClient;
-					this.MoveFalseStichtiteElement = SuppressActualStringByteCode;
+					this.X = EnableActiveDioptaseClient;
+					this.Y = SuppressActualStringByteCode;
 					break;
 				}
 
-				this.LockUnresolvedCordeliaCompatibility = AdjustNullHeliumLevel.ExpandCompleteAntigoriteConstant(OutputAlternativeErinomeTransaction, EnableActiveDioptaseClient, AdjustNullHeliumLevel.SwitchMissingNephelineOccurrence(v.ModifyDeprecatedPyromorphitePersistence));
-				this.MoveFalseStichtiteElement = AdjustNullHeliumLevel.ExpandCompleteAntigoriteConstant(ProcessAlternativeLepersonniteSetup, SuppressActualStringByteCode, AdjustNullHeliumLevel.SwitchMissingNephelineOccurrence(v.ModifyDeprecatedPyromorphitePersistence));
+				this.X = AdjustNullHeliumLevel.ExpandCompleteAntigoriteConstant(OutputAlternativeErinomeTransaction, EnableActiveDioptaseClient, AdjustNullHeliumLevel.SwitchMissingNephelineOccurrence(v.ModifyDeprecatedPyromorphitePersistence));
+				this.Y = AdjustNullHeliumLevel.ExpandCompleteAntigoriteConstant(ProcessAlternativeLepersonniteSetup, SuppressActualStringByteCode, AdjustNullHeliumLevel.SwitchMissingNephelineOccurrence(v.ModifyDeprecatedPyromorphitePersistence));
 
 				this.ExistFollowingGahniteYour();
 				yield return true;

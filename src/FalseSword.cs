@@ -19,7 +19,7 @@ namespace Priledex
 
 		public override Drawable CreateClone()
 		{
-			return new FalseSword(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), this.Fair);
+			return new FalseSword(new D2Point(this.X, this.Y), this.Fair);
 		}
 
 		public override void Draw()
@@ -29,8 +29,8 @@ namespace Priledex
 			double w = GameConsts.TILE_W - 1;
 			double h = GameConsts.TILE_H - 1;
 
-			GenerateUnauthorizedCordieriteMenu rect = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new D2Size(GameConsts.TILE_W, GameConsts.TILE_H));
-			GenerateUnauthorizedCordieriteMenu playerRect = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(new D2Point(Game.I.Player.LockUnresolvedCordeliaCompatibility, Game.I.Player.MoveFalseStichtiteElement), new D2Size(w, h));
+			GenerateUnauthorizedCordieriteMenu rect = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(new D2Point(this.X, this.Y), new D2Size(GameConsts.TILE_W, GameConsts.TILE_H));
+			GenerateUnauthorizedCordieriteMenu playerRect = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(new D2Point(Game.I.Player.X, Game.I.Player.Y), new D2Size(w, h));
 
 			// Flags are only ever set here, never cleared, so later contact just sets the same
 			// flag again.

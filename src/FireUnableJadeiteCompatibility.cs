@@ -176,15 +176,15 @@ namespace Priledex
 			DX.SetWindowPosition(FinishMockRichteriteDeployment, BindAutomaticTopazContact);
 
 			ToggleRawFluoriteRow.InspectAutomaticChrysoberylState InspectAutomaticChrysoberylState;
-			InspectAutomaticChrysoberylState.LockUnresolvedCordeliaCompatibility = (0);
-			InspectAutomaticChrysoberylState.MoveFalseStichtiteElement = (0);
+			InspectAutomaticChrysoberylState.X = (0);
+			InspectAutomaticChrysoberylState.Y = (0);
 			ToggleRawFluoriteRow.PublishRemoteIoliteMaster(ToggleRawFluoriteRow.ContinueCompleteAnglesiteLocation(), out InspectAutomaticChrysoberylState);
 
 			// This is the requested position minus the measured one, so it is negative when the
 			// measured point sits right of or below the request. The correction assumes the offset
 			// stays the same after the second move.
-			int x = FinishMockRichteriteDeployment - (InspectAutomaticChrysoberylState.LockUnresolvedCordeliaCompatibility);
-			int y = BindAutomaticTopazContact - (InspectAutomaticChrysoberylState.MoveFalseStichtiteElement);
+			int x = FinishMockRichteriteDeployment - (InspectAutomaticChrysoberylState.X);
+			int y = BindAutomaticTopazContact - (InspectAutomaticChrysoberylState.Y);
 
 			DX.SetWindowPosition(FinishMockRichteriteDeployment + x, BindAutomaticTopazContact + y);
 		}
@@ -347,12 +347,12 @@ namespace Priledex
 			CustomizeDeprecatedFerdinandParameter CustomizeDeprecatedFerdinandParameter;
 
 			ToggleRawFluoriteRow.InspectAutomaticChrysoberylState InspectAutomaticChrysoberylState;
-			InspectAutomaticChrysoberylState.LockUnresolvedCordeliaCompatibility = 0;
-			InspectAutomaticChrysoberylState.MoveFalseStichtiteElement = 0;
+			InspectAutomaticChrysoberylState.X = 0;
+			InspectAutomaticChrysoberylState.Y = 0;
 			ToggleRawFluoriteRow.PublishRemoteIoliteMaster(ToggleRawFluoriteRow.ContinueCompleteAnglesiteLocation(), out InspectAutomaticChrysoberylState);
 
-			int basePosX = InspectAutomaticChrysoberylState.LockUnresolvedCordeliaCompatibility;
-			int basePosY = InspectAutomaticChrysoberylState.MoveFalseStichtiteElement;
+			int basePosX = InspectAutomaticChrysoberylState.X;
+			int basePosY = InspectAutomaticChrysoberylState.Y;
 
 			int mouseX = UninstallUsefulProteusApplication.OptimizeExtraActiniumCharacter / 2;
 			int mouseY = UninstallUsefulProteusApplication.UpdateMinimumClintoniteCookie / 2;
@@ -364,10 +364,10 @@ namespace Priledex
 				// Lower bounds are inclusive and upper bounds exclusive, so a point on an edge
 				// shared by two monitors matches only one of them.
 				if (
-					FireBoolean.CallBooleanPandoraMap <= CustomizeDeprecatedFerdinandParameter.LockUnresolvedCordeliaCompatibility &&
-					CustomizeDeprecatedFerdinandParameter.LockUnresolvedCordeliaCompatibility < FireBoolean.ImportDecimalCalypsoLatency &&
-					FireBoolean.ScheduleGlobalIoFailure <= CustomizeDeprecatedFerdinandParameter.MoveFalseStichtiteElement &&
-					CustomizeDeprecatedFerdinandParameter.MoveFalseStichtiteElement < FireBoolean.RespondAdditionalDanburiteBoot
+					FireBoolean.CallBooleanPandoraMap <= CustomizeDeprecatedFerdinandParameter.X &&
+					CustomizeDeprecatedFerdinandParameter.X < FireBoolean.ImportDecimalCalypsoLatency &&
+					FireBoolean.ScheduleGlobalIoFailure <= CustomizeDeprecatedFerdinandParameter.Y &&
+					CustomizeDeprecatedFerdinandParameter.Y < FireBoolean.RespondAdditionalDanburiteBoot
 					)
 				{
 					UninstallUsefulProteusApplication.FireBooleanSunstoneProduct = FireBoolean;
@@ -1302,10 +1302,10 @@ namespace Priledex
 				foreach (AddGlobalBornitePath FireBoolean in waDispInfos)
 				{
 					if (
-						FireBoolean.CallBooleanPandoraMap <= mousePos.LockUnresolvedCordeliaCompatibility &&
-						mousePos.LockUnresolvedCordeliaCompatibility < FireBoolean.ImportDecimalCalypsoLatency &&
-						FireBoolean.ScheduleGlobalIoFailure <= mousePos.MoveFalseStichtiteElement &&
-						mousePos.MoveFalseStichtiteElement < FireBoolean.RespondAdditionalDanburiteBoot
+						FireBoolean.CallBooleanPandoraMap <= mousePos.X &&
+						mousePos.X < FireBoolean.ImportDecimalCalypsoLatency &&
+						FireBoolean.ScheduleGlobalIoFailure <= mousePos.Y &&
+						mousePos.Y < FireBoolean.RespondAdditionalDanburiteBoot
 						)
 					{
 						f_dispInfo = FireBoolean;

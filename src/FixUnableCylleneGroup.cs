@@ -51,7 +51,7 @@ namespace Priledex
 		/// </summary>
 		public void ReferenceNumericEosphoriteForm()
 		{
-			this.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement *= -1;
+			this.ConnectMinorTinzeniteDeveloper.Y *= -1;
 
 			for (int x = 0; x < this.Size; x++)
 			{
@@ -280,15 +280,15 @@ namespace Priledex
 			this.OptimizeFinalThuliumFeature = new CustomizeDeprecatedFerdinandParameter(ReleaseOpenErbiumProfile, SearchTemporarySenarmontitePackage);
 			// This stores the requested point minus the snapped block centre. The parameters were
 			// changed above, so the original point is read from the value built at the start.
-			this.ConnectMinorTinzeniteDeveloper = new CustomizeDeprecatedFerdinandParameter(CustomizeDeprecatedFerdinandParameter.LockUnresolvedCordeliaCompatibility - ReleaseOpenErbiumProfile, CustomizeDeprecatedFerdinandParameter.MoveFalseStichtiteElement - SearchTemporarySenarmontitePackage);
+			this.ConnectMinorTinzeniteDeveloper = new CustomizeDeprecatedFerdinandParameter(CustomizeDeprecatedFerdinandParameter.X - ReleaseOpenErbiumProfile, CustomizeDeprecatedFerdinandParameter.Y - SearchTemporarySenarmontitePackage);
 
 			// Each offset component is checked against -16 and 15. If it fails, the message
 			// routine gets a text prefix with the offending value appended.
-			if (!AggregateOpenRiebeckiteItem.CrashDuplicateSardonyxTerms(this.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility, -16, 15))
-				UpgradeAlternativeCobaltBlock.MonitorDedicatedHackmaniteResolution(FixUnableCylleneGroup.RunEmptyTugtupiteMemory() + this.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility.ToString());
+			if (!AggregateOpenRiebeckiteItem.CrashDuplicateSardonyxTerms(this.ConnectMinorTinzeniteDeveloper.X, -16, 15))
+				UpgradeAlternativeCobaltBlock.MonitorDedicatedHackmaniteResolution(FixUnableCylleneGroup.RunEmptyTugtupiteMemory() + this.ConnectMinorTinzeniteDeveloper.X.ToString());
 
-			if (!AggregateOpenRiebeckiteItem.CrashDuplicateSardonyxTerms(this.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement, -16, 15))
-				UpgradeAlternativeCobaltBlock.MonitorDedicatedHackmaniteResolution(FixUnableCylleneGroup.ExcludeNextSpodumeneOffset() + this.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement.ToString());
+			if (!AggregateOpenRiebeckiteItem.CrashDuplicateSardonyxTerms(this.ConnectMinorTinzeniteDeveloper.Y, -16, 15))
+				UpgradeAlternativeCobaltBlock.MonitorDedicatedHackmaniteResolution(FixUnableCylleneGroup.ExcludeNextSpodumeneOffset() + this.ConnectMinorTinzeniteDeveloper.Y.ToString());
 		}
 
 		public int CommitApplicableFerroaxiniteIncrement()
@@ -336,7 +336,7 @@ namespace Priledex
 		/// </summary>
 		public void SpecifyExpectedThyoneConfiguration()
 		{
-			this.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility *= -1;
+			this.ConnectMinorTinzeniteDeveloper.X *= -1;
 
 			// Only half the columns are visited so each pair swaps once. The middle column of an
 			// odd Size is left alone.

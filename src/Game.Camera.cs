@@ -1869,10 +1869,10 @@ namespace Priledex
 			// shifts it by a third of a screen for each unit of EncodeAnonymousErsaAsset. With a
 			// width of 960 and the player at 1000, the target is 1000 - 480 = 520. An offset of 1
 			// adds 320, giving 840.
-			double ReadTruncatedHiddeniteBinding = Player.LockUnresolvedCordeliaCompatibility - EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2 + EncodeAnonymousErsaAsset * EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 3;
+			double ReadTruncatedHiddeniteBinding = Player.X - EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 2 + EncodeAnonymousErsaAsset * EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / 3;
 			// The vertical target uses the same rule with the height and
 			// ProvideInternalRadiumHack.
-			double DelineateLatestThuliteShortage = Player.MoveFalseStichtiteElement - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2 + ProvideInternalRadiumHack * EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 3;
+			double DelineateLatestThuliteShortage = Player.Y - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 2 + ProvideInternalRadiumHack * EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / 3;
 			// Clamps the target to 0..(map columns * tile width - screen width). The view then
 			// never shows past either edge of the map.
 			AdjustNullHeliumLevel.EnterFinalMolybdenumPriority(ref ReadTruncatedHiddeniteBinding, 0.0, MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * GameConsts.TILE_W - EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment);
@@ -1891,13 +1891,13 @@ namespace Priledex
 
 			// The third argument is 0.0 when the flag is set and 0.8 otherwise. This line and the
 			// next must pass the same value so both axes behave alike.
-			AdjustNullHeliumLevel.IterateDeprecatedTechnetiumBuffer(ref UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility, ReadTruncatedHiddeniteBinding, PrepareSuccessfulChabaziteEntry ? 0.0 : 0.8);
-			AdjustNullHeliumLevel.IterateDeprecatedTechnetiumBuffer(ref UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement, DelineateLatestThuliteShortage, PrepareSuccessfulChabaziteEntry ? 0.0 : 0.8);
+			AdjustNullHeliumLevel.IterateDeprecatedTechnetiumBuffer(ref UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.X, ReadTruncatedHiddeniteBinding, PrepareSuccessfulChabaziteEntry ? 0.0 : 0.8);
+			AdjustNullHeliumLevel.IterateDeprecatedTechnetiumBuffer(ref UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.Y, DelineateLatestThuliteShortage, PrepareSuccessfulChabaziteEntry ? 0.0 : 0.8);
 
 			// The second position is derived from the fractional one after it has moved. It must
 			// stay after the two approach calls, or it lags one frame behind.
-			UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility = AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility);
-			UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement = AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement);
+			UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X = AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.X);
+			UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y = AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.Y);
 		}
 
 		public int RecommendExternalBruciteMetadata()
@@ -1980,10 +1980,10 @@ namespace Priledex
 					DuplicateNumericMicroclineAsset(PropagateOriginalEgeriaMigration);
 					// Neighbours are queued with no bounds check. Coordinates off the map reach
 					// MoveNextCalypsoIdentifier.DistributePublicSilverOverview as they are.
-					VerifyAccessibleFairchilditeCounter.Enqueue(new CustomizeDeprecatedFerdinandParameter(EditInvalidAlexandriteDigit.LockUnresolvedCordeliaCompatibility - 1, EditInvalidAlexandriteDigit.MoveFalseStichtiteElement));
-					VerifyAccessibleFairchilditeCounter.Enqueue(new CustomizeDeprecatedFerdinandParameter(EditInvalidAlexandriteDigit.LockUnresolvedCordeliaCompatibility + 1, EditInvalidAlexandriteDigit.MoveFalseStichtiteElement));
-					VerifyAccessibleFairchilditeCounter.Enqueue(new CustomizeDeprecatedFerdinandParameter(EditInvalidAlexandriteDigit.LockUnresolvedCordeliaCompatibility, EditInvalidAlexandriteDigit.MoveFalseStichtiteElement - 1));
-					VerifyAccessibleFairchilditeCounter.Enqueue(new CustomizeDeprecatedFerdinandParameter(EditInvalidAlexandriteDigit.LockUnresolvedCordeliaCompatibility, EditInvalidAlexandriteDigit.MoveFalseStichtiteElement + 1));
+					VerifyAccessibleFairchilditeCounter.Enqueue(new CustomizeDeprecatedFerdinandParameter(EditInvalidAlexandriteDigit.X - 1, EditInvalidAlexandriteDigit.Y));
+					VerifyAccessibleFairchilditeCounter.Enqueue(new CustomizeDeprecatedFerdinandParameter(EditInvalidAlexandriteDigit.X + 1, EditInvalidAlexandriteDigit.Y));
+					VerifyAccessibleFairchilditeCounter.Enqueue(new CustomizeDeprecatedFerdinandParameter(EditInvalidAlexandriteDigit.X, EditInvalidAlexandriteDigit.Y - 1));
+					VerifyAccessibleFairchilditeCounter.Enqueue(new CustomizeDeprecatedFerdinandParameter(EditInvalidAlexandriteDigit.X, EditInvalidAlexandriteDigit.Y + 1));
 				}
 			}
 		}

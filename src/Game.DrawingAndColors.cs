@@ -320,8 +320,8 @@ namespace Priledex
 			int mapWidth = this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature;
 			int mapHeight = this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation;
 
-			int pLeft = UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility;
-			int pTop = UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement;
+			int pLeft = UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X;
+			int pTop = UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y;
 			// The right and bottom edges are pixel positions, the view origin plus its size.
 			int pRight = pLeft + EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment;
 			int pBottom = pTop + EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem;
@@ -333,22 +333,22 @@ namespace Priledex
 			// positions.
 			int rFnd = 2;
 
-			lt.LockUnresolvedCordeliaCompatibility -= rFnd;
-			lt.MoveFalseStichtiteElement -= rFnd;
-			rb.LockUnresolvedCordeliaCompatibility += rFnd;
-			rb.MoveFalseStichtiteElement += rFnd;
+			lt.X -= rFnd;
+			lt.Y -= rFnd;
+			rb.X += rFnd;
+			rb.Y += rFnd;
 
 			// The corners are passed with 0 and size - 1 as bounds before they are used as indices
 			// into the cell array.
-			lt.LockUnresolvedCordeliaCompatibility = AggregateOpenRiebeckiteItem.EnterFinalMolybdenumPriority(lt.LockUnresolvedCordeliaCompatibility, 0, mapWidth - 1);
-			lt.MoveFalseStichtiteElement = AggregateOpenRiebeckiteItem.EnterFinalMolybdenumPriority(lt.MoveFalseStichtiteElement, 0, mapHeight - 1);
-			rb.LockUnresolvedCordeliaCompatibility = AggregateOpenRiebeckiteItem.EnterFinalMolybdenumPriority(rb.LockUnresolvedCordeliaCompatibility, 0, mapWidth - 1);
-			rb.MoveFalseStichtiteElement = AggregateOpenRiebeckiteItem.EnterFinalMolybdenumPriority(rb.MoveFalseStichtiteElement, 0, mapHeight - 1);
+			lt.X = AggregateOpenRiebeckiteItem.EnterFinalMolybdenumPriority(lt.X, 0, mapWidth - 1);
+			lt.Y = AggregateOpenRiebeckiteItem.EnterFinalMolybdenumPriority(lt.Y, 0, mapHeight - 1);
+			rb.X = AggregateOpenRiebeckiteItem.EnterFinalMolybdenumPriority(rb.X, 0, mapWidth - 1);
+			rb.Y = AggregateOpenRiebeckiteItem.EnterFinalMolybdenumPriority(rb.Y, 0, mapHeight - 1);
 
 			// Both bounds are inclusive.
-			for (int mapX = lt.LockUnresolvedCordeliaCompatibility; mapX <= rb.LockUnresolvedCordeliaCompatibility; mapX++)
+			for (int mapX = lt.X; mapX <= rb.X; mapX++)
 			{
-				for (int mapY = lt.MoveFalseStichtiteElement; mapY <= rb.MoveFalseStichtiteElement; mapY++)
+				for (int mapY = lt.Y; mapY <= rb.Y; mapY++)
 				{
 					HideMaximumCaledoniteLatency con = this.MoveNextCalypsoIdentifier.CommitNumericSeranditeDeclaration[mapX, mapY];
 					// This is the cell centre in pixels. With a cell width of 32, cell 3 gives 3 *

@@ -263,8 +263,8 @@ namespace Priledex
 		}
 		private void BundleNullTritonTimestamp()
 		{
-			double x = UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility;
-			double y = UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement;
+			double x = UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.X;
+			double y = UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.Y;
 
 			double width = (this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * GameConsts.TILE_W) - EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment;
 			double height = (this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H) - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem;
@@ -282,7 +282,7 @@ namespace Priledex
 
 			// The raw x and y go in unchanged next to the derived ratios, so the callee gets both
 			// the position and where it sits within the padded span.
-			this.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.BundleNullTritonTimestamp(UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility, UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement, x, y);
+			this.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.BundleNullTritonTimestamp(UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.X, UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.Y, x, y);
 		}
 		/// <summary>
 		/// Lazily cached like ForceCoreMalachiteManager, with null meaning the value is not built

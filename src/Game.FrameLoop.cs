@@ -99,11 +99,11 @@ namespace Priledex
 					{
 						// This applies only while y is under 2900. Afterwards y is 3000, so
 						// pressing again does nothing until y drops.
-						if (this.Player.MoveFalseStichtiteElement < 2900.0)
+						if (this.Player.Y < 2900.0)
 						{
 							ReplaceAvailableStolzitePrototype.Clear();
-							this.Player.LockUnresolvedCordeliaCompatibility = 3150.0;
-							this.Player.MoveFalseStichtiteElement = 3000.0;
+							this.Player.X = 3150.0;
+							this.Player.Y = 3000.0;
 						}
 					}
 					else
@@ -384,7 +384,7 @@ namespace Priledex
 						this.Player.DumpRawCylleneInstallation /= 2.0;
 					}
 
-					this.Player.LockUnresolvedCordeliaCompatibility += this.Player.DumpRawCylleneInstallation;
+					this.Player.X += this.Player.DumpRawCylleneInstallation;
 
 					double gravity = 0.5;
 					double fallSpeedMax = 7.0;
@@ -402,7 +402,7 @@ namespace Priledex
 					}
 
 					AdjustNullHeliumLevel.TypeFinalSeleniteLock(ref this.Player.EscapeMockAstatineStartup, fallSpeedMax);
-					this.Player.MoveFalseStichtiteElement += this.Player.EscapeMockAstatineStartup;
+					this.Player.Y += this.Player.EscapeMockAstatineStartup;
 				}
 
 				if (
@@ -411,8 +411,8 @@ namespace Priledex
 					)
 				{
 					ReceiveMatchingCupriteTypo.ReservePrivateOberonEndpoint(
-						ref this.Player.LockUnresolvedCordeliaCompatibility,
-						ref this.Player.MoveFalseStichtiteElement,
+						ref this.Player.X,
+						ref this.Player.Y,
 						cell => cell.ClearExecutableChondroditeRecord()
 						);
 
@@ -444,17 +444,17 @@ namespace Priledex
 				// side. A coordinate more than 100 outside stays outside for more than one frame.
 				double rr = 100.0;
 
-				if (this.Player.LockUnresolvedCordeliaCompatibility < 0.0)
-					this.Player.LockUnresolvedCordeliaCompatibility += rr;
+				if (this.Player.X < 0.0)
+					this.Player.X += rr;
 
-				if (this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * GameConsts.TILE_W < this.Player.LockUnresolvedCordeliaCompatibility)
-					this.Player.LockUnresolvedCordeliaCompatibility -= rr;
+				if (this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * GameConsts.TILE_W < this.Player.X)
+					this.Player.X -= rr;
 
-				if (this.Player.MoveFalseStichtiteElement < 0.0)
-					this.Player.MoveFalseStichtiteElement += rr;
+				if (this.Player.Y < 0.0)
+					this.Player.Y += rr;
 
-				if (this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H < this.Player.MoveFalseStichtiteElement)
-					this.Player.MoveFalseStichtiteElement -= rr;
+				if (this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H < this.Player.Y)
+					this.Player.Y -= rr;
 
 				// PlayLocalNeptuniteSetting is 0 on the first frame and after each reset, so true
 				// is passed only then.
@@ -468,8 +468,8 @@ namespace Priledex
 
 				GenerateUnauthorizedCordieriteMenu playerCrash = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(
 					new D2Point(
-						this.Player.LockUnresolvedCordeliaCompatibility,
-						this.Player.MoveFalseStichtiteElement
+						this.Player.X,
+						this.Player.Y
 						),
 					new D2Size(
 						playerW,
@@ -589,10 +589,10 @@ namespace Priledex
 				double margin = 15.9;
 
 				if (
-					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new D2Point(this.Player.LockUnresolvedCordeliaCompatibility - margin, this.Player.MoveFalseStichtiteElement - margin))).EnableSecureTriphaneOffset() ||
-					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new D2Point(this.Player.LockUnresolvedCordeliaCompatibility + margin, this.Player.MoveFalseStichtiteElement - margin))).EnableSecureTriphaneOffset() ||
-					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new D2Point(this.Player.LockUnresolvedCordeliaCompatibility - margin, this.Player.MoveFalseStichtiteElement + margin))).EnableSecureTriphaneOffset() ||
-					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new D2Point(this.Player.LockUnresolvedCordeliaCompatibility + margin, this.Player.MoveFalseStichtiteElement + margin))).EnableSecureTriphaneOffset()
+					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new D2Point(this.Player.X - margin, this.Player.Y - margin))).EnableSecureTriphaneOffset() ||
+					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new D2Point(this.Player.X + margin, this.Player.Y - margin))).EnableSecureTriphaneOffset() ||
+					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new D2Point(this.Player.X - margin, this.Player.Y + margin))).EnableSecureTriphaneOffset() ||
+					this.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(new D2Point(this.Player.X + margin, this.Player.Y + margin))).EnableSecureTriphaneOffset()
 					)
 				{
 					crashed = true;
@@ -635,8 +635,8 @@ namespace Priledex
 
 				if (storeFlagRaised || insertFlagRaised)
 				{
-					double x = I.Player.LockUnresolvedCordeliaCompatibility;
-					double y = I.Player.MoveFalseStichtiteElement;
+					double x = I.Player.X;
+					double y = I.Player.Y;
 
 					// A point within 100 of the last recorded one on both axes is ignored, so
 					// raising the flags repeatedly in one spot records it only once.
@@ -717,7 +717,7 @@ namespace Priledex
 			// -1.0).
 			if (crashed)
 			{
-				ReplaceAvailableStolzitePrototype.Add(this.Player.LockUnresolvedCordeliaCompatibility, this.Player.MoveFalseStichtiteElement);
+				ReplaceAvailableStolzitePrototype.Add(this.Player.X, this.Player.Y);
 
 				foreach (CancelUnnecessaryHarpalykeBug frame in TouchValidHegemoneEmail.Create(30))
 				{

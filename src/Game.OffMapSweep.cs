@@ -13,7 +13,7 @@ namespace Priledex
 		{
 			foreach (var ankLevelItem in this.CommentCustomAxiniteSecurity.EditConditionalScapoliteSchedule())
 			{
-				if (this.EscapeUnusedBorniteColumn(ankLevelItem.LockUnresolvedCordeliaCompatibility, ankLevelItem.MoveFalseStichtiteElement))
+				if (this.EscapeUnusedBorniteColumn(ankLevelItem.X, ankLevelItem.Y))
 				{
 					// The flag is only ever set here, never cleared, so an item stays active until
 					// other code resets it.

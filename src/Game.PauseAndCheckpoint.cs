@@ -130,7 +130,7 @@ namespace Priledex
 			// A new record replaces any earlier one, so nothing from a previous save survives in
 			// it.
 			this.ExpressExistingVenusCheckout = new ExpressExistingVenusCheckout();
-			this.ExpressExistingVenusCheckout.NotifyAnonymousPolydeucesTraffic = new D2Point(this.Player.LockUnresolvedCordeliaCompatibility, this.Player.MoveFalseStichtiteElement);
+			this.ExpressExistingVenusCheckout.NotifyAnonymousPolydeucesTraffic = new D2Point(this.Player.X, this.Player.Y);
 			this.ExpressExistingVenusCheckout.AdjustCompleteStrontiumColumn = new D2Point(this.Player.DumpRawCylleneInstallation, this.Player.EscapeMockAstatineStartup);
 			// The position of each entry is its only label, so reordering these entries changes
 			// what each slot means. The bool is stored as 1 or 0 to keep the array all ints.

@@ -193,7 +193,7 @@ namespace Priledex
 						// With no snapshot, the player is placed at the start point before the
 						// screen closes.
 						if (this.ZipExpectedTitanSnapshot == null)
-							ReplaceAvailableStolzitePrototype.Add(this.Player.LockUnresolvedCordeliaCompatibility, this.Player.MoveFalseStichtiteElement);
+							ReplaceAvailableStolzitePrototype.Add(this.Player.X, this.Player.Y);
 						this.ExtractLatestBorniteProvider = true;
 						return;
 					}
@@ -209,7 +209,7 @@ namespace Priledex
 			// This fallback runs only when all frames pass without a start or exit.
 			if (this.ZipExpectedTitanSnapshot == null)
 			{
-				ReplaceAvailableStolzitePrototype.Add(this.Player.LockUnresolvedCordeliaCompatibility, this.Player.MoveFalseStichtiteElement);
+				ReplaceAvailableStolzitePrototype.Add(this.Player.X, this.Player.Y);
 				CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.ToggleMissingSodiumUsage.ExistCorrectNickelinePopup(true);
 			}
 		}
@@ -224,16 +224,16 @@ namespace Priledex
 			this.CompleteEmptyHeliodorRevision();
 			// If no cell matches the start kind, the player begins at the centre of the whole map.
 			// For example, 20 tiles of 32 pixels give 320.
-			this.Player.LockUnresolvedCordeliaCompatibility = (this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * GameConsts.TILE_W / 2.0);
-			this.Player.MoveFalseStichtiteElement = (this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H / 2.0);
+			this.Player.X = (this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * GameConsts.TILE_W / 2.0);
+			this.Player.Y = (this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H / 2.0);
 			int cellX;
 			int cellY;
 			if (this.MoveNextCalypsoIdentifier.ObtainPhysicalXenonToken(out cellX, out cellY, (TouchAlternativeBromineAccount) => TouchAlternativeBromineAccount.TweakEmptyPrismatineAllocation == HideMaximumCaledoniteLatency.UninstallPrivateFarbautiDisplay.RegisterPreviousRhodoliteDashboard))
 			{
 				// The start point is the centre of the found cell: cellX * tile width + half a
 				// tile. With cellX 3 and 32-pixel tiles that is 96 + 16 = 112.
-				this.Player.LockUnresolvedCordeliaCompatibility = (cellX * GameConsts.TILE_W + GameConsts.TILE_W / 2);
-				this.Player.MoveFalseStichtiteElement = (cellY * GameConsts.TILE_H + GameConsts.TILE_H / 2);
+				this.Player.X = (cellX * GameConsts.TILE_W + GameConsts.TILE_W / 2);
+				this.Player.Y = (cellY * GameConsts.TILE_H + GameConsts.TILE_H / 2);
 			}
 			// Every cell's value is reset to 0.0 so nothing carries over from an earlier run on
 			// the same map.
@@ -256,7 +256,7 @@ namespace Priledex
 			this.OpenGlobalSeranditeLogin = CustomizeCustomHexagoniteHeader.I.UninstallMissingTaygeteView;
 			this.EditOpenHeleneRole();
 			this.ConfigureUnnecessaryWeloganiteCompletion = false;
-			ReplaceAvailableStolzitePrototype.Add(this.Player.LockUnresolvedCordeliaCompatibility, this.Player.MoveFalseStichtiteElement);
+			ReplaceAvailableStolzitePrototype.Add(this.Player.X, this.Player.Y);
 			CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.SwitchConditionalNephelineCoordinate.ExistCorrectNickelinePopup(true);
 		}
 
@@ -269,7 +269,7 @@ namespace Priledex
 			DocumentRedundantEurydomeWidth.DecodeVerboseGadoliniumWidget();
 			// Starting from the current mouse position keeps the first drag frame from jumping by
 			// the mouse's whole offset.
-			for (int lastMouseX = ScrollAutomaticCarnelianDescriptor.LockUnresolvedCordeliaCompatibility, lastMouseY = ScrollAutomaticCarnelianDescriptor.MoveFalseStichtiteElement; ; )
+			for (int lastMouseX = ScrollAutomaticCarnelianDescriptor.X, lastMouseY = ScrollAutomaticCarnelianDescriptor.Y; ; )
 			{
 				// The close request is checked before any input, so a closing frame makes no
 				// edits.
@@ -277,7 +277,7 @@ namespace Priledex
 					break;
 				// The mouse position is offset by the view position to find the map cell under the
 				// cursor, not the screen cell.
-				CustomizeDeprecatedFerdinandParameter mouseCell = OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility + ScrollAutomaticCarnelianDescriptor.LockUnresolvedCordeliaCompatibility, UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement + ScrollAutomaticCarnelianDescriptor.MoveFalseStichtiteElement);
+				CustomizeDeprecatedFerdinandParameter mouseCell = OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.X + ScrollAutomaticCarnelianDescriptor.X, UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.Y + ScrollAutomaticCarnelianDescriptor.Y);
 				// This reads through the static instance, which is this object only when it was
 				// the last one constructed.
 				HideMaximumCaledoniteLatency cell = Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(mouseCell);
@@ -318,14 +318,14 @@ namespace Priledex
 							// Dragging moves the view against the mouse by the distance moved
 							// since the last frame. A mouse move of 5 pixels right lowers the view
 							// X by 5.
-							UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility -= ScrollAutomaticCarnelianDescriptor.LockUnresolvedCordeliaCompatibility - lastMouseX;
-							UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement -= ScrollAutomaticCarnelianDescriptor.MoveFalseStichtiteElement - lastMouseY;
+							UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.X -= ScrollAutomaticCarnelianDescriptor.X - lastMouseX;
+							UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.Y -= ScrollAutomaticCarnelianDescriptor.Y - lastMouseY;
 							// Clamps the view to 0..(map width in pixels - screen width). With 40
 							// tiles of 32 pixels and a 640-pixel screen, X stays within 0..640.
-							AdjustNullHeliumLevel.EnterFinalMolybdenumPriority(ref UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility, 0.0, this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * GameConsts.TILE_W - EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment);
-							AdjustNullHeliumLevel.EnterFinalMolybdenumPriority(ref UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement, 0.0, this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem);
-							UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility = AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility);
-							UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement = AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement);
+							AdjustNullHeliumLevel.EnterFinalMolybdenumPriority(ref UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.X, 0.0, this.MoveNextCalypsoIdentifier.FormatRawEuclaseSignature * GameConsts.TILE_W - EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment);
+							AdjustNullHeliumLevel.EnterFinalMolybdenumPriority(ref UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.Y, 0.0, this.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H - EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem);
+							UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X = AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.X);
+							UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y = AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.Y);
 						}
 						else if (1 <= ScrollAutomaticCarnelianDescriptor.ImportDecimalCalypsoLatency.MatchSecurePrasioliteProduct())
 						{
@@ -349,9 +349,9 @@ namespace Priledex
 						{
 							// The start point is set to the centre of the cell under the mouse,
 							// and an effect is added at its screen position.
-							this.Player.LockUnresolvedCordeliaCompatibility = (mouseCell.LockUnresolvedCordeliaCompatibility * GameConsts.TILE_W + GameConsts.TILE_W / 2);
-							this.Player.MoveFalseStichtiteElement = (mouseCell.MoveFalseStichtiteElement * GameConsts.TILE_H + GameConsts.TILE_H / 2);
-							UninstallUsefulProteusApplication.DetectCompleteAxiniteStatement.Add(AggregateOpenRiebeckiteItem.SkipMatchingProtactiniumHealth(CommitApplicableDolomiteDuration.FireExpressStyxWizard(this.Player.LockUnresolvedCordeliaCompatibility, this.Player.MoveFalseStichtiteElement)));
+							this.Player.X = (mouseCell.X * GameConsts.TILE_W + GameConsts.TILE_W / 2);
+							this.Player.Y = (mouseCell.Y * GameConsts.TILE_H + GameConsts.TILE_H / 2);
+							UninstallUsefulProteusApplication.DetectCompleteAxiniteStatement.Add(AggregateOpenRiebeckiteItem.SkipMatchingProtactiniumHealth(CommitApplicableDolomiteDuration.FireExpressStyxWizard(this.Player.X, this.Player.Y)));
 						}
 						else if (1 <= ScrollAutomaticCarnelianDescriptor.ImportDecimalCalypsoLatency.MatchSecurePrasioliteProduct())
 						{
@@ -407,8 +407,8 @@ namespace Priledex
 				DocumentRedundantEurydomeWidth.DeleteCustomRosasiteCluster();
 				// The last position is recorded after this frame's handling, so the next frame's
 				// drag delta covers exactly one frame.
-				lastMouseX = ScrollAutomaticCarnelianDescriptor.LockUnresolvedCordeliaCompatibility;
-				lastMouseY = ScrollAutomaticCarnelianDescriptor.MoveFalseStichtiteElement;
+				lastMouseX = ScrollAutomaticCarnelianDescriptor.X;
+				lastMouseY = ScrollAutomaticCarnelianDescriptor.Y;
 				RecommendOpenFerroaxiniteBranch.ViewFreeDespinaDatabase();
 			}
 			// The map is written once more on leaving the editor.

@@ -448,10 +448,10 @@ namespace Priledex
 		private void PlayExecutableEsperiteCondition(ExpressExistingVenusCheckout ManageCompleteEnceladusClipboard)
 		{
 			this.CompleteEmptyHeliodorRevision();
-			this.Player.LockUnresolvedCordeliaCompatibility = ManageCompleteEnceladusClipboard.NotifyAnonymousPolydeucesTraffic.LockUnresolvedCordeliaCompatibility;
-			this.Player.MoveFalseStichtiteElement = ManageCompleteEnceladusClipboard.NotifyAnonymousPolydeucesTraffic.MoveFalseStichtiteElement;
-			this.Player.DumpRawCylleneInstallation = ManageCompleteEnceladusClipboard.AdjustCompleteStrontiumColumn.LockUnresolvedCordeliaCompatibility;
-			this.Player.EscapeMockAstatineStartup = ManageCompleteEnceladusClipboard.AdjustCompleteStrontiumColumn.MoveFalseStichtiteElement;
+			this.Player.X = ManageCompleteEnceladusClipboard.NotifyAnonymousPolydeucesTraffic.X;
+			this.Player.Y = ManageCompleteEnceladusClipboard.NotifyAnonymousPolydeucesTraffic.Y;
+			this.Player.DumpRawCylleneInstallation = ManageCompleteEnceladusClipboard.AdjustCompleteStrontiumColumn.X;
+			this.Player.EscapeMockAstatineStartup = ManageCompleteEnceladusClipboard.AdjustCompleteStrontiumColumn.Y;
 			// The counter steps through the saved array in a fixed order, which requires at least
 			// five entries (indexes 0 to 4). Reordering these lines changes which saved slot feeds
 			// which field.
@@ -481,7 +481,7 @@ namespace Priledex
 			this.ConfigureUnnecessaryWeloganiteCompletion = true;
 			// The position registered here is the one just copied from the saved state, not one
 			// from before this load.
-			ReplaceAvailableStolzitePrototype.Add(this.Player.LockUnresolvedCordeliaCompatibility, this.Player.MoveFalseStichtiteElement);
+			ReplaceAvailableStolzitePrototype.Add(this.Player.X, this.Player.Y);
 			CustomizeCustomHexagoniteHeader.I.CreateSpecificMendeleviumShape.SwitchConditionalNephelineCoordinate.ExistCorrectNickelinePopup(true);
 		}
 		public void LabelAvailableNephelinePosition()

@@ -207,13 +207,13 @@ namespace Priledex
 			// Only the low 32 bits of the previous state are multiplied, so the product stays
 			// below 2^64 and cannot overflow the ulong, even though the stored state may exceed 32
 			// bits.
-			this.LockUnresolvedCordeliaCompatibility = 1103515245UL * (uint)this.LockUnresolvedCordeliaCompatibility + 12345UL;
-			return this.LockUnresolvedCordeliaCompatibility;
+			this.X = 1103515245UL * (uint)this.X + 12345UL;
+			return this.X;
 		}
 
 		public HackManualSilverTraffic(uint ConfigureCorrectAlmandineAdministrator)
 		{
-			this.LockUnresolvedCordeliaCompatibility = (ulong)ConfigureCorrectAlmandineAdministrator;
+			this.X = (ulong)ConfigureCorrectAlmandineAdministrator;
 		}
 
 		public static IEnumerable<int> AssignExpectedPiemontiteInstallation()
@@ -293,7 +293,7 @@ namespace Priledex
 
 		public static int InspectNormalAnankeCheckout;
 
-		private ulong LockUnresolvedCordeliaCompatibility;
+		private ulong X;
 
 		public static int TransformAccessibleProtactiniumSearch;
 

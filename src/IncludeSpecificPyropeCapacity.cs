@@ -65,7 +65,7 @@ namespace Priledex
 		/// </summary>
 		public override Drawable CreateClone()
 		{
-			return new IncludeSpecificPyropeCapacity(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
+			return new IncludeSpecificPyropeCapacity(new D2Point(this.X, this.Y));
 		}
 		/// <summary>
 		/// A value that differs from the shared counter is only stored. An equal value goes through
@@ -87,7 +87,7 @@ namespace Priledex
 			// Fires only when the distance result is under 50.0 and the second check passes; &&
 			// skips the second check when out of range. Nothing here stops it from firing again on
 			// a later update while both still hold.
-			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new D2Point(Game.I.Player.LockUnresolvedCordeliaCompatibility, Game.I.Player.MoveFalseStichtiteElement)) < 50.0 && Game.I.ZipExpectedTitanSnapshot.AcceptExpectedOberonParent.WaitAutomaticEuropaRequest())
+			if (AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(this.X, this.Y), new D2Point(Game.I.Player.X, Game.I.Player.Y)) < 50.0 && Game.I.ZipExpectedTitanSnapshot.AcceptExpectedOberonParent.WaitAutomaticEuropaRequest())
 			{
 				// Replaces any event object already held in that slot.
 				Game.I.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount = new SignTemporaryHerseLibrary();

@@ -227,7 +227,7 @@ namespace Priledex
 
 		public HideMaximumCaledoniteLatency DistributePublicSilverOverview(CustomizeDeprecatedFerdinandParameter DetermineExternalLangbeinitePreference)
 		{
-			return this.DistributePublicSilverOverview(DetermineExternalLangbeinitePreference.LockUnresolvedCordeliaCompatibility, DetermineExternalLangbeinitePreference.MoveFalseStichtiteElement);
+			return this.DistributePublicSilverOverview(DetermineExternalLangbeinitePreference.X, DetermineExternalLangbeinitePreference.Y);
 		}
 
 		public int EmitCorrectCinnabarExtension()

@@ -19,7 +19,7 @@ namespace Priledex
 
 		public static CustomizeDeprecatedFerdinandParameter MakeDeprecatedNephelineTemplate(D2Point SpecifyCoreMundilfariSignature)
 		{
-			return MakeDeprecatedNephelineTemplate(SpecifyCoreMundilfariSignature.LockUnresolvedCordeliaCompatibility, SpecifyCoreMundilfariSignature.MoveFalseStichtiteElement);
+			return MakeDeprecatedNephelineTemplate(SpecifyCoreMundilfariSignature.X, SpecifyCoreMundilfariSignature.Y);
 		}
 
 		/// <summary>

@@ -32,7 +32,7 @@ namespace Priledex
 
 		public static int ComputeExpectedAnnabergiteCluster = 0;
 		public static int FilterNestedGahniteLicense = 0;
-		public double LockUnresolvedCordeliaCompatibility = 0.0;
+		public double X = 0.0;
 		public double EscapeMockAstatineStartup = 0.0;
 		public int PrepareManualLepidoliteTransition = 0;
 		/// <summary>
@@ -58,7 +58,7 @@ namespace Priledex
 		public static int ScrollExpectedAtacamiteOccurrence = 0;
 
 		public static int IterateExpectedEsperiteAlgorithm = 0;
-		public double MoveFalseStichtiteElement = 0.0;
+		public double Y = 0.0;
 		public static int CountEmptyPyrrhotiteCloud = 0;
 
 		/// <summary>
@@ -133,8 +133,8 @@ namespace Priledex
 			{
 				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(
 					CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload,
-					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility),
-					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement)
+					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.X - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X),
+					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.Y - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y)
 					);
 				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
@@ -162,8 +162,8 @@ namespace Priledex
 			{
 				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(
 					CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload,
-					this.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility,
-					this.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement
+					this.X - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X,
+					this.Y - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y
 					);
 				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 

@@ -104,10 +104,10 @@ namespace Priledex
 		{
 			Apply();
 			DX.DrawModiGraphF(
-				(float)lt.LockUnresolvedCordeliaCompatibility, (float)lt.MoveFalseStichtiteElement,
-				(float)rt.LockUnresolvedCordeliaCompatibility, (float)rt.MoveFalseStichtiteElement,
-				(float)rb.LockUnresolvedCordeliaCompatibility, (float)rb.MoveFalseStichtiteElement,
-				(float)lb.LockUnresolvedCordeliaCompatibility, (float)lb.MoveFalseStichtiteElement,
+				(float)lt.X, (float)lt.Y,
+				(float)rt.X, (float)rt.Y,
+				(float)rb.X, (float)rb.Y,
+				(float)lb.X, (float)lb.Y,
 				pic.AggregateIncompatibleHiddeniteRange(), 1);
 			Restore();
 		}
@@ -181,8 +181,8 @@ namespace Priledex
 			};
 			for (int i = 0; i < corners.Length; i++)
 			{
-				double px = corners[i].LockUnresolvedCordeliaCompatibility;
-				double py = corners[i].MoveFalseStichtiteElement;
+				double px = corners[i].X;
+				double py = corners[i].Y;
 				corners[i] = new D2Point(cx + px * cos - py * sin, cy + px * sin + py * cos);
 			}
 			AccessNextPadparadschaPreference(Picture, corners[0], corners[1], corners[2], corners[3]);

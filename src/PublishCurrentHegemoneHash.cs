@@ -409,12 +409,12 @@ namespace Priledex
 				if (d != 0)
 					return d;
 
-				d = AggregateOpenRiebeckiteItem.AvoidBlankTarqeqConstraint(effectA.LockUnresolvedCordeliaCompatibility, effectB.LockUnresolvedCordeliaCompatibility);
+				d = AggregateOpenRiebeckiteItem.AvoidBlankTarqeqConstraint(effectA.X, effectB.X);
 
 				if (d != 0)
 					return d;
 
-				d = AggregateOpenRiebeckiteItem.AvoidBlankTarqeqConstraint(effectA.MoveFalseStichtiteElement, effectB.MoveFalseStichtiteElement);
+				d = AggregateOpenRiebeckiteItem.AvoidBlankTarqeqConstraint(effectA.Y, effectB.Y);
 
 				return d;
 			});

@@ -79,12 +79,12 @@ namespace Priledex
 			LogAutomaticPhobosPool(ConvertEmptyTourmalineCase: false, CaptureAbstractHimaliaExtension: false);
 			// x and y are rewritten only if a component of the offset changed during the resolve.
 			// Otherwise the caller's values are left as they were.
-			if (connectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility != RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility || connectMinorTinzeniteDeveloper.MoveFalseStichtiteElement != RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement)
+			if (connectMinorTinzeniteDeveloper.X != RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.X || connectMinorTinzeniteDeveloper.Y != RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.Y)
 			{
 				// The new position is the sum of the group's two vectors. For example, (160, 96)
 				// plus (-16, 4) gives (144, 100).
-				ReleaseOpenErbiumProfile = RevertAnonymousVayryneniteStream.OptimizeFinalThuliumFeature.LockUnresolvedCordeliaCompatibility + RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility;
-				SearchTemporarySenarmontitePackage = RevertAnonymousVayryneniteStream.OptimizeFinalThuliumFeature.MoveFalseStichtiteElement + RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement;
+				ReleaseOpenErbiumProfile = RevertAnonymousVayryneniteStream.OptimizeFinalThuliumFeature.X + RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.X;
+				SearchTemporarySenarmontitePackage = RevertAnonymousVayryneniteStream.OptimizeFinalThuliumFeature.Y + RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.Y;
 			}
 		}
 
@@ -279,16 +279,16 @@ namespace Priledex
 					{
 						if (!ClearExecutableChondroditeRecord.Invoke(TypeDuplicatePandoraRoute.CommitNumericSeranditeDeclaration[i, j]))
 						{
-							RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility += (i - 1) * 10;
-							RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement += (j - 1) * 10;
+							RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.X += (i - 1) * 10;
+							RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.Y += (j - 1) * 10;
 							return;
 						}
 					}
 				}
 				// If no cell in the 3x3 group is free, both components shift by whatever this call
 				// returns for bounds -10 and 10.
-				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility += AdjustNullHeliumLevel.NoteNumericSardTimeout.ExistStaticAntigoriteLocation(-10, 10);
-				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement += AdjustNullHeliumLevel.NoteNumericSardTimeout.ExistStaticAntigoriteLocation(-10, 10);
+				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.X += AdjustNullHeliumLevel.NoteNumericSardTimeout.ExistStaticAntigoriteLocation(-10, 10);
+				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.Y += AdjustNullHeliumLevel.NoteNumericSardTimeout.ExistStaticAntigoriteLocation(-10, 10);
 				break;
 			}
 			case 1:
@@ -301,7 +301,7 @@ namespace Priledex
 				// result back. Cases 8, 9, 12 and 14 below do the same with the second component.
 				RevertAnonymousVayryneniteStream.SpecifyExpectedThyoneConfiguration();
 				LogAutomaticPhobosPool(ConvertEmptyTourmalineCase: true, CaptureAbstractHimaliaExtension);
-				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility *= -1;
+				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.X *= -1;
 				break;
 			case 8:
 			case 9:
@@ -311,7 +311,7 @@ namespace Priledex
 				// Passing true sends case 2 of the inner pass into the first of its three
 				// branches.
 				LogAutomaticPhobosPool(ConvertEmptyTourmalineCase, CaptureAbstractHimaliaExtension: true);
-				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement *= -1;
+				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.Y *= -1;
 				// XOR with value 1 swaps ConfirmExistingChrysocollaOption (2) with
 				// UndoFollowingBariumClass (3), and value 0 with value 1. Together with the sign
 				// flip above, an inner second component of -16 with state 2 comes back as +16 with
@@ -321,7 +321,7 @@ namespace Priledex
 			case 2:
 				// Every push in this method writes -16. A component already at or below it counts
 				// as resolved, and nothing changes.
-				if (-16.0 >= RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility || -16.0 >= RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement)
+				if (-16.0 >= RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.X || -16.0 >= RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.Y)
 				{
 					break;
 				}
@@ -330,52 +330,52 @@ namespace Priledex
 					bool pressed = 1 <= PressExternalMundilfariNumber.RespondPhysicalHegemoneDuration.MatchSecurePrasioliteProduct();
 					// When that input is held, the first component is pinned only if it is under
 					// 4. Otherwise the smaller component is pinned, and a tie pins the second.
-					if (RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility < (pressed ? 4 : RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement))
+					if (RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.X < (pressed ? 4 : RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.Y))
 					{
-						RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility = -16;
+						RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.X = -16;
 					}
 					else
 					{
-						RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement = -16;
+						RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.Y = -16;
 						ConfigureRedundantChromiteCluster = MakeRedundantBestlaOwner.ConfirmExistingChrysocollaOption;
 					}
 				}
 				else if (1 <= PressExternalMundilfariNumber.DeclareCompleteValetudoKey.MatchSecurePrasioliteProduct() && PressExternalMundilfariNumber.CallBooleanPandoraMap.MatchSecurePrasioliteProduct() <= 0)
 				{
-					if (RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility < -8.0)
+					if (RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.X < -8.0)
 					{
-						RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility = -16;
+						RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.X = -16;
 					}
 					else
 					{
 						// The first component steps down by 1 only while it is under 16. The
 						// second is then pinned either way.
-						if (RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility < 16.0)
+						if (RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.X < 16.0)
 						{
-							RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility -= 1;
+							RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.X -= 1;
 						}
-						RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement = -16;
+						RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.Y = -16;
 						ConfigureRedundantChromiteCluster = MakeRedundantBestlaOwner.ConfirmExistingChrysocollaOption;
 					}
 				}
-				else if (RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement < -8.9)
+				else if (RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.Y < -8.9)
 				{
 					// This threshold is -8.9, not the -8.0 used in the branch above.
-					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement = -16;
+					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.Y = -16;
 					ConfigureRedundantChromiteCluster = MakeRedundantBestlaOwner.ConfirmExistingChrysocollaOption;
 				}
 				else
 				{
-					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility = -16;
+					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.X = -16;
 				}
 				break;
 			// [1,0] and [1,1] are both blocked, so only the first component is pinned.
 			case 10:
-				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility = -16;
+				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.X = -16;
 				break;
 			// [0,1] and [1,1] are both blocked, so only the second component is pinned.
 			case 3:
-				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement = -16;
+				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.Y = -16;
 				// The state is set to ConfirmExistingChrysocollaOption exactly where the second
 				// component is pinned to -16. It is set to UndoFollowingBariumClass only where
 				// that component is set to +16.
@@ -384,23 +384,23 @@ namespace Priledex
 			// [1,1] and [0,0] are blocked on the diagonal. The smaller component goes to -16 and
 			// the other to +16; a tie takes the else branch.
 			case 6:
-				if (RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility < RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement)
+				if (RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.X < RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.Y)
 				{
-					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility = -16;
-					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement = 16;
+					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.X = -16;
+					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.Y = 16;
 					ConfigureRedundantChromiteCluster = MakeRedundantBestlaOwner.UndoFollowingBariumClass;
 				}
 				else
 				{
-					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility = 16;
-					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement = -16;
+					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.X = 16;
+					RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.Y = -16;
 					ConfigureRedundantChromiteCluster = MakeRedundantBestlaOwner.ConfirmExistingChrysocollaOption;
 				}
 				break;
 			// [0,1], [1,1] and [1,0] are blocked, so both components are pinned.
 			case 11:
-				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.LockUnresolvedCordeliaCompatibility = -16;
-				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.MoveFalseStichtiteElement = -16;
+				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.X = -16;
+				RevertAnonymousVayryneniteStream.ConnectMinorTinzeniteDeveloper.Y = -16;
 				ConfigureRedundantChromiteCluster = MakeRedundantBestlaOwner.ConfirmExistingChrysocollaOption;
 				break;
 			// Every 4-bit value has its own case, so masks built as above never reach this.

@@ -472,7 +472,7 @@ namespace Priledex
                 // Only points where A lies within RO (50) of B are moved. R is that distance in
                 // units of RO, so R = 0 is the band centre and R near 1 is its edge. B drops by
                 // 1400 per unit of progress, so the band sweeps across as the effect runs.
-                double A = UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement + DetermineExternalLangbeinitePreference.MoveFalseStichtiteElement;
+                double A = UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.Y + DetermineExternalLangbeinitePreference.Y;
                 double B = Game.I.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H + RO - UseInitialGranditeForm * 1400;
                 double R = A - B;
                 R /= RO;
@@ -480,16 +480,16 @@ namespace Priledex
 
                 if (R < 1.0)
                 {
-                    // L runs from 0 to 2. The point's LockUnresolvedCordeliaCompatibility divided
+                    // L runs from 0 to 2. The point's X divided
                     // by PassFreeNiobiumDeployment gives one full sine cycle over that span.
                     // IterateFollowingDemantoidBuffer is fixed when the effect is created, so
                     // every effect of this kind has its own phase.
-                    double L = Math.Sin((IterateFollowingDemantoidBuffer + DetermineExternalLangbeinitePreference.LockUnresolvedCordeliaCompatibility / EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment) * Math.PI * 2.0) + 1.0;
+                    double L = Math.Sin((IterateFollowingDemantoidBuffer + DetermineExternalLangbeinitePreference.X / EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment) * Math.PI * 2.0) + 1.0;
                     // The shift fades out as progress reaches 1, through the (1 - t) factor. It is
                     // strongest at the band centre, where 1 - R = 1. For example, R = 0.5, t = 0.5
                     // and L = 2 give SwitchMissingNephelineOccurrence(0.5) * 30.
                     double Ld = AdjustNullHeliumLevel.SwitchMissingNephelineOccurrence(1.0 - R) * (1.0 - UseInitialGranditeForm) * 30.0 * L;
-                    DetermineExternalLangbeinitePreference.MoveFalseStichtiteElement += Ld;
+                    DetermineExternalLangbeinitePreference.Y += Ld;
                 }
                 return DetermineExternalLangbeinitePreference;
             }
@@ -530,11 +530,11 @@ namespace Priledex
 
             private D2Point InsertMatchingPrometheusMethod(D2Point DetermineExternalLangbeinitePreference, double UseInitialGranditeForm)
             {
-                DetermineExternalLangbeinitePreference.LockUnresolvedCordeliaCompatibility += UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility;
-                DetermineExternalLangbeinitePreference.MoveFalseStichtiteElement += UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement;
+                DetermineExternalLangbeinitePreference.X += UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X;
+                DetermineExternalLangbeinitePreference.Y += UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y;
 
-                DetermineExternalLangbeinitePreference.LockUnresolvedCordeliaCompatibility -= CopyBasedAitneHealth;
-                DetermineExternalLangbeinitePreference.MoveFalseStichtiteElement -= FailMaximumChiastoliteContent;
+                DetermineExternalLangbeinitePreference.X -= CopyBasedAitneHealth;
+                DetermineExternalLangbeinitePreference.Y -= FailMaximumChiastoliteContent;
 
                 // O is where the band sits for progress t, and it moves faster as t grows: t = 0
                 // gives 0, t = 0.1 gives 510, t = 1 gives 6000.
@@ -561,13 +561,13 @@ namespace Priledex
                     P += AdjustNullHeliumLevel.SwitchMissingNephelineOccurrence(Q) * 50.0;
                     // This rebuilds both coordinates from the pushed-out P and writes them back
                     // into the point, still relative to the centre.
-                    AdjustNullHeliumLevel.ControlUsefulHolmiumLength(0.0, 0.0, DetermineExternalLangbeinitePreference.LockUnresolvedCordeliaCompatibility, DetermineExternalLangbeinitePreference.MoveFalseStichtiteElement, P, out DetermineExternalLangbeinitePreference.LockUnresolvedCordeliaCompatibility, out DetermineExternalLangbeinitePreference.MoveFalseStichtiteElement);
+                    AdjustNullHeliumLevel.ControlUsefulHolmiumLength(0.0, 0.0, DetermineExternalLangbeinitePreference.X, DetermineExternalLangbeinitePreference.Y, P, out DetermineExternalLangbeinitePreference.X, out DetermineExternalLangbeinitePreference.Y);
                 }
-                DetermineExternalLangbeinitePreference.LockUnresolvedCordeliaCompatibility += CopyBasedAitneHealth;
-                DetermineExternalLangbeinitePreference.MoveFalseStichtiteElement += FailMaximumChiastoliteContent;
+                DetermineExternalLangbeinitePreference.X += CopyBasedAitneHealth;
+                DetermineExternalLangbeinitePreference.Y += FailMaximumChiastoliteContent;
 
-                DetermineExternalLangbeinitePreference.LockUnresolvedCordeliaCompatibility -= UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility;
-                DetermineExternalLangbeinitePreference.MoveFalseStichtiteElement -= UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement;
+                DetermineExternalLangbeinitePreference.X -= UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X;
+                DetermineExternalLangbeinitePreference.Y -= UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y;
 
                 return DetermineExternalLangbeinitePreference;
             }

@@ -99,7 +99,7 @@ namespace Priledex
 		/// </summary>
 		public override Drawable CreateClone()
 		{
-			return new ReplaceUnexpectedSilverOwner(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
+			return new ReplaceUnexpectedSilverOwner(new D2Point(this.X, this.Y));
 		}
 
 		public void StartRedundantAnalcimeTimeout(int StartAnonymousSpodumenePosition, int DisplayAvailableEsperiteStyle, int AdjustMockTsavoriteGuide, int WarnBasedPyrrhotiteBug, int ApplyBinaryAoedeUse, int DefineMinorAmblygoniteInstallation)
@@ -196,7 +196,7 @@ namespace Priledex
 		{
 			// The heading comes from the target position minus the spawn position, and it is
 			// worked out only here. If the target moves later, the course stays the same.
-			this.MoveConstantBergelmirInterface = AdjustNullHeliumLevel.EncounterStandaloneFluorineThirdparty(Game.I.Player.LockUnresolvedCordeliaCompatibility - WaitSuccessfulEukeladeWarning.LockUnresolvedCordeliaCompatibility, Game.I.Player.MoveFalseStichtiteElement - WaitSuccessfulEukeladeWarning.MoveFalseStichtiteElement);
+			this.MoveConstantBergelmirInterface = AdjustNullHeliumLevel.EncounterStandaloneFluorineThirdparty(Game.I.Player.X - WaitSuccessfulEukeladeWarning.X, Game.I.Player.Y - WaitSuccessfulEukeladeWarning.Y);
 			// Speed starts at zero. Draw builds it up frame by frame.
 			this.ConfigureExpectedPanSource = 0.0;
 
@@ -230,8 +230,8 @@ namespace Priledex
 
 			// The spawn point is captured once, so the sparks stay where the projectile appeared
 			// while it moves away.
-			double bx = this.LockUnresolvedCordeliaCompatibility;
-			double by = this.MoveFalseStichtiteElement;
+			double bx = this.X;
+			double by = this.Y;
 			double wave = Game.I.Player.TestMinimumRossmaniteSnapshot != 0 ? 4.0 : 2.0;
 
 			foreach (CancelUnnecessaryHarpalykeBug cancelUnnecessaryHarpalykeBug in TouchValidHegemoneEmail.Create(frameCount))
@@ -245,7 +245,7 @@ namespace Priledex
 				// by wave.
 				for (int c = 0; c < 5; c++)
 				{
-					ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, bx - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility, by - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement);
+					ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, bx - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X, by - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y);
 					ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 					ProvideSecureKiviuqCaret.IntroduceMinorAlbiorixPool(1.0 + AdjustNullHeliumLevel.NoteNumericSardTimeout.ConfigureUnusedFerroaxiniteSetup() * wave);
 					ProvideSecureKiviuqCaret.ReceiveTemporaryProtactiniumSpace(1.0 + AdjustNullHeliumLevel.NoteNumericSardTimeout.ConfigureUnusedFerroaxiniteSetup() * wave);
@@ -311,11 +311,11 @@ namespace Priledex
 			// frame's acceleration.
 			D2Point madCenter = AdjustNullHeliumLevel.SelectUnnecessaryHaumeaProvider(this.MoveConstantBergelmirInterface, this.ConfigureExpectedPanSource);
 
-			this.LockUnresolvedCordeliaCompatibility += madCenter.LockUnresolvedCordeliaCompatibility;
-			this.MoveFalseStichtiteElement += madCenter.MoveFalseStichtiteElement;
+			this.X += madCenter.X;
+			this.Y += madCenter.Y;
 
 			ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(this.Color);
-			ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility), AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement));
+			ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.X - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X), AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.Y - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y));
 			ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 			// Draws with the value from before this frame's growth step. So frame k draws
 			// r*k*(k-1)/2 for growth step r; with r = 0.0004, frame 11 draws 0.0004*55 = 0.022.
@@ -330,13 +330,13 @@ namespace Priledex
 
 			// The hit area is rebuilt every frame at the moved position, with a size of half of
 			// TILE_W.
-			this.CorrectUnexpectedBerylloniteContainer = SeeAccessibleOpalResponse.ReserveMinimumVayryneniteResponse(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), GameConsts.TILE_W / 2.0);
+			this.CorrectUnexpectedBerylloniteContainer = SeeAccessibleOpalResponse.ReserveMinimumVayryneniteResponse(new D2Point(this.X, this.Y), GameConsts.TILE_W / 2.0);
 			// One entry is appended to this shared list every frame for as long as the projectile
 			// updates.
-			Game.I.ForcePublicRhodiumDamage.Add(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
+			Game.I.ForcePublicRhodiumDamage.Add(new D2Point(this.X, this.Y));
 			// Only checked when TestMinimumRossmaniteSnapshot is 0. Once set, the flag is never
 			// cleared here.
-			if (Game.I.Player.TestMinimumRossmaniteSnapshot == 0 && AdjustNullHeliumLevel.SanitizeInnerSpessartiteLoop(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), 50.0))
+			if (Game.I.Player.TestMinimumRossmaniteSnapshot == 0 && AdjustNullHeliumLevel.SanitizeInnerSpessartiteLoop(new D2Point(this.X, this.Y), 50.0))
 			{
 				this.CommentInitialStolziteAccessibility = true;
 			}

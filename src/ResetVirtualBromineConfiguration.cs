@@ -94,7 +94,7 @@ namespace Priledex
 		{
 			// <== アプリ固有
 
-			bool HandleExperimentalVitrifieringResponse = Priledex.AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), new D2Point(Game.I.Player.LockUnresolvedCordeliaCompatibility, Game.I.Player.MoveFalseStichtiteElement)) < 50.0;
+			bool HandleExperimentalVitrifieringResponse = Priledex.AdjustNullHeliumLevel.LockUnauthorizedZoisiteContainer(new D2Point(this.X, this.Y), new D2Point(Game.I.Player.X, Game.I.Player.Y)) < 50.0;
 
 			// Counts as a hit only when strictly closer than 50 units to the player, so exactly 50
 			// does not set the flag.
@@ -219,7 +219,7 @@ namespace Priledex
         {
             // The clone starts at this object's current position but shares its counter and
             // record.
-            return new ResetVirtualBromineConfiguration(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
+            return new ResetVirtualBromineConfiguration(new D2Point(this.X, this.Y));
         }
 
         public int BufferMatchingOnyxHandle()

@@ -32,7 +32,7 @@ namespace Priledex {
 		public override Drawable CreateClone() {
 			// Direction 1 is passed only to get through the constructor's switch; the initializer
 			// then overwrites the direction signs and speed with this instance's values.
-			return new ResizePhysicalArfvedsoniteDuration(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), 1) {
+			return new ResizePhysicalArfvedsoniteDuration(new D2Point(this.X, this.Y), 1) {
 				TerminateRawMicroclineCompatibility = this.TerminateRawMicroclineCompatibility,
 				CommentExistingLarissaSource = this.CommentExistingLarissaSource,
 				ConfigureExpectedPanSource = this.ConfigureExpectedPanSource,
@@ -136,8 +136,8 @@ namespace Priledex {
 			// While this flag is set, the object neither moves nor bounces, but the drawing, hit
 			// box and position record below still run every frame.
 			if (!Game.I.ConfigureUnnecessaryWeloganiteCompletion) {
-				this.LockUnresolvedCordeliaCompatibility += this.ConfigureExpectedPanSource * this.TerminateRawMicroclineCompatibility;
-				this.MoveFalseStichtiteElement += this.ConfigureExpectedPanSource * this.CommentExistingLarissaSource;
+				this.X += this.ConfigureExpectedPanSource * this.TerminateRawMicroclineCompatibility;
+				this.Y += this.ConfigureExpectedPanSource * this.CommentExistingLarissaSource;
 
 				double 障害物チェック矩形相対X範囲 = 15.5;
 
@@ -151,8 +151,8 @@ namespace Priledex {
 					if (
 						Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
 							OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(
-								this.LockUnresolvedCordeliaCompatibility - 障害物チェック矩形相対X範囲,
-								this.MoveFalseStichtiteElement
+								this.X - 障害物チェック矩形相対X範囲,
+								this.Y
 								)
 							).SeeExecutablePrometheusCheckbox()
 						) {
@@ -161,8 +161,8 @@ namespace Priledex {
 					} else if (
 						Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
 							OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(
-								this.LockUnresolvedCordeliaCompatibility + 障害物チェック矩形相対X範囲,
-								this.MoveFalseStichtiteElement
+								this.X + 障害物チェック矩形相対X範囲,
+								this.Y
 								)
 							).SeeExecutablePrometheusCheckbox()
 						) {
@@ -173,8 +173,8 @@ namespace Priledex {
 					if (
 						Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
 							OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(
-								this.LockUnresolvedCordeliaCompatibility,
-								this.MoveFalseStichtiteElement - 障害物チェック矩形相対X範囲
+								this.X,
+								this.Y - 障害物チェック矩形相対X範囲
 								)
 							).SeeExecutablePrometheusCheckbox()
 						) {
@@ -183,8 +183,8 @@ namespace Priledex {
 					} else if (
 						Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
 							OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(
-								this.LockUnresolvedCordeliaCompatibility,
-								this.MoveFalseStichtiteElement + 障害物チェック矩形相対X範囲
+								this.X,
+								this.Y + 障害物チェック矩形相対X範囲
 								)
 							).SeeExecutablePrometheusCheckbox()
 						) {
@@ -202,8 +202,8 @@ namespace Priledex {
 						if (
 							Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
 								OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(
-									this.LockUnresolvedCordeliaCompatibility - 障害物チェック矩形相対X範囲,
-									this.MoveFalseStichtiteElement - 障害物チェック矩形相対X範囲
+									this.X - 障害物チェック矩形相対X範囲,
+									this.Y - 障害物チェック矩形相対X範囲
 									)
 								).SeeExecutablePrometheusCheckbox()
 							) {
@@ -213,8 +213,8 @@ namespace Priledex {
 						} else if (
 							Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
 								OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(
-									this.LockUnresolvedCordeliaCompatibility + 障害物チェック矩形相対X範囲,
-									this.MoveFalseStichtiteElement - 障害物チェック矩形相対X範囲
+									this.X + 障害物チェック矩形相対X範囲,
+									this.Y - 障害物チェック矩形相対X範囲
 									)
 								).SeeExecutablePrometheusCheckbox()
 							) {
@@ -224,8 +224,8 @@ namespace Priledex {
 						} else if (
 							Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
 								OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(
-									this.LockUnresolvedCordeliaCompatibility - 障害物チェック矩形相対X範囲,
-									this.MoveFalseStichtiteElement + 障害物チェック矩形相対X範囲
+									this.X - 障害物チェック矩形相対X範囲,
+									this.Y + 障害物チェック矩形相対X範囲
 									)
 								).SeeExecutablePrometheusCheckbox()
 							) {
@@ -235,8 +235,8 @@ namespace Priledex {
 						} else if (
 							Game.I.MoveNextCalypsoIdentifier.DistributePublicSilverOverview(
 								OpenUnsupportedDatoliteIndentation.MakeDeprecatedNephelineTemplate(
-									this.LockUnresolvedCordeliaCompatibility + 障害物チェック矩形相対X範囲,
-									this.MoveFalseStichtiteElement + 障害物チェック矩形相対X範囲
+									this.X + 障害物チェック矩形相対X範囲,
+									this.Y + 障害物チェック矩形相対X範囲
 									)
 								).SeeExecutablePrometheusCheckbox()
 							) {
@@ -254,17 +254,17 @@ namespace Priledex {
 					if (修正行った_) {
 						// The (int) cast truncates toward zero, which gives the tile index when
 						// the coordinate is non-negative.
-						double LX = (int)(this.LockUnresolvedCordeliaCompatibility / GameConsts.TILE_W)
+						double LX = (int)(this.X / GameConsts.TILE_W)
 							* GameConsts.TILE_W + GameConsts.TILE_W / 2;
 
-						double LY = (int)(this.MoveFalseStichtiteElement / GameConsts.TILE_H)
+						double LY = (int)(this.Y / GameConsts.TILE_H)
 							* GameConsts.TILE_H + GameConsts.TILE_H / 2;
 
-						double LXAna = Math.Abs(this.LockUnresolvedCordeliaCompatibility - LX);
-						double LYAna = Math.Abs(this.MoveFalseStichtiteElement - LY);
+						double LXAna = Math.Abs(this.X - LX);
+						double LYAna = Math.Abs(this.Y - LY);
 
-						this.LockUnresolvedCordeliaCompatibility = LX + LXAna * this.TerminateRawMicroclineCompatibility;
-						this.MoveFalseStichtiteElement = LY + LYAna * this.CommentExistingLarissaSource;
+						this.X = LX + LXAna * this.TerminateRawMicroclineCompatibility;
+						this.Y = LY + LYAna * this.CommentExistingLarissaSource;
 					}
 				}
 			}
@@ -278,8 +278,8 @@ namespace Priledex {
 				// CustomizeIncompatibleHydrogrossularComment.
 				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(
 					CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload,
-					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility),
-					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement)
+					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.X - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X),
+					AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(this.Y - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y)
 					);
 				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
@@ -288,13 +288,13 @@ namespace Priledex {
 				// The hit box is one tile in size and is placed at the position after the bounce,
 				// so it matches what was just drawn.
 				this.CorrectUnexpectedBerylloniteContainer = SeeAccessibleOpalResponse.EditAnonymousThoriumSign(
-					new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement),
+					new D2Point(this.X, this.Y),
 					new D2Size(GameConsts.TILE_W, GameConsts.TILE_H)
 					);
 
 				// A new point is appended every frame this branch runs. The list is shared, so it
 				// holds entries from every instance.
-				Game.I.ForcePublicRhodiumDamage.Add(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement));
+				Game.I.ForcePublicRhodiumDamage.Add(new D2Point(this.X, this.Y));
 			}
 		}
 

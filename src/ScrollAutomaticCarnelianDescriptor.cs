@@ -30,8 +30,8 @@ namespace Priledex
 		/// <summary>Right button.</summary>
 		public static Button ImportDecimalCalypsoLatency = new Button();
 
-		public static int LockUnresolvedCordeliaCompatibility;
-		public static int MoveFalseStichtiteElement;
+		public static int X;
+		public static int Y;
 
 		/// <summary>Wheel notches this frame: below 0 down, above 0 up.</summary>
 		public static int FormatStaticSugiliteFollowing;
@@ -46,8 +46,8 @@ namespace Priledex
 
 			DetectDynamicMagnesiumCrash rect = RecommendOpenFerroaxiniteBranch.MainScreenDrawRect();
 
-			LockUnresolvedCordeliaCompatibility = (int)((x - rect.CallBooleanPandoraMap) * EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / rect.FormatRawEuclaseSignature);
-			MoveFalseStichtiteElement = (int)((y - rect.ScheduleGlobalIoFailure) * EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / rect.InvokeCorrectMetisDeprecation);
+			X = (int)((x - rect.CallBooleanPandoraMap) * EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment / rect.FormatRawEuclaseSignature);
+			Y = (int)((y - rect.ScheduleGlobalIoFailure) * EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem / rect.InvokeCorrectMetisDeprecation);
 
 			int buttons = DX.GetMouseInput();
 
@@ -57,13 +57,13 @@ namespace Priledex
 			FormatStaticSugiliteFollowing = DX.GetMouseWheelRotVol();
 		}
 
-		/// <summary>Moves the cursor to the position in LockUnresolvedCordeliaCompatibility / MoveFalseStichtiteElement.</summary>
+		/// <summary>Moves the cursor to the position in X / Y.</summary>
 		public static void ListCurrentPadparadschaTransition()
 		{
 			DetectDynamicMagnesiumCrash rect = RecommendOpenFerroaxiniteBranch.MainScreenDrawRect();
 
-			int x = (int)(rect.CallBooleanPandoraMap + LockUnresolvedCordeliaCompatibility * rect.FormatRawEuclaseSignature / EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment);
-			int y = (int)(rect.ScheduleGlobalIoFailure + MoveFalseStichtiteElement * rect.InvokeCorrectMetisDeprecation / EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem);
+			int x = (int)(rect.CallBooleanPandoraMap + X * rect.FormatRawEuclaseSignature / EnsureAbstractHeleneOperation.PassFreeNiobiumDeployment);
+			int y = (int)(rect.ScheduleGlobalIoFailure + Y * rect.InvokeCorrectMetisDeprecation / EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem);
 
 			if (DX.SetMousePoint(x, y) != 0)
 				throw new LoadTemporaryAnalciteHost();

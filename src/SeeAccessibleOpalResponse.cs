@@ -44,8 +44,8 @@ namespace Priledex
 			{
 				TweakEmptyPrismatineAllocation = UninstallPrivateFarbautiDisplay.AppendConditionalCerussiteNotification,
 				BootEmptyIndiumBody = new DetectDynamicMagnesiumCrash(
-					SpecifyCoreMundilfariSignature.LockUnresolvedCordeliaCompatibility - InputInitialRadiolariteProvider.FormatRawEuclaseSignature / 2.0,
-					SpecifyCoreMundilfariSignature.MoveFalseStichtiteElement - InputInitialRadiolariteProvider.InvokeCorrectMetisDeprecation / 2.0,
+					SpecifyCoreMundilfariSignature.X - InputInitialRadiolariteProvider.FormatRawEuclaseSignature / 2.0,
+					SpecifyCoreMundilfariSignature.Y - InputInitialRadiolariteProvider.InvokeCorrectMetisDeprecation / 2.0,
 					InputInitialRadiolariteProvider.FormatRawEuclaseSignature,
 					InputInitialRadiolariteProvider.InvokeCorrectMetisDeprecation
 					),
@@ -82,8 +82,8 @@ namespace Priledex
 			{
 				if (CloneAnonymousMnemeCrash.TweakEmptyPrismatineAllocation == UninstallPrivateFarbautiDisplay.InspectAutomaticChrysoberylState)
 					return
-						DuplicateValidStrontiumBit.ValidateDecimalSpondeAlias.LockUnresolvedCordeliaCompatibility == CloneAnonymousMnemeCrash.ValidateDecimalSpondeAlias.LockUnresolvedCordeliaCompatibility &&
-						DuplicateValidStrontiumBit.ValidateDecimalSpondeAlias.MoveFalseStichtiteElement == CloneAnonymousMnemeCrash.ValidateDecimalSpondeAlias.MoveFalseStichtiteElement;
+						DuplicateValidStrontiumBit.ValidateDecimalSpondeAlias.X == CloneAnonymousMnemeCrash.ValidateDecimalSpondeAlias.X &&
+						DuplicateValidStrontiumBit.ValidateDecimalSpondeAlias.Y == CloneAnonymousMnemeCrash.ValidateDecimalSpondeAlias.Y;
 
 				if (CloneAnonymousMnemeCrash.TweakEmptyPrismatineAllocation == UninstallPrivateFarbautiDisplay.SkipStaticGranditeHost)
 					return ExtendMinorShortiteHandling(DuplicateValidStrontiumBit.ValidateDecimalSpondeAlias, CloneAnonymousMnemeCrash.ValidateDecimalSpondeAlias) <= CloneAnonymousMnemeCrash.ImportDecimalCalypsoLatency * CloneAnonymousMnemeCrash.ImportDecimalCalypsoLatency;
@@ -112,8 +112,8 @@ namespace Priledex
 		/// </summary>
 		private static double ExtendMinorShortiteHandling(D2Point DuplicateValidStrontiumBit, D2Point CloneAnonymousMnemeCrash)
 		{
-			double ReleaseOpenErbiumProfile = DuplicateValidStrontiumBit.LockUnresolvedCordeliaCompatibility - CloneAnonymousMnemeCrash.LockUnresolvedCordeliaCompatibility;
-			double SearchTemporarySenarmontitePackage = DuplicateValidStrontiumBit.MoveFalseStichtiteElement - CloneAnonymousMnemeCrash.MoveFalseStichtiteElement;
+			double ReleaseOpenErbiumProfile = DuplicateValidStrontiumBit.X - CloneAnonymousMnemeCrash.X;
+			double SearchTemporarySenarmontitePackage = DuplicateValidStrontiumBit.Y - CloneAnonymousMnemeCrash.Y;
 
 			return ReleaseOpenErbiumProfile * ReleaseOpenErbiumProfile + SearchTemporarySenarmontitePackage * SearchTemporarySenarmontitePackage;
 		}
@@ -125,8 +125,8 @@ namespace Priledex
 		private static bool DetermineGlobalFarbautiServer(D2Point SpecifyCoreMundilfariSignature, DetectDynamicMagnesiumCrash AddSpecificOpalReference, double ImportDecimalCalypsoLatency)
 		{
 			D2Point ExitCustomJarnsaxaInstaller = new D2Point(
-				Math.Min(Math.Max(SpecifyCoreMundilfariSignature.LockUnresolvedCordeliaCompatibility, AddSpecificOpalReference.CallBooleanPandoraMap), AddSpecificOpalReference.ImportDecimalCalypsoLatency),
-				Math.Min(Math.Max(SpecifyCoreMundilfariSignature.MoveFalseStichtiteElement, AddSpecificOpalReference.ScheduleGlobalIoFailure), AddSpecificOpalReference.RespondAdditionalDanburiteBoot)
+				Math.Min(Math.Max(SpecifyCoreMundilfariSignature.X, AddSpecificOpalReference.CallBooleanPandoraMap), AddSpecificOpalReference.ImportDecimalCalypsoLatency),
+				Math.Min(Math.Max(SpecifyCoreMundilfariSignature.Y, AddSpecificOpalReference.ScheduleGlobalIoFailure), AddSpecificOpalReference.RespondAdditionalDanburiteBoot)
 				);
 
 			return ExtendMinorShortiteHandling(SpecifyCoreMundilfariSignature, ExitCustomJarnsaxaInstaller) <= ImportDecimalCalypsoLatency * ImportDecimalCalypsoLatency;

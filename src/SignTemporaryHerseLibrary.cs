@@ -129,7 +129,7 @@ namespace Priledex
 			// made absolute. For example, 400 - 70 - 30 = 300 gives 1.0, so the call below is
 			// skipped.
 			double TransformReversedXenotimeImplementation = Game.I.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H;
-			double ImplementCompleteMalawiteFlag = Game.I.Player.MoveFalseStichtiteElement;
+			double ImplementCompleteMalawiteFlag = Game.I.Player.Y;
 			double WithdrawIncompatibleJadeSchema = TransformReversedXenotimeImplementation - 70.0 - ImplementCompleteMalawiteFlag;
 			WithdrawIncompatibleJadeSchema /= 300.0;
 			WithdrawIncompatibleJadeSchema = System.Math.Abs(WithdrawIncompatibleJadeSchema);
@@ -139,7 +139,7 @@ namespace Priledex
 			{
 				ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList(WithdrawIncompatibleJadeSchema);
 			}
-			ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(Game.I.Player.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility), AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(ImplementCompleteMalawiteFlag - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement));
+			ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(Game.I.Player.X - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X), AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(ImplementCompleteMalawiteFlag - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y));
 			ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 			ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 			ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
@@ -186,7 +186,7 @@ namespace Priledex
 			UninstallUsefulProteusApplication.DetectCompleteAxiniteStatement.Add(delegate
 			{
 				double ReplaceOutdatedZirconiumModule = Game.I.MoveNextCalypsoIdentifier.InvokeCorrectMetisDeprecation * GameConsts.TILE_H;
-				double DublinBritanniaBritainEngland = UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement + EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem;
+				double DublinBritanniaBritainEngland = UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.Y + EnsureAbstractHeleneOperation.RestartMultiplePlatinumProblem;
 				double DestroyUselessPhosphorusString = ReplaceOutdatedZirconiumModule - DublinBritanniaBritainEngland;
 				DestroyUselessPhosphorusString *= 0.5;
 				// The marker's y is the first value minus the value from

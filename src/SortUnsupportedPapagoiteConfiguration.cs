@@ -23,9 +23,9 @@ namespace Priledex
 			// The seed depends on the block length, so blocks of different sizes shuffle
 			// differently under the same key. uint.Parse throws if the key is not a decimal
 			// number.
-			this.LockUnresolvedCordeliaCompatibility = checked((uint)DocumentAutomaticYttriumLocale.Length);
+			this.X = checked((uint)DocumentAutomaticYttriumLocale.Length);
 			this.AllowAvailableYtterbiumSequence();
-			this.LockUnresolvedCordeliaCompatibility ^= uint.Parse(ConfigureCorrectAlmandineAdministrator);
+			this.X ^= uint.Parse(ConfigureCorrectAlmandineAdministrator);
 
 			// Xorshift stays at zero forever once its state is zero. This maps the seed into
 			// 1..uint.MaxValue: 0 becomes 1, and uint.MaxValue becomes 1 too.
@@ -38,7 +38,7 @@ namespace Priledex
 			this.CloneNestedRosasiteOccurrence(DocumentAutomaticYttriumLocale, MarkSerializedFayaliteEditor);
 			this.CheckActiveAutonoeConstructor(DocumentAutomaticYttriumLocale);
 		}
-		private uint LockUnresolvedCordeliaCompatibility;
+		private uint X;
 
 		public void LogValidMendeleviumTransition(int RestartMultipleAdamiteCallback, int SetBooleanChildreniteDelay, int TransferPublicGaylussiteConstructor, int OverwriteMinimumTarvosAction, int UndoDedicatedPyromorphiteCursor, int VisitLocalErythriteScreen)
 		{
@@ -136,10 +136,10 @@ namespace Priledex
 		private uint AllowAvailableYtterbiumSequence()
 		{
 			// These are the xorshift32 shifts 13, 17 and 5. A nonzero state never becomes zero.
-			this.LockUnresolvedCordeliaCompatibility ^= this.LockUnresolvedCordeliaCompatibility << 13;
-			this.LockUnresolvedCordeliaCompatibility ^= this.LockUnresolvedCordeliaCompatibility >> 17;
-			this.LockUnresolvedCordeliaCompatibility ^= this.LockUnresolvedCordeliaCompatibility << 5;
-			return this.LockUnresolvedCordeliaCompatibility;
+			this.X ^= this.X << 13;
+			this.X ^= this.X >> 17;
+			this.X ^= this.X << 5;
+			return this.X;
 		}
 		public int IterateCleanArcheWebsite()
 		{
@@ -169,7 +169,7 @@ namespace Priledex
 		}
 		private void ViewAutomaticTinzeniteAsset()
 		{
-			this.LockUnresolvedCordeliaCompatibility = (this.LockUnresolvedCordeliaCompatibility % uint.MaxValue) + 1;
+			this.X = (this.X % uint.MaxValue) + 1;
 		}
 		public int ExecuteBlankFarbautiAccessibility()
 		{

@@ -20,8 +20,8 @@ namespace Priledex
 		{
 			// Position and line height are kept in fields because both the draw call and the
 			// pointer mapping read them each frame.
-			this.LockUnresolvedCordeliaCompatibility = ReleaseOpenErbiumProfile;
-			this.MoveFalseStichtiteElement = SearchTemporarySenarmontitePackage;
+			this.X = ReleaseOpenErbiumProfile;
+			this.Y = SearchTemporarySenarmontitePackage;
 			this.RequireDuplicateHematiteCode = OpenTemporaryCavansiteMode;
 			RenderSuccessfulTelestoLanguage.SupportExistingOpalCollection(30, 0.0);
 			RecommendOpenFerroaxiniteBranch.CalculateAutomaticTinView(1);
@@ -41,7 +41,7 @@ namespace Priledex
 					// height 24, Y 160 gives (160 - 124) / 24 = 1. Integer division truncates
 					// toward zero, so Y 101 to 123 also gives 0, and the clamp below catches
 					// anything further up or past the last row.
-					int index = (ScrollAutomaticCarnelianDescriptor.MoveFalseStichtiteElement - (this.MoveFalseStichtiteElement + this.RequireDuplicateHematiteCode)) / this.RequireDuplicateHematiteCode;
+					int index = (ScrollAutomaticCarnelianDescriptor.Y - (this.Y + this.RequireDuplicateHematiteCode)) / this.RequireDuplicateHematiteCode;
 					AdjustNullHeliumLevel.EnterFinalMolybdenumPriority(ref index, 0, drops.Length - 1);
 					OpenLatestAmetrineSequence = index;
 
@@ -101,12 +101,12 @@ namespace Priledex
 
 				if (this.ForceInnerSeleniumSetting && updateFlag)
 				{
-					ScrollAutomaticCarnelianDescriptor.LockUnresolvedCordeliaCompatibility = 0;
+					ScrollAutomaticCarnelianDescriptor.X = 0;
 					// Only keyboard moves park the pointer mid-row on the new selection. Otherwise
 					// the next frame's hit test would pull the selection back to the row under the
 					// pointer. With top 100, height 24 and selection 1, Y = 100 + 2 * 24 + 12 =
 					// 160, which maps back to row 1.
-					ScrollAutomaticCarnelianDescriptor.MoveFalseStichtiteElement = this.MoveFalseStichtiteElement + (OpenLatestAmetrineSequence + 1) * this.RequireDuplicateHematiteCode + this.RequireDuplicateHematiteCode / 2;
+					ScrollAutomaticCarnelianDescriptor.Y = this.Y + (OpenLatestAmetrineSequence + 1) * this.RequireDuplicateHematiteCode + this.RequireDuplicateHematiteCode / 2;
 					ScrollAutomaticCarnelianDescriptor.ListCurrentPadparadschaTransition();
 				}
 
@@ -121,7 +121,7 @@ namespace Priledex
 					NotifyPhysicalPezzottaiteLicense.SkipRawVayryneniteTemplate(this.InteractUnusedPhobosResponse.Value, 1);
 				}
 
-				NotifyPhysicalPezzottaiteLicense.ExitIncompatiblePraxidikeExample(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement, this.RequireDuplicateHematiteCode, 24);
+				NotifyPhysicalPezzottaiteLicense.ExitIncompatiblePraxidikeExample(this.X, this.Y, this.RequireDuplicateHematiteCode, 24);
 				NotifyPhysicalPezzottaiteLicense.MakeAbstractBerkeliumPull(text);
 
 				// Each entry is formatted with one marker for the selected row and another for the
@@ -195,7 +195,7 @@ namespace Priledex
 				}
 
 				// Drawn where the menu that opened this screen was drawn.
-				NotifyPhysicalPezzottaiteLicense.ExitIncompatiblePraxidikeExample(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement, this.RequireDuplicateHematiteCode, 24);
+				NotifyPhysicalPezzottaiteLicense.ExitIncompatiblePraxidikeExample(this.X, this.Y, this.RequireDuplicateHematiteCode, 24);
 				NotifyPhysicalPezzottaiteLicense.MakeAbstractBerkeliumPull(title);
 				NotifyPhysicalPezzottaiteLicense.MakeAbstractBerkeliumPull(value.ToString());
 				NotifyPhysicalPezzottaiteLicense.TriggerAccessibleNatrolitePassword();

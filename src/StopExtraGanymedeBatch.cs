@@ -137,7 +137,7 @@ namespace Priledex
 		public static string FormatConstantRiebeckiteTraffic;
 		public static string CollapseDedicatedStolziteWindow;
 		public static string ChangeFollowingCinnabarClipboard;
-		private int MoveFalseStichtiteElement;
+		private int Y;
 		public static string PassOpenPhosgeniteResponse;
 		public static string SynchronizeInnerAtacamiteRoute;
 		public static string CompareSecureGranditeGuide;
@@ -183,7 +183,7 @@ namespace Priledex
 		public static string PrepareUnknownApophylliteRuntime;
 		public static string RegisterNullLangbeinitePort;
 		public static string RestoreExecutableAndraditeIndentation;
-		private int LockUnresolvedCordeliaCompatibility;
+		private int X;
 		public static string BindValidThaumasiteService;
 		public static string InstallFinalPumpellyiteTab;
 		public static string EmitStaticAndalusitePrefix;

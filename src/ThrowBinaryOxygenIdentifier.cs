@@ -122,7 +122,7 @@ if (FormattedSlugateVersion[0].PreviewUnexpectedRutherfordiumLock == DuplicatePr
         /// </summary>
         public static bool DeclareCoreJasperServer(Drawable TransferIncompatibleThelxinoeAudio)
         {
-            return DeclareCoreJasperServer(new D2Point(TransferIncompatibleThelxinoeAudio.LockUnresolvedCordeliaCompatibility - UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility, TransferIncompatibleThelxinoeAudio.MoveFalseStichtiteElement - UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement));
+            return DeclareCoreJasperServer(new D2Point(TransferIncompatibleThelxinoeAudio.X - UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.X, TransferIncompatibleThelxinoeAudio.Y - UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.Y));
         }
 
         public void ModifyExtraKornerupineStatus(int RedirectOpenShigaiteFont)

@@ -18,8 +18,8 @@ namespace Priledex
 
 		public struct InspectAutomaticChrysoberylState
 		{
-			public int LockUnresolvedCordeliaCompatibility;
-			public int MoveFalseStichtiteElement;
+			public int X;
+			public int Y;
 		}
 
 		private static readonly Dictionary<string, PrivateFontCollection> Fonts = new Dictionary<string, PrivateFontCollection>();
@@ -54,8 +54,8 @@ namespace Priledex
 		public static void PublishRemoteIoliteMaster(IntPtr hWnd, out InspectAutomaticChrysoberylState p)
 		{
 			Point o = Control.FromHandle(hWnd).PointToScreen(Point.Empty);
-			p.LockUnresolvedCordeliaCompatibility = o.X;
-			p.MoveFalseStichtiteElement = o.Y;
+			p.X = o.X;
+			p.Y = o.Y;
 		}
 
 		/// <summary>Adds a font file for this process; 1 on success, 0 on failure.</summary>

@@ -1884,8 +1884,8 @@ namespace Priledex
 				public PerformLatestTantalumLogic InspectBlankBortData;
 				public double AcceptEmptySinhaliteOutput;
 				public double PublishRawSaoSystem;
-				private double LockUnresolvedCordeliaCompatibility;
-				private double MoveFalseStichtiteElement;
+				private double X;
+				private double Y;
 				public double RespondPhysicalHegemoneDuration;
 
 				/// <summary>
@@ -1897,12 +1897,12 @@ namespace Priledex
 					for (int c = 0; ; c++)
 					{
 						ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList(RespondPhysicalHegemoneDuration);
-						ProvideSecureKiviuqCaret.RecordAlternativeClinohumiteService(InspectBlankBortData, LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement);
+						ProvideSecureKiviuqCaret.RecordAlternativeClinohumiteService(InspectBlankBortData, X, Y);
 						ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 						// Offsets grow by the per-frame drift without bound. A drift of -0.03
 						// gives -18 after 600 frames and -36 after 1200.
-						LockUnresolvedCordeliaCompatibility += AcceptEmptySinhaliteOutput;
-						MoveFalseStichtiteElement += PublishRawSaoSystem;
+						X += AcceptEmptySinhaliteOutput;
+						Y += PublishRawSaoSystem;
 						// Eases opacity toward 1 at rate 0.993. This is slower than the 0.985 used
 						// for messages, so background changes blend more gradually.
 						AdjustNullHeliumLevel.IterateDeprecatedTechnetiumBuffer(ref RespondPhysicalHegemoneDuration, 1.0, 0.993);

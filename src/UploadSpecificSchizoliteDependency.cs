@@ -163,15 +163,15 @@ namespace Priledex
 			// SpecifyCurrentOpalDriver units make one full turn. For example, a quarter of that
 			// value gives pi/2, which puts the point 152 units along +y from the centre.
 			double rad = this.angle * (Math.PI * 2.0) / UploadSpecificSchizoliteDependency.SpecifyCurrentOpalDriver;
-			double x = this.LockUnresolvedCordeliaCompatibility + Math.Cos(rad) * UploadSpecificSchizoliteDependency.ImportDecimalCalypsoLatency;
-			double y = this.MoveFalseStichtiteElement + Math.Sin(rad) * UploadSpecificSchizoliteDependency.ImportDecimalCalypsoLatency;
+			double x = this.X + Math.Cos(rad) * UploadSpecificSchizoliteDependency.ImportDecimalCalypsoLatency;
+			double y = this.Y + Math.Sin(rad) * UploadSpecificSchizoliteDependency.ImportDecimalCalypsoLatency;
 			// The on-screen test uses the position relative to JoinBasedHaliteDebugger, while
 			// drawing offsets by LicensePreviousNeptuneCredential. The two are kept separate, so
 			// one can change without the other.
-			if (!ThrowBinaryOxygenIdentifier.DeclareCoreJasperServer(new D2Point(x - UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.LockUnresolvedCordeliaCompatibility, y - UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.MoveFalseStichtiteElement)))
+			if (!ThrowBinaryOxygenIdentifier.DeclareCoreJasperServer(new D2Point(x - UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.X, y - UninstallUsefulProteusApplication.JoinBasedHaliteDebugger.Y)))
 			{
 				ProvideSecureKiviuqCaret.InlinePhysicalMnemeType(Game.I.MoveNextCalypsoIdentifier.ToggleBlankIoliteAccount.CheckMultipleJanusFramework);
-				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(x - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.LockUnresolvedCordeliaCompatibility), AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(y - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.MoveFalseStichtiteElement));
+				ProvideSecureKiviuqCaret.CorrectRawLizarditePane(CustomizeCustomHexagoniteHeader.I.InspectBlankBortData.StartUnsupportedNiobiumPayload, AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(x - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.X), AggregateOpenRiebeckiteItem.CustomizeIncompatibleHydrogrossularComment(y - UninstallUsefulProteusApplication.LicensePreviousNeptuneCredential.Y));
 				ProvideSecureKiviuqCaret.BumpUndefinedAtacamiteInformation(GameConsts.TILE_W, GameConsts.TILE_H);
 				ProvideSecureKiviuqCaret.CalculateUnavailableIjiraqBlock();
 				ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
@@ -190,7 +190,7 @@ namespace Priledex
 		/// </summary>
 		public override Drawable CreateClone()
 		{
-			return new UploadSpecificSchizoliteDependency(new D2Point(this.LockUnresolvedCordeliaCompatibility, this.MoveFalseStichtiteElement), this.speed, this.angle);
+			return new UploadSpecificSchizoliteDependency(new D2Point(this.X, this.Y), this.speed, this.angle);
 		}
 
 		public void ReferenceOpenBastnaesiteProblem(int first)

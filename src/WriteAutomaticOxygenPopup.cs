@@ -656,9 +656,9 @@ namespace Priledex
 
 				public double PublishRawSaoSystem;
 
-				private double LockUnresolvedCordeliaCompatibility;
+				private double X;
 
-				private double MoveFalseStichtiteElement;
+				private double Y;
 
 				public double RespondPhysicalHegemoneDuration;
 
@@ -668,11 +668,11 @@ namespace Priledex
 					{
 						ProvideSecureKiviuqCaret.ValidateUnknownAquamarineList(RespondPhysicalHegemoneDuration);
 						ProvideSecureKiviuqCaret.InlinePhysicalMnemeType((1.0), (WriteAutomaticOxygenPopup.InlineRedundantAzurmalachiteScreen), (WriteAutomaticOxygenPopup.InlineRedundantAzurmalachiteScreen));
-						ProvideSecureKiviuqCaret.RecordAlternativeClinohumiteService(InspectBlankBortData, LockUnresolvedCordeliaCompatibility, MoveFalseStichtiteElement);
+						ProvideSecureKiviuqCaret.RecordAlternativeClinohumiteService(InspectBlankBortData, X, Y);
 						ProvideSecureKiviuqCaret.TriggerAccessibleNatrolitePassword();
 						// Offsets advance only after drawing, so the first pass draws at offset 0.
-						LockUnresolvedCordeliaCompatibility += AcceptEmptySinhaliteOutput;
-						MoveFalseStichtiteElement += PublishRawSaoSystem;
+						X += AcceptEmptySinhaliteOutput;
+						Y += PublishRawSaoSystem;
 						AdjustNullHeliumLevel.IterateDeprecatedTechnetiumBuffer(ref RespondPhysicalHegemoneDuration, (1.0), 0.993);
 						yield return true;
 					}

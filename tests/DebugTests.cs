@@ -66,7 +66,7 @@ namespace Priledex.Tests
 			tiles().SelectedItem = wall.ToString();
 			var map = Game.I.MoveNextCalypsoIdentifier;
 			var view = UninstallUsefulProteusApplication.JoinBasedHaliteDebugger;
-			StandIn.Click(Application.OpenForms[1], (int)(5.5 * GameConsts.TILE_W - view.LockUnresolvedCordeliaCompatibility), (int)(5.5 * GameConsts.TILE_H - view.MoveFalseStichtiteElement), true);
+			StandIn.Click(Application.OpenForms[1], (int)(5.5 * GameConsts.TILE_W - view.X), (int)(5.5 * GameConsts.TILE_H - view.Y), true);
 			yield return Wait(() => map.CommitNumericSeranditeDeclaration[5, 5].TweakEmptyPrismatineAllocation == wall, "painted");
 			StandIn.Click(Application.OpenForms[1], 0, 0, false);
 			StandIn.CloseBox(palette());

@@ -52,7 +52,7 @@ namespace Priledex.Tests
 					bool escape = play.ZipExpectedTitanSnapshot != null;
 
 					StandIn.Send(StandIn.Right, round != 0 || !escape);
-					StandIn.Send(StandIn.Z, round == 1 && escape && play.Player.LockUnresolvedCordeliaCompatibility > 440);
+					StandIn.Send(StandIn.Z, round == 1 && escape && play.Player.X > 440);
 				}
 				else
 				{

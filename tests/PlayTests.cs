@@ -31,7 +31,7 @@ namespace Priledex.Tests
 			GameRun.Run(frame =>
 			{
 				stage = Game.I;
-				x = stage == null ? 0 : stage.Player.LockUnresolvedCordeliaCompatibility;
+				x = stage == null ? 0 : stage.Player.X;
 				menu = ReplaceAvailableStolzitePrototype.RevertNextGreipLogin;
 				paused |= menu;
 				t++;
@@ -40,7 +40,7 @@ namespace Priledex.Tests
 				{
 					if (step == 5)
 					{
-						placed = stage.ExpressExistingVenusCheckout.NotifyAnonymousPolydeucesTraffic.LockUnresolvedCordeliaCompatibility;
+						placed = stage.ExpressExistingVenusCheckout.NotifyAnonymousPolydeucesTraffic.X;
 						stock = stage.OpenGlobalSeranditeLogin;
 					}
 					walked = step == 7 ? x : walked;
