@@ -466,7 +466,6 @@ namespace Priledex
 			// 1.
 			this.Player.TestMinimumRossmaniteSnapshot = 0;
 			this.Player.InlineAnonymousDruzyConstant = 1;
-			this.Player.ScheduleExtraOpheliaFont = AggregateOpenRiebeckiteItem.FormatUnresolvedMetisType / 2;
 			// The per-session private counters restart at zero on every load.
 			this.EncodeAnonymousErsaAsset = 0;
 			this.ProvideInternalRadiumHack = 0;

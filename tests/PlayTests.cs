@@ -9,7 +9,7 @@ namespace Priledex.Tests
 		public void Start_plays_stage_1_with_checkpoint_and_pause_then_its_clear_and_story_into_stage_2()
 		{
 			GameRun.LayOut();
-			int step = 0, t = 0, stock = -1;
+			int step = 0, t = 0, stock = -1, savedLanding = -2, loadedLanding = -1;
 			double x = 0, placed = 0, walked = 0, returned = 0;
 			bool menu = false, paused = false;
 			Game stage = null;
@@ -36,12 +36,16 @@ namespace Priledex.Tests
 				paused |= menu;
 				t++;
 
+				// While the return to the checkpoint plays, the frames-since-landing counter is the saved one.
+				if ((step == 9 || step == 10) && stage.Player.InlineAnonymousDruzyConstant >= 1)
+					loadedLanding = stage.Player.ScheduleExtraOpheliaFont;
 				if (step < keys.Length && ready[step]())
 				{
 					if (step == 5)
 					{
 						placed = stage.ExpressExistingVenusCheckout.NotifyAnonymousPolydeucesTraffic.X;
 						stock = stage.OpenGlobalSeranditeLogin;
+						savedLanding = stage.ExpressExistingVenusCheckout.StartMatchingPyralspiteAdministrator[4];
 					}
 					walked = step == 7 ? x : walked;
 					returned = step == 10 ? x : returned;
@@ -64,6 +68,7 @@ namespace Priledex.Tests
 			Assert.Equal(CustomizeCustomHexagoniteHeader.I.UninstallMissingTaygeteView - 1, stock);
 			Assert.True(walked > placed);
 			Assert.Equal(placed, returned);
+			Assert.Equal(savedLanding, loadedLanding);
 			Assert.True(paused);
 		}
 	}
